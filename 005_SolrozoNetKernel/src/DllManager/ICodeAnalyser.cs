@@ -1,0 +1,7 @@
+namespace Solrozo.NetKernel.DllManager
+{
+    public interface ICodeAnalyser
+    {
+        void CheckPublicConstructor();
+    }
+}

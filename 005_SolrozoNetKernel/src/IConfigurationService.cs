@@ -1,0 +1,9 @@
+namespace Solrozo.NetKernel
+{
+    public interface IConfigurationService
+    {
+        Configuration GetConfiguration();
+
+        void Invalidate();
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Solrozo.BaseUI.Component {
+    public class BeforeShowPopupItemEventArgs : EventArgs {
+        public BeforeShowPopupItemEventArgs() {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Solrozo.BaseUI.Component
+{
+	public enum GraphicDimensionType : long
+	{
+		ComboBox = 0,
+		Line,
+		Page,
+		None = 10
+	};
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Solrozo.BaseUI.Import
+{
+    public interface ICsvImporterFieldList
+    {
+        IEnumerable<ICsvImporterField> FieldList { get; }
+        void Add(ICsvImporterField Field);
+    }
+}

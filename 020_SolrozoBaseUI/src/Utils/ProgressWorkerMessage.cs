@@ -1,0 +1,4 @@
+namespace Solrozo.BaseUI.Utils
+{
+    public delegate void ProgressWorkerAction<TParameter>(TParameter Parameter, ProgressWorkerMessage ProgressWorkerMessage);
+}
