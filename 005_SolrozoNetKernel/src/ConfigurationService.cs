@@ -39,9 +39,10 @@ namespace Solrozo.NetKernel
 
         private void AddFromIniFile(string iniFileLocation, Configuration target)
         {
-            var iniFile = new IniFile.IniFile(iniFileLocation, noCase:true, keepBlankValues:false);
+            var iniFile = new IniFile.IniFile(iniFileLocation, false);
             foreach (var kvp in IniHelper.IniToConfigurationValues(iniFile))
-                target.ValuedParameters[kvp.key] = kvp.value;
+                if (!string.IsNullOrEmpty(kvp.value))
+                    target.ValuedParameters[kvp.key] = kvp.value;
         }
     }
 }

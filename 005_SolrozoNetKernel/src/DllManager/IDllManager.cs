@@ -4,7 +4,8 @@ namespace Solrozo.NetKernel.DllManager
     {
         Comple, // get / set
         Get,    // only get
-        Set     // only set
+        Set,    // only set
+        None = Comple
     }
 
     public interface IDllManager

@@ -34,6 +34,8 @@ namespace Solrozo.NetKernel.GridFieldInfo
         
         Hidden = 1, 
         
-        NoColumn = 2
+        NoColumn = 2,
+
+        HiddenAndReadOnly = 3
     }
 }

@@ -6,6 +6,8 @@ namespace Solrozo.NetKernel.Identity
 
         Cancel = 1,
 
-        Refused = 2
+        Refused = 2,
+
+        BadCredentials = 3
     }
 }

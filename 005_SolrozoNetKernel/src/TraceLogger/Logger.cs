@@ -16,7 +16,7 @@ namespace Solrozo.NetKernel.TraceLogger
         private object Lock { get; } = new object();
         private int Level { get; set; } = 0;
 
-        public static ILogger Create(string logName, bool displayDuration = false)
+        public static ILogger Create(string logName, bool displayDuration = false, bool isMultithreaded = true)
         {
             return new Logger(logName, 1, true, displayDuration);
         }
