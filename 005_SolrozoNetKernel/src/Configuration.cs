@@ -27,8 +27,8 @@ namespace Solrozo.NetKernel
         public Configuration(IEnumerable<(string key, string value)> valuedParameters)
         {
             ValuedParameters = valuedParameters != null ?
-                valuedParameters.ToDictionary(s => s.key, s => s.value) :
-                new Dictionary<string,string>();
+                valuedParameters.ToDictionary(s => s.key, s => s.value, StringComparer.OrdinalIgnoreCase) :
+                new Dictionary<string,string>(StringComparer.OrdinalIgnoreCase);
 
             ActStudio = new ActStudioGroup(this);
             Almacam = new AlmacamGroup(this);

@@ -1,4 +1,3 @@
-using Solrozo.Commons.MInterface;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

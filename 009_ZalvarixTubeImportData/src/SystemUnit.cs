@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using Solrozo.Commons.ApconSession;
 //interface declaration file for Product structure.
 namespace Zalvarix.TubeImportData
 {

@@ -9,42 +9,6 @@ using Solrozo.NetKernel.TranslationManager;
 
 namespace Zalvarix.TubeImportData
 {
-    /// <summary>
-    /// Auto marking param
-    /// </summary>
-    public enum AutoMarkingFaceToMark : int
-    {
-        MARKING_FACE_BACK_Y = 0,
-        MARKING_FACE_LEFT_X_INV = 1,
-        MARKING_FACE_FRONT_Y_INV = 2,
-        MARKING_FACE_RIGHT_X = 3
-    }
-
-    /// <summary>
-    /// Auto marking param
-    /// </summary>
-    public enum AutoMarkingMethod : int
-    {
-        PART_NAME = 0,
-        SEQUENCE_NAME = 1
-    }
-
-    public enum MachiningType : int
-    {
-        ATG_NONE_CHAMFER_TYPE = 0,
-        ATG_MINIMUM_MATERIAL_CHAMFER_TYPE = 1,
-        ATG_MAXIMUM_MATERIAL_CHAMFER_TYPE = 2,
-        ATG_EXTERNAL_CHAMFER_TYPE = 3,
-        ATG_INTERNAL_CHAMFER_TYPE = 4
-    }
-
-    public enum SystemUnit : int
-    {
-        METRIC = 0,
-        IMPERIAL = 1,
-        FULL_IMPERIAL = 2
-    }
-
     [Guid("036DD45B-410C-4823-902D-E9318C46DD81")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComVisible(true)]
@@ -74,7 +38,7 @@ namespace Zalvarix.TubeImportData
             {
                 try
                 {
-                    Type zalvarixRsc = Type.GetTypeFromProgID("Arsc34.ZalvarixRsc"); // Late binding : no reference to Arsc34 is necessary
+                    Type zalvarixRsc = Type.GetType("ARsc34.ZalvarixRsc, ARsc34") ?? Type.GetTypeFromProgID("Arsc34.ZalvarixRsc"); // Late binding : no reference to Arsc34 is necessary
                     _ZalvarixRsc = Activator.CreateInstance(zalvarixRsc);
                     _ZalvarixRsc.Load();
                     if (_ZalvarixRsc.ContextList != null) // ctxt null si aph ok mais pas de techno charg chez arsc

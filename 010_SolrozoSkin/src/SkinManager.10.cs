@@ -1,5 +1,4 @@
 using Solrozo.NetKernel;
-using Solrozo.Resources;
 using System.Drawing;
 
 namespace Solrozo.Skin

@@ -1,4 +1,3 @@
-using Solrozo.Kernel.Skin;
 
 namespace Solrozo.Skin {
   public static partial class SkinManager {

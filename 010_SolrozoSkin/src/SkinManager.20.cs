@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Resources;
-using Solrozo.Kernel.Common.Constants;
 
 namespace Solrozo.Skin
 {

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Solrozo.NetKernel;
-using Solrozo.NetKernel.Helper;
-using JetBrains.Annotations;
 
 namespace Solrozo.Skin
 {

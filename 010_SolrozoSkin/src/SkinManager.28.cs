@@ -9,7 +9,7 @@ namespace Solrozo.Skin
     /// 圖像資源管理器。
 	/// 集中管理等大小的應用程式圖標。
     /// </summary>
-    public static class SkinManager
+    public static partial class SkinManager
     {
         #region 客製化顏色所預載的 ResourceManager 物件
 

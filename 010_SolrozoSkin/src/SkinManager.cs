@@ -10,7 +10,6 @@
  * getter uses.
  */
 using System.Drawing;
-using Solrozo.Skin.Configuration;
 
 namespace Solrozo.Skin
 {

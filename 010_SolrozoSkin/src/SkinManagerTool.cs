@@ -90,11 +90,11 @@ namespace Solrozo.Skin
                     try
                     {
                         if (SkinName == "Seven")
-                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), @"Skin\Default");
+                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Skin", "Default");
                         if (SkinName == "Office 2019 White")
-                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), @"Skin\White");
+                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Skin", "White");
                         if (SkinName == "Office 2019 Black")
-                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), @"Skin\Black");
+                            _SkinCustomDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Skin", "Black");
                     }
                     catch
                     {
@@ -123,7 +123,7 @@ namespace Solrozo.Skin
             {
                 if (!string.IsNullOrEmpty(SkinCustomDirectory))
                 {
-                    string file = SkinCustomDirectory + @"\" + key + ".png";
+                    string file = Path.Combine(SkinCustomDirectory, key + ".png");
                     if (File.Exists(file))
                     {
                         bitmap = Image.FromFile(file) as Bitmap;

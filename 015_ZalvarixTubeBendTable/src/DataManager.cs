@@ -237,14 +237,14 @@ namespace Zalvarix.TubeBendTable
 
         private void LoadComputingMethods()
         {
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorK_ANSI, Translate.Format("Zalvarix.TubeBendTable", "2", "KAnsi"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorK_DIN, Translate.Format("Zalvarix.TubeBendTable", "3", "KDin"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorInternalFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "4", "IntDim"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorMedianFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "5", "MedDim"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorExternalFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "6", "ExtDim"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorInternalBendThicknessFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "7", "IntFib"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorMedianBendThicknessFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "8", "MedFib"));
-			_ComputingMethodList.Add(BendFactorMethod.BendFactorExternalBendThicknessFiberCalculation, Translate.Format("Zalvarix.TubeBendTable", "9", "ExtFib"));
+			_ComputingMethodList.Add(BendFactorMethod.KAnsi, Translate.Format("Zalvarix.TubeBendTable", "2", "KAnsi"));
+			_ComputingMethodList.Add(BendFactorMethod.KDin, Translate.Format("Zalvarix.TubeBendTable", "3", "KDin"));
+			_ComputingMethodList.Add(BendFactorMethod.IntDim, Translate.Format("Zalvarix.TubeBendTable", "4", "IntDim"));
+			_ComputingMethodList.Add(BendFactorMethod.MedDim, Translate.Format("Zalvarix.TubeBendTable", "5", "MedDim"));
+			_ComputingMethodList.Add(BendFactorMethod.ExtDim, Translate.Format("Zalvarix.TubeBendTable", "6", "ExtDim"));
+			_ComputingMethodList.Add(BendFactorMethod.IntFib, Translate.Format("Zalvarix.TubeBendTable", "7", "IntFib"));
+			_ComputingMethodList.Add(BendFactorMethod.MedFib, Translate.Format("Zalvarix.TubeBendTable", "8", "MedFib"));
+			_ComputingMethodList.Add(BendFactorMethod.ExtFib, Translate.Format("Zalvarix.TubeBendTable", "9", "ExtFib"));
         }
         #endregion
     }

@@ -1,3 +1,4 @@
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.UnitConverters;
 using System;
@@ -230,7 +231,7 @@ namespace Zalvarix.TubeBendTable
             {
                 try
                 {
-                    Type RC = Type.GetTypeFromProgID("Arsc34.ZalvarixRsc");
+                    Type RC = Type.GetType("ARsc34.ZalvarixRsc, ARsc34") ?? Type.GetTypeFromProgID("Arsc34.ZalvarixRsc");
                     _ZalvarixRsc = Activator.CreateInstance(RC);
                     _ZalvarixRsc.Load();
                     if (_ZalvarixRsc.ContextList != null)

@@ -69,7 +69,7 @@ namespace Zalvarix.TubeFoldTable
             {
                 try
                 {
-                    Type progid = Type.GetTypeFromProgID("Arsc34.ZalvarixRsc");
+                    Type progid = Type.GetType("ARsc34.ZalvarixRsc, ARsc34") ?? Type.GetTypeFromProgID("Arsc34.ZalvarixRsc");
                     _ZalvarixRsc = Activator.CreateInstance(progid);
 
                     ((dynamic)_ZalvarixRsc).Load();

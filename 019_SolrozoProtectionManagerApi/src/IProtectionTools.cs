@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SoftwareProtectionWrapper;
-using SoftwareProtectionWrapper.SoftwareProtectionApi;
+using static SoftwareProtectionWrapper.SoftwareProtectionApi;
 
-using Solrozo.NetKernel.Debug;
-using Solrozo.NetKernel.MessageStack;
 using Solrozo.NetKernel.Tools;
 
 namespace Solrozo.ProtectionManagerApi

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using SoftwareProtectionWrapper.SoftwareProtectionApi;
+using static SoftwareProtectionWrapper.SoftwareProtectionApi;
 using Solrozo.NetKernel.BaseObject;
 using Solrozo.NetKernel.Tools;
 
@@ -226,7 +226,11 @@ namespace Solrozo.ProtectionManagerApi
         /// <summary>
         /// saas license
         /// </summary>
-        Saas
+        Saas,
+        /// <summary>
+        /// license served by this PC
+        /// </summary>
+        Server
     };
     //*****************************************************************************************
     //! \interface INDVFileFeature

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using SoftwareProtectionWrapper.SoftwareProtectionApi;
+using static SoftwareProtectionWrapper.SoftwareProtectionApi;
 using SoftwareProtectionWrapper;
 using Solrozo.NetKernel.BaseObject;
 

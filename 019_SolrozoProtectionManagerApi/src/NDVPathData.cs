@@ -1,6 +1,5 @@
 using Solrozo.NetKernel.BaseObject;
 using Solrozo.NetKernel.TranslationManager;
-using Solrozo.NetKernel.Toolkit;
 using Solrozo.NetWrappers;
 using static SoftwareProtectionWrapper.SoftwareProtectionApi;
 using System;

@@ -54,8 +54,8 @@ namespace Solrozo.ProtectionManagerApi
 		{
 			string assemblyFolder = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			string rootSoftware = Directory.GetParent(assemblyFolder).FullName;
-			if (!rootSoftware.EndsWith("\\"))
-				rootSoftware += "\\";
+			if (!rootSoftware.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				rootSoftware += Path.DirectorySeparatorChar;
 
 			_SoftwareDataList = new Dictionary<string, SoftwareData>();
 
@@ -209,8 +209,8 @@ namespace Solrozo.ProtectionManagerApi
 				result.Name = dn;
 				result.Version = new Version(Convert.ToString(displayVersion));
 				result.Location = Convert.ToString(installLocation);
-				if (!result.Location.EndsWith("\\"))
-					result.Location += "\\";
+				if (!result.Location.EndsWith(Path.DirectorySeparatorChar.ToString()))
+					result.Location += Path.DirectorySeparatorChar;
 
 				_SoftwareDataList.Add(softwareName, result);
 			}
@@ -239,8 +239,8 @@ namespace Solrozo.ProtectionManagerApi
 			sd.Name = name;
 			sd.Version = new Version(version);
 			sd.Location = location;
-			if (!sd.Location.EndsWith("\\"))
-				sd.Location += "\\";
+			if (!sd.Location.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				sd.Location += Path.DirectorySeparatorChar;
 		}
 
 		#endregion //Constructors

@@ -20,6 +20,7 @@ using System.Windows.Forms;
 
 using Solrozo.BaseUI.Utils;
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.Messenger;
 
 namespace Solrozo.BaseUI
@@ -136,7 +137,7 @@ namespace Solrozo.BaseUI
                 {
                     Rectangle bounds = e.Bounds;
                     Rectangle boundsText = e.Bounds;
-                    if (row.Side == SenderSide.A)
+                    if (row.Side == SenderSide.ASide)
                     {
                         // Side A example: with a cell at Left 0 and Width 300, the background
                         // fills x 0 to 250 and the text box starts at x 8 with width 234, inset 4
@@ -171,7 +172,7 @@ namespace Solrozo.BaseUI
             {
                 // Side A text aligns near and every other side aligns far, which matches the block
                 // positions in the custom draw handler.
-                if (row.Side == SenderSide.A)
+                if (row.Side == SenderSide.ASide)
                     e.HorzAlignment = HorzAlignment.Near;
                 else
                     e.HorzAlignment = HorzAlignment.Far;
@@ -217,7 +218,7 @@ namespace Solrozo.BaseUI
                     // On failure, Send fills errorMessage through the ref parameter, and that
                     // message is then shown. The input is cleared only on success, so a failed
                     // message stays in the box.
-                    if (_Messenger.Send(message, this._FirstName, this._LastName, ref errorMessage))
+                    if (_Messenger.Send(message, this._FirstName, this._LastName, out errorMessage))
                     {
                         TxMessage.Text = "";
                         _Messenger.Load();

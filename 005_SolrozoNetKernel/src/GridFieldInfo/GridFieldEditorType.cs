@@ -26,6 +26,9 @@ namespace Solrozo.NetKernel.GridFieldInfo
         RankBox = 10,
         DateTimeSelector = 11,
         FileSelector = 12,
+        Password = 13,
+        Label = 14,
+        Memo = 15,
     }
 
     public enum GridFieldEditorVisibleType : long

@@ -28,6 +28,7 @@ namespace Solrozo.NetKernel.Messenger
             messengerMessage.SenderFirstName = senderFirstName;
             messengerMessage.SenderLastName = senderLastName;
             messengerMessage.Side = SenderSide.BSide;
+            messengerMessage.SentTime = System.DateTime.Now;
 
 
             if (OnSend(messengerMessage))

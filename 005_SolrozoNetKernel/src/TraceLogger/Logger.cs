@@ -69,7 +69,7 @@ namespace Solrozo.NetKernel.TraceLogger
             {
                 FileInfo inf = new FileInfo(LogFile);
                 DateTime modificationDateTime = inf.LastWriteTime;
-                inf.CopyTo(inf.Directory.FullName + "\\" + (modificationDateTime).ToFileTime().ToString() + inf.Name);
+                inf.CopyTo(Path.Combine(inf.Directory.FullName, (modificationDateTime).ToFileTime().ToString() + inf.Name));
                 File.Delete(LogFile);
 
             }

@@ -130,7 +130,7 @@ namespace Solrozo.NetKernel.UnitConverters
         internal bool Load(XmlDocument doc, XmlNode node)
         {
             Name = SaveTools.GetDecodedAttribute(node, "Name", string.Empty);
-            SIScale = SaveTools.GetIntAttribute(node, "SIScale", 1);
+            SIScale = SaveTools.GetDoubleAttribute(node, "SIScale", 1);
             return true;
         }
 

@@ -278,7 +278,10 @@ namespace Solrozo.NetKernel.UnitConverters
             {
                 string key = child.Name;
                 if (!_PhysicalQuantityDictionnary.TryGetValue(key, out IPhysicalQuantity physicalQuantity))
+                {
                     physicalQuantity = new PhysicalQuantity(this, key);
+                    _PhysicalQuantityDictionnary.Add(key, physicalQuantity);
+                }
                 (physicalQuantity as PhysicalQuantity).Load(doc, child);
             }
 
@@ -288,7 +291,10 @@ namespace Solrozo.NetKernel.UnitConverters
             {
                 string key = child.Name;
                 if (!_UnitConverterDictionnary.TryGetValue(key, out IUnitConverter UnitConverter))
+                {
                     UnitConverter = new UnitConverter(this, key);
+                    _UnitConverterDictionnary.Add(key, UnitConverter);
+                }
                 (UnitConverter as UnitConverter).Load(doc, child);
             }
 
@@ -298,7 +304,10 @@ namespace Solrozo.NetKernel.UnitConverters
             {
                 string key = child.Name;
                 if (!_UnitSystemDictionnary.TryGetValue(key, out IUnitSystem UnitSystem))
+                {
                     UnitSystem = new UnitSystem(this, key);
+                    _UnitSystemDictionnary.Add(key, UnitSystem);
+                }
                 (UnitSystem as UnitSystem).Load(doc, child);
             }
 
@@ -308,7 +317,10 @@ namespace Solrozo.NetKernel.UnitConverters
             {
                 string key = child.Name;
                 if (!_UnitSystemConverterDictionnary.TryGetValue(key, out IUnitSystemConverter UnitSystemConverter))
+                {
                     UnitSystemConverter = new UnitSystemConverter(this, key);
+                    _UnitSystemConverterDictionnary.Add(key, UnitSystemConverter);
+                }
                 (UnitSystemConverter as UnitSystemConverter).Load(doc, child);
             }
             return true;

@@ -55,7 +55,7 @@ namespace Solrozo.NetKernel.UnitConverters
 
         internal bool Load(System.Xml.XmlDocument doc, System.Xml.XmlNode node)
         {
-            Scale = SaveTools.GetIntAttribute(node, nameof(Scale), 1);
+            Scale = SaveTools.GetDoubleAttribute(node, nameof(Scale), 1);
             Caption = SaveTools.GetDecodedAttribute(node, nameof(Caption), string.Empty);
             Format = SaveTools.GetDecodedAttribute(node, nameof(Format), string.Empty);
             FormatWithUnit = SaveTools.GetDecodedAttribute(node, nameof(FormatWithUnit), string.Empty);

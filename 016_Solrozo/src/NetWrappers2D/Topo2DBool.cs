@@ -1,5 +1,4 @@
 using Solrozo.NetWrappers;
-using Topo2d;
 namespace Solrozo.NetWrappers2D
 {
     public class Topo2dBool
@@ -35,58 +34,58 @@ namespace Solrozo.NetWrappers2D
         [System.Runtime.InteropServices.DllImport("ctopo2d_bool_offset.dll", EntryPoint = "_Topo2dBoolOffsetBinarySubstraction@24", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
         private static extern int OffsetBinarySubstractionInternal(global::System.IntPtr part1, global::System.IntPtr part2, out global::System.IntPtr out_substraction, bool closed, double precision);
 
-        public static int OffsetPart(global::Topo2d.Part part, out global::Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
+        public static int OffsetPart(global::Solrozo.NetWrappers2D.Topo2d.Part part, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
         {
             global::System.IntPtr native_out_offseted_part = global::System.IntPtr.Zero;
             global::System.IntPtr __native_part = part.__Ptr;
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetPartInternal(__native_part, out native_out_offseted_part, offset_distance, mode, angle_threshold, precision);
             global::System.GC.KeepAlive(part);
-            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_offseted_part, new global::Topo2d.PartPtr());
+            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_offseted_part, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
 
-        public static int OffsetFace(global::Topo2d.Face face, out global::Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
+        public static int OffsetFace(global::Solrozo.NetWrappers2D.Topo2d.Face face, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
         {
             global::System.IntPtr native_out_offseted_part = global::System.IntPtr.Zero;
             global::System.IntPtr __native_face = face.__Ptr;
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetFaceInternal(__native_face, out native_out_offseted_part, offset_distance, mode, angle_threshold, precision);
             global::System.GC.KeepAlive(face);
-            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_offseted_part, new global::Topo2d.PartPtr());
+            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_offseted_part, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
 
-        public static int OffsetClosedProfile(global::Topo2d.Profile profile, out global::Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
+        public static int OffsetClosedProfile(global::Solrozo.NetWrappers2D.Topo2d.Profile profile, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_offseted_part, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
         {
             global::System.IntPtr native_out_offseted_part = global::System.IntPtr.Zero;
             global::System.IntPtr __native_profile = profile.__Ptr;
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetClosedProfileInternal(__native_profile, out native_out_offseted_part, offset_distance, mode, angle_threshold, precision);
             global::System.GC.KeepAlive(profile);
-            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_offseted_part, new global::Topo2d.PartPtr());
+            out_offseted_part = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_offseted_part, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
 
-        public static int OffsetOpenedProfile(global::Topo2d.Profile profile, out global::Topo2d.ProfilePtr out_offseted_profile, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
+        public static int OffsetOpenedProfile(global::Solrozo.NetWrappers2D.Topo2d.Profile profile, out global::Solrozo.NetWrappers2D.Topo2d.ProfilePtr out_offseted_profile, double offset_distance, global::Solrozo.NetWrappers2D.Topo2dBool.OffsetMode mode, double angle_threshold, double precision)
         {
             global::System.IntPtr native_out_offseted_profile = global::System.IntPtr.Zero;
             global::System.IntPtr __native_profile = profile.__Ptr;
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetOpenedProfileInternal(__native_profile, out native_out_offseted_profile, offset_distance, mode, angle_threshold, precision);
             global::System.GC.KeepAlive(profile);
-            out_offseted_profile = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.ProfilePtr>(native_out_offseted_profile, new global::Topo2d.ProfilePtr());
+            out_offseted_profile = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.ProfilePtr>(native_out_offseted_profile, new global::Solrozo.NetWrappers2D.Topo2d.ProfilePtr());
             return __ret;
         }
 
-        public static global::Topo2d.PartPtr OffsetMinkoOffset(global::Topo2d.Part part, global::Topo2d.Part offset_shape, bool inflate)
+        public static global::Solrozo.NetWrappers2D.Topo2d.PartPtr OffsetMinkoOffset(global::Solrozo.NetWrappers2D.Topo2d.Part part, global::Solrozo.NetWrappers2D.Topo2d.Part offset_shape, bool inflate)
         {
             global::System.IntPtr __native_part = part.__Ptr;
             global::System.IntPtr __native_offset_shape = offset_shape.__Ptr;
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetMinkoOffsetInternal(__native_part, __native_offset_shape, inflate);
-            var __result0 = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(__ret, new global::Topo2d.PartPtr());
+            var __result0 = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(__ret, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             global::System.GC.KeepAlive(part);
             global::System.GC.KeepAlive(offset_shape);
             return __result0;
         }
 
-        public static int OffsetBinaryUnion(global::Topo2d.PartPtr part1, global::Topo2d.PartPtr part2, out global::Topo2d.PartPtr out_union, bool closed, double precision)
+        public static int OffsetBinaryUnion(global::Solrozo.NetWrappers2D.Topo2d.PartPtr part1, global::Solrozo.NetWrappers2D.Topo2d.PartPtr part2, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_union, bool closed, double precision)
         {
             global::System.IntPtr native_out_union = global::System.IntPtr.Zero;
             global::System.IntPtr __native_part1 = part1.__Ptr;
@@ -94,11 +93,11 @@ namespace Solrozo.NetWrappers2D
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetBinaryUnionInternal(__native_part1, __native_part2, out native_out_union, closed, precision);
             global::System.GC.KeepAlive(part1);
             global::System.GC.KeepAlive(part2);
-            out_union = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_union, new global::Topo2d.PartPtr());
+            out_union = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_union, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
 
-        public static int OffsetBinaryIntersection(global::Topo2d.PartPtr part1, global::Topo2d.PartPtr part2, out global::Topo2d.PartPtr out_intersection, bool closed, double precision)
+        public static int OffsetBinaryIntersection(global::Solrozo.NetWrappers2D.Topo2d.PartPtr part1, global::Solrozo.NetWrappers2D.Topo2d.PartPtr part2, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_intersection, bool closed, double precision)
         {
             global::System.IntPtr native_out_intersection = global::System.IntPtr.Zero;
             global::System.IntPtr __native_part1 = part1.__Ptr;
@@ -106,11 +105,11 @@ namespace Solrozo.NetWrappers2D
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetBinaryIntersectionInternal(__native_part1, __native_part2, out native_out_intersection, closed, precision);
             global::System.GC.KeepAlive(part1);
             global::System.GC.KeepAlive(part2);
-            out_intersection = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_intersection, new global::Topo2d.PartPtr());
+            out_intersection = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_intersection, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
 
-        public static int OffsetBinarySubstraction(global::Topo2d.PartPtr part1, global::Topo2d.PartPtr part2, out global::Topo2d.PartPtr out_substraction, bool closed, double precision)
+        public static int OffsetBinarySubstraction(global::Solrozo.NetWrappers2D.Topo2d.PartPtr part1, global::Solrozo.NetWrappers2D.Topo2d.PartPtr part2, out global::Solrozo.NetWrappers2D.Topo2d.PartPtr out_substraction, bool closed, double precision)
         {
             global::System.IntPtr native_out_substraction = global::System.IntPtr.Zero;
             global::System.IntPtr __native_part1 = part1.__Ptr;
@@ -118,7 +117,7 @@ namespace Solrozo.NetWrappers2D
             var __ret = Solrozo.NetWrappers2D.Topo2dBool.OffsetBinarySubstractionInternal(__native_part1, __native_part2, out native_out_substraction, closed, precision);
             global::System.GC.KeepAlive(part1);
             global::System.GC.KeepAlive(part2);
-            out_substraction = global::Solrozo.NetWrappers.Wrappable.Create<global::Topo2d.PartPtr>(native_out_substraction, new global::Topo2d.PartPtr());
+            out_substraction = global::Solrozo.NetWrappers.Wrappable.Create<global::Solrozo.NetWrappers2D.Topo2d.PartPtr>(native_out_substraction, new global::Solrozo.NetWrappers2D.Topo2d.PartPtr());
             return __ret;
         }
     }

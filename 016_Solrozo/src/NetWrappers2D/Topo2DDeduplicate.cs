@@ -1,5 +1,4 @@
 using Solrozo.NetWrappers;
-using Topo2d;
 namespace Solrozo.NetWrappers2D
 {
     public class Topo2dDeduplicate
@@ -50,7 +49,7 @@ namespace Solrozo.NetWrappers2D
             return __result0;
         }
 
-        public static int AddPart(global::Solrozo.NetWrappers2D.Topo2dDeduplicate.DeduplicatorPtr deduplicator, global::Topo2d.PartPtr part, out double out_rotation_angle)
+        public static int AddPart(global::Solrozo.NetWrappers2D.Topo2dDeduplicate.DeduplicatorPtr deduplicator, global::Solrozo.NetWrappers2D.Topo2d.PartPtr part, out double out_rotation_angle)
         {
             global::System.IntPtr __native_deduplicator = deduplicator.__Ptr;
             global::System.IntPtr __native_part = part.__Ptr;

@@ -1,5 +1,4 @@
 using Solrozo.NetWrappers;
-using Topo2d;
 namespace Solrozo.NetWrappers2D
 {
     public class Topo2dDxf
@@ -123,7 +122,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(writer);
         }
 
-        public static void WriterAddProfile(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.Profile profile, string layername, int color_index)
+        public static void WriterAddProfile(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.Profile profile, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_profile = profile.__Ptr;
@@ -132,7 +131,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(profile);
         }
 
-        public static void WriterAddProfiles(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.Profiles profiles, string layername, int color_index)
+        public static void WriterAddProfiles(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.Profiles profiles, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_profiles = profiles.__Ptr;
@@ -141,7 +140,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(profiles);
         }
 
-        public static void WriterAddFace(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.Face face, string layername, int color_index)
+        public static void WriterAddFace(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.Face face, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_face = face.__Ptr;
@@ -150,7 +149,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(face);
         }
 
-        public static void WriterAddPart(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.Part part, string layername, int color_index)
+        public static void WriterAddPart(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.Part part, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_part = part.__Ptr;
@@ -159,7 +158,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(part);
         }
 
-        public static void WriterAddText(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.Text text, string layername, int color_index)
+        public static void WriterAddText(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.Text text, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_text = text.__Ptr;
@@ -168,7 +167,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(text);
         }
 
-        public static void WriterAddProfilePtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.ProfilePtr profile, string layername, int color_index)
+        public static void WriterAddProfilePtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.ProfilePtr profile, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_profile = profile.__Ptr;
@@ -177,7 +176,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(profile);
         }
 
-        public static void WriterAddProfilesPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.ProfilesPtr profiles, string layername, int color_index)
+        public static void WriterAddProfilesPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.ProfilesPtr profiles, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_profiles = profiles.__Ptr;
@@ -186,7 +185,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(profiles);
         }
 
-        public static void WriterAddFacePtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.FacePtr face, string layername, int color_index)
+        public static void WriterAddFacePtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.FacePtr face, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_face = face.__Ptr;
@@ -195,7 +194,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(face);
         }
 
-        public static void WriterAddPartPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.PartPtr part, string layername, int color_index)
+        public static void WriterAddPartPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.PartPtr part, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_part = part.__Ptr;
@@ -204,7 +203,7 @@ namespace Solrozo.NetWrappers2D
             global::System.GC.KeepAlive(part);
         }
 
-        public static void WriterAddTextPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Topo2d.TextPtr text, string layername, int color_index)
+        public static void WriterAddTextPtr(global::Solrozo.NetWrappers2D.Topo2dDxf.WriterPtr writer, global::Solrozo.NetWrappers2D.Topo2d.TextPtr text, string layername, int color_index)
         {
             global::System.IntPtr __native_writer = writer.__Ptr;
             global::System.IntPtr __native_text = text.__Ptr;

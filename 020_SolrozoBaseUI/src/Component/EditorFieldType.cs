@@ -15,5 +15,8 @@ namespace Solrozo.BaseUI.Component
 		RankBox,
 		DateTimeSelector,
 		FileSelector,
+		Password,
+		Label,
+		Memo,
 	}
 }

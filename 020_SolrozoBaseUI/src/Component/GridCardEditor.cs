@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Controls;
 using Solrozo.NetKernel.UnitConverters;
 using Solrozo.NetKernel.GridFieldInfo;
@@ -26,7 +25,7 @@ namespace Solrozo.BaseUI.Component
     /// <summary>
     /// Summary description for GridCardEditor.
     /// </summary>
-    public class GridCardEditor : DevExpress.XtraEditors.XtraUserControl, Solrozo.BaseUI.ICopyPasteGridEditor
+    public class GridCardEditor : DevExpress.XtraEditors.XtraUserControl, ICopyPasteGridEditor
     {
         #region Declarations
 
@@ -67,6 +66,10 @@ namespace Solrozo.BaseUI.Component
             CardView.CustomDrawCardCaption += new CardCaptionCustomDrawEventHandler(CardView_CustomDrawCardCaption);
             CardView.CustomCardCaptionImage += new CardCaptionImageEventHandler(CardView_CustomCardCaptionImage);
             CardView.RowCellDefaultAlignment += new RowCellAlignmentEventHandler(CardView1_RowCellDefaultAlignment);
+            CardView.ShownEditor += new EventHandler(GridView_ShownEditor);
+            CardView.DoubleClick += new EventHandler(GridView_DoubleClick);
+            CardView.FocusedRowChanged += new FocusedRowChangedEventHandler(GridView_FocusedRowChanged);
+            CardView.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(GridView_SelectionChanged);
             CardView.OptionsBehavior.FieldAutoHeight = true;
             Valid = true;
         }
@@ -618,7 +621,7 @@ namespace Solrozo.BaseUI.Component
                 IUnitSystemConverter unit = null;
                 if (gridFieldEditor != null)
                 {
-                    visible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.Allway;
+                    visible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.Visible;
 
                     if (gridFieldEditor.DictionnaryName != null && gridFieldEditor.LabelKey != null)
                         caption = Solrozo.NetKernel.TranslationManager.Translate.Format(gridFieldEditor.DictionnaryName, gridFieldEditor.LabelKey, gridFieldEditor.LabelDefault);
@@ -651,22 +654,22 @@ namespace Solrozo.BaseUI.Component
 
                     RepositoryItem repositoryItem = null;
 
-                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Bool ||
-                        gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Bool2)
+                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.CheckBox ||
+                        gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox)
                     {
                         // the Bool field is edited with a CheckBox
                         repositoryItem = ColumnControlFactory.GetCheckBox(propertyName, propertyName);
                         (repositoryItem as RepositoryItemCheckEdit).CheckedChanged += GridListEditor_CheckedChanged;
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Date)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateSelector)
                     {
                         repositoryItem = ColumnControlFactory.GetDate(propertyName, propertyName);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateTime)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateTimeSelector)
                     {
                         repositoryItem = ColumnControlFactory.GetDateTime(propertyName, propertyName);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Color)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.ColorSelector)
                     {
                         repositoryItem = ColumnControlFactory.GetColor(propertyName, propertyName);
                     }
@@ -697,11 +700,11 @@ namespace Solrozo.BaseUI.Component
                         OnLongLookupExDataRequired(args);
                         repositoryItem = ColumnControlFactory.GetEnumSelector<long>(args.DataList, propertyName, propertyName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Picture)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Image)
                     {
                         // displaying of graphics is not supported in grid
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.FileSelect)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.FileSelector)
                     {
                         repositoryItem = ColumnControlFactory.GetFileSelector(propertyName, propertyName, Solrozo.NetKernel.Tools.PathHelper.GetAllFileFilter());
                     }
@@ -713,9 +716,9 @@ namespace Solrozo.BaseUI.Component
                     {
                         GridView.GridControl.RepositoryItems.Add(repositoryItem);
                         col.ColumnEdit = repositoryItem;
-                        if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Bool2)
+                        if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox)
                             _SelectionColumn = col;
-                        else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Rank)
+                        else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.RankBox)
                             _RankColumn = col;
                     }
 

@@ -1,22 +1,16 @@
-using Solrozo.BaseUI.Module;
 using Solrozo.NetKernel;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Drawing;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using System;
 using System.ComponentModel;
@@ -25,7 +19,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using Solrozo.BaseUI.Module.SkinHelper;
 
 namespace Solrozo.BaseUI.Component
 {

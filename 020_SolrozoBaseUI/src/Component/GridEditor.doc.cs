@@ -118,9 +118,18 @@ namespace Solrozo.BaseUI.Component
         {
         }
 
+        public GridEditor()
+        {
+        }
+
+        public GridEditor(string Key, EditorFieldType EditorFieldType, string DLL, string RessourceId, string Caption, bool ReadOnly)
+            : this(Key, EditorFieldType, DLL, RessourceId, Caption, true, !ReadOnly)
+        {
+        }
+
         public GridFieldEditorType GridFieldEditorType
         {
-            get { return this.EditorFieldType; }
+            get { return (GridFieldEditorType)this.EditorFieldType; }
         }
 
         #endregion

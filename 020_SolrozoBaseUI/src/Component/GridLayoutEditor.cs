@@ -29,7 +29,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using Solrozo.BaseUI.EOMCustomisation;
-using Solrozo.BaseUI.ExtentionListVue;
 using Solrozo.BaseUI.Factory;
 using Solrozo.NetKernel;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
@@ -541,7 +540,7 @@ namespace Solrozo.BaseUI.Component
                     var lookup = col.ColumnEdit as RepositoryItemLookUpEdit;
                     if (lookup != null)
                     {
-                        if (gfe.GridFieldEditorType == GridFieldEditorType.Lookup)
+                        if (gfe.GridFieldEditorType == GridFieldEditorType.LookUp)
                         {
 
                             LookupDataRequiredArgs lookupDataRequiredArgs = new LookupDataRequiredArgs(fieldName);
@@ -551,19 +550,19 @@ namespace Solrozo.BaseUI.Component
                             // lists.
                             GraphicFieldTools.DoLookup<string>(lookup, lookupDataRequiredArgs.DataList, null);
                         }
-                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LookupEx)
+                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LookUpEx)
                         {
                             LookupExDataRequiredArgs lookupExDataRequiredArgs = new LookupExDataRequiredArgs(fieldName);
                             this.OnLookupExDataRequired(lookupExDataRequiredArgs);
                             GraphicFieldTools.DoLookup(lookup, lookupExDataRequiredArgs.DataList, true);
                         }
-                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookup)
+                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                         {
                             LongLookupDataRequiredArgs lookupDataRequiredArgs = new LongLookupDataRequiredArgs(fieldName);
                             this.OnLongLookupDataRequired(lookupDataRequiredArgs);
                             GraphicFieldTools.DoLookup<long>(lookup, lookupDataRequiredArgs.DataList, null);
                         }
-                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookupEx)
+                        else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookUpEx)
                         {
                             LongLookupExDataRequiredArgs lookupExDataRequiredArgs = new LongLookupExDataRequiredArgs(fieldName);
                             this.OnLongLookupExDataRequired(lookupExDataRequiredArgs);
@@ -745,14 +744,14 @@ namespace Solrozo.BaseUI.Component
 
                 if (gfe != null)
                 {
-                    visible = (gfe.VisibleEx == GridFieldEditorVisibleType.Default);
+                    visible = (gfe.VisibleEx == GridFieldEditorVisibleType.Visible);
                     // The caption is translated from dictionary and key only when both are set.
                     // Otherwise the attribute's default label is used.
                     if (gfe.DictionnaryName != null && gfe.LabelKey != null) oldCaption = Translate.Format(gfe.DictionnaryName, gfe.LabelKey, gfe.LabelDefault);
                     else oldCaption = gfe.LabelDefault;
 
                     string unitSystemConverterKey = gfe.UnitSystemConverterKey;
-                    if (_UnitSystem != null && unitSystemConverterKey != null) unitSystemConverter = _UnitSystem.GetUnitSystemConverter(unitSystemConverterKey);
+                    if (_UnitSystem != null && unitSystemConverterKey != null) unitSystemConverter = UnitManager.GetUnitSystemConverter(_UnitSystem, unitSystemConverterKey);
 
                     //event customdata
                     string customData = gfe.CustomData;
@@ -769,7 +768,7 @@ namespace Solrozo.BaseUI.Component
                             this.OnCustomDataEvent(e);
                             unitSystemConverterKey = e.UnitSystemConverterKey;
 
-                            if (!string.IsNullOrEmpty(unitSystemConverterKey)) unitSystemConverter = _UnitSystem.GetUnitSystemConverter(unitSystemConverterKey);
+                            if (!string.IsNullOrEmpty(unitSystemConverterKey)) unitSystemConverter = UnitManager.GetUnitSystemConverter(_UnitSystem, unitSystemConverterKey);
                             oldCaption = e.Caption;
                             visible = e.Visible;
                         }
@@ -783,36 +782,36 @@ namespace Solrozo.BaseUI.Component
                     // SelectionColumn fields get the same check box as CheckBox fields. The
                     // CheckedChanged hook closes the editor so each click is written to the row at
                     // once.
-                    if (gfe.GridFieldEditorType == GridFieldEditorType.CheckBox || gfe.GridFieldEditorType == GridFieldEditorType.SelectionColumn)
+                    if (gfe.GridFieldEditorType == GridFieldEditorType.CheckBox || gfe.GridFieldEditorType == GridFieldEditorType.SelectBox)
                     {
                         item = ColumnControlFactory.GetCheckBox(fieldName, fieldName);
                         ((RepositoryItemCheckEdit)item).CheckedChanged += new System.EventHandler(GridListEditor_CheckedChanged);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.Date)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.DateSelector)
                     {
                         item = ColumnControlFactory.GetDate(fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.DateTime)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.DateTimeSelector)
                     {
                         item = ColumnControlFactory.GetDateTime(fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.Color)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.ColorSelector)
                     {
                         item = ColumnControlFactory.GetColor(fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.Lookup)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LookUp)
                     {
                         LookupDataRequiredArgs lookupDataRequiredArgs = new LookupDataRequiredArgs(fieldName);
                         this.OnLookupDataRequired(lookupDataRequiredArgs);
                         item = ColumnControlFactory.GetEnumSelector<string>(lookupDataRequiredArgs.DataList, fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LookupEx)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LookUpEx)
                     {
                         LookupExDataRequiredArgs lookupExDataRequiredArgs = new LookupExDataRequiredArgs(fieldName);
                         this.OnLookupExDataRequired(lookupExDataRequiredArgs);
                         item = ColumnControlFactory.GetEnumSelector<string>(lookupExDataRequiredArgs.DataList, fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookup)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                     {
                         LongLookupDataRequiredArgs lookupDataRequiredArgs = new LongLookupDataRequiredArgs(fieldName);
                         this.OnLongLookupDataRequired(lookupDataRequiredArgs);
@@ -823,7 +822,7 @@ namespace Solrozo.BaseUI.Component
                         else
                             item = ColumnControlFactory.GetEnumSelector<long>(lookupDataRequiredArgs.DataList, fieldName, fieldName);
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookupEx)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.LongLookUpEx)
                     {
                         LongLookupExDataRequiredArgs lookupExDataRequiredArgs = new LongLookupExDataRequiredArgs(fieldName);
                         this.OnLongLookupExDataRequired(lookupExDataRequiredArgs);
@@ -835,7 +834,7 @@ namespace Solrozo.BaseUI.Component
                         // default editor.
                         item = null;
                     }
-                    else if (gfe.GridFieldEditorType == GridFieldEditorType.File)
+                    else if (gfe.GridFieldEditorType == GridFieldEditorType.FileSelector)
                     {
                         item = ColumnControlFactory.GetFileSelector(fieldName, fieldName, PathHelper.GetAllFileFilter());
                     }
@@ -851,9 +850,9 @@ namespace Solrozo.BaseUI.Component
                         // or ranking column.
                         this.GridView.GridControl.RepositoryItems.Add(item);
                         col.ColumnEdit = item;
-                        if (gfe.GridFieldEditorType == GridFieldEditorType.SelectionColumn)
+                        if (gfe.GridFieldEditorType == GridFieldEditorType.SelectBox)
                             this._SelectionColumn = col;
-                        else if (gfe.GridFieldEditorType == GridFieldEditorType.RankingColumn)
+                        else if (gfe.GridFieldEditorType == GridFieldEditorType.RankBox)
                             this._RankColumn = col;
                     }
                 }
@@ -1445,220 +1444,5 @@ namespace Solrozo.BaseUI.Component
 
         #endregion
     }
-
-    #region Event
-
-    #region Lookup Event Arg
-    /// <summary>
-    /// Filled by a LookupDataRequired handler with key and text pairs for a string-keyed lookup
-    /// field. The internal constructor means only this assembly creates these objects.
-    /// </summary>
-    public class LookupDataRequiredArgs : EventArgs
-    {
-        internal LookupDataRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public IEnumerable<KeyValuePair<string, string>> DataList { get; set; }
-    }
-
-    /// <summary>
-    /// Ex variant: each string key maps to a nested pair, and UpdateLookup passes the list to
-    /// DoLookup with true.
-    /// </summary>
-    public class LookupExDataRequiredArgs : EventArgs
-    {
-        internal LookupExDataRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public IEnumerable<KeyValuePair<string,KeyValuePair<string, string>>> DataList { get; set; }
-    }
-
-    /// <summary>
-    /// Long-keyed lookup list. For enum-typed properties, FormatGrid builds the selector over the
-    /// enum type.
-    /// </summary>
-    public class LongLookupDataRequiredArgs : EventArgs
-    {
-        internal LongLookupDataRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public IEnumerable<KeyValuePair<long, string>> DataList { get; set; }
-    }
-
-    public class LongLookupExDataRequiredArgs : EventArgs
-    {
-        internal LongLookupExDataRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public IEnumerable<KeyValuePair<long, KeyValuePair<string,string>>> DataList { get; set; }
-    }
-    #endregion
-    /// <summary>
-    /// Style request for one field value. The defaults, not bold, not italic and empty colours,
-    /// produce a regular font with the view's colours.
-    /// </summary>
-    public class DrawCellInfoRequiredArgs : EventArgs
-    {
-        internal DrawCellInfoRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public object Data { get; set; }
-
-        private bool _Bold = false;
-        public bool Bold { get { return _Bold; } set { _Bold = value; } }
-
-        private bool _Italic = false;
-        public bool Italic { get { return _Italic; } set { _Italic = value; } }
-
-        private Color _Color = Color.Empty;
-        public Color Color { get { return _Color; } set { _Color = value; } }
-
-        private Color _BackColor = Color.Empty;
-        public Color BackColor { get { return _BackColor; } set { _BackColor = value; } }
-    }
-
-    public class DrawColumnHeaderRequiredArgs : EventArgs
-    {
-        internal DrawColumnHeaderRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-
-        private bool _Bold = false;
-        public bool Bold { get { return _Bold; } set { _Bold = value; } }
-    }
-
-    /// <summary>
-    /// Editable must be set to true by the sender before raising, as LayoutView_ShowingEditor does.
-    /// Otherwise its default of false would block editing.
-    /// </summary>
-    public class IsCellEditableRequiredArgs : EventArgs
-    {
-        internal IsCellEditableRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-        public object Data { get; set; }
-        public bool Editable { get; set; }
-    }
-
-    /// <summary>
-    /// RowHandle is a view row handle. Pass it to GetRowData to get the record.
-    /// </summary>
-    public class DoubleClickEventArgs : EventArgs
-    {
-        protected internal DoubleClickEventArgs(int focusedRowHandle)
-        {
-            this.RowHandle = focusedRowHandle;
-        }
-        public int RowHandle { get; private set; }
-    }
-
-    public class SelectionChangedEventArgs : EventArgs
-    {
-        protected internal SelectionChangedEventArgs()
-        {
-        }
-    }
-
-    /// <summary>
-    /// FormatGrid sets VisibleIndex to -1 before raising, and -1 means "leave the position
-    /// unchanged".
-    /// </summary>
-    public class IsFieldVisibleRequiredArgs : EventArgs
-    {
-        protected internal IsFieldVisibleRequiredArgs(string fieldName)
-        {
-            this.FieldName = fieldName;
-        }
-
-        public string FieldName { get; private set; }
-
-        public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
-    }
-
-    /// <summary>
-    /// ColumnList exposes the view's columns so a handler can pick entries for ColumnToMoveList.
-    /// Each entry pairs an order key (Item1) with a width (Item2), and a key of -1 keeps the
-    /// current width.
-    /// </summary>
-    public class SortColumnRequiredArgs : EventArgs
-    {
-        protected internal SortColumnRequiredArgs(GridColumnCollection columnList)
-        {
-            this.ColumnList = columnList;
-        }
-        public GridColumnCollection ColumnList { get; private set; }
-        /// <summary>
-        /// Created once per argument object and exposed read-only, so handlers add entries instead
-        /// of replacing the dictionary.
-        /// </summary>
-        private Dictionary<GridColumn, Tuple<int,int>> _ColumnToMoveList = new Dictionary<GridColumn, Tuple<int, int>>();
-        public Dictionary<GridColumn, Tuple<int, int>> ColumnToMoveList { get { return this._ColumnToMoveList; } }
-         
-    }
-
-    /// <summary>
-    /// Carries the editor's value, validity and error text. LayoutView_ValidatingEditor copies all
-    /// three back after the handler runs.
-    /// </summary>
-    public class ValidatingEditorEventArgs : EventArgs
-    {
-        protected internal ValidatingEditorEventArgs(string fieldName, string errorText, bool valid, object value)
-        {
-            this.FieldName = fieldName;
-            this.ErrorText = errorText;
-            this.Valid = valid;
-            this.Value = value;
-        }
-
-        public string FieldName { get; private set; }
-
-        public bool Valid { get; set; }
-        public string ErrorText { get; set; }
-        public object Value { get; set; }
-    }
-
-    /// <summary>
-    /// Visible defaults to true and UnitSystemConverterKey to null. A handler that sets nothing
-    /// therefore makes the field visible, keeps the caption it was given and keeps the existing
-    /// converter.
-    /// </summary>
-    public class CustomDataEventArgs:EventArgs
-    {
-        public CustomDataEventArgs(string customData, string caption)
-        {
-            this.CustomData = customData;
-            this.Caption = caption;
-            this.Visible = true;
-        }
-
-        public string CustomData { get; set; }
-        public string Caption { get; set; }
-        public string UnitSystemConverterKey { get; set; }
-        public bool Visible { get; set; }
-    }
-
-    #endregion
 
 }

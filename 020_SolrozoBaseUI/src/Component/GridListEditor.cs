@@ -246,7 +246,7 @@ namespace Solrozo.BaseUI.Component
             // remembered SelectionColumn is used. For example, with two selection columns and
             // focus on the first, only the first is checked, even though SelectionColumn is the
             // second.
-            var column = gridFieldEditor != null && gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridSelection ? col : SelectionColumn;
+            var column = gridFieldEditor != null && gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox ? col : SelectionColumn;
             if (column != null)
             {
                 // Walks visible positions 0 to DataRowCount-1 and turns each one into a row
@@ -267,7 +267,7 @@ namespace Solrozo.BaseUI.Component
 
             // Picks the column the same way as AllSelect_Click, then writes false instead of true
             // to every visible row.
-            var column = gridFieldEditor != null && gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridSelection ? col : SelectionColumn;
+            var column = gridFieldEditor != null && gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox ? col : SelectionColumn;
             if (column != null)
             {
                 for (int i = 0; i < GridView.DataRowCount; i++)
@@ -684,7 +684,7 @@ namespace Solrozo.BaseUI.Component
                     // Initial visibility comes from VisibleEx. The caption is a translation from
                     // the dictionary and label key, or the attribute's default label when either
                     // of them is missing.
-                    gridEditorVisible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.VisibleInGrid;
+                    gridEditorVisible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.Visible;
 
                     if (gridFieldEditor.DictionnaryName != null && gridFieldEditor.LabelKey != null)
                         caption = NetKernel.TranslationManager.Translate.Format(gridFieldEditor.DictionnaryName, gridFieldEditor.LabelKey, gridFieldEditor.LabelDefault);
@@ -724,7 +724,7 @@ namespace Solrozo.BaseUI.Component
                     // Check and selection columns both get a checkbox editor. Its CheckedChanged
                     // hook commits each click at once; the hook is attached inside a try, and any
                     // failure leaves the editor without it.
-                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridCheck || gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridSelection)
+                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.CheckBox || gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox)
                     {
                         item = ColumnControlFactory.GetCheckBox(fieldName, fieldName, null);
                         try
@@ -736,19 +736,19 @@ namespace Solrozo.BaseUI.Component
                             //on laisse tel quel
                         }
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridDate)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateSelector)
                     {
                         item = ColumnControlFactory.GetDate(fieldName, fieldName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridDateTime)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateTimeSelector)
                     {
                         item = ColumnControlFactory.GetDateTime(fieldName, fieldName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridColor)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.ColorSelector)
                     {
                         item = ColumnControlFactory.GetColor(fieldName, fieldName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLookup)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUp)
                     {
                         // Lookup columns ask the host for their list before the editor is built,
                         // so the handler must be attached before the first bind. The list feeds
@@ -765,7 +765,7 @@ namespace Solrozo.BaseUI.Component
                             //on laisse tel quel
                         }
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUpEx)
                     {
                         var args = new LookupExDataRequiredArgs(fieldName);
                         OnLookupExDataRequired(args);
@@ -779,7 +779,7 @@ namespace Solrozo.BaseUI.Component
                             //on laisse tel quel
                         }
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLongLookup)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                     {
                         var args = new LongLookupDataRequiredArgs(fieldName);
                         OnLongLookupDataRequired(args);
@@ -798,7 +798,7 @@ namespace Solrozo.BaseUI.Component
                             //on laisse tel quel
                         }
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLongLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUpEx)
                     {
                         var args = new LongLookupExDataRequiredArgs(fieldName);
                         OnLongLookupExDataRequired(args);
@@ -812,11 +812,11 @@ namespace Solrozo.BaseUI.Component
                             //on laisse tel quel
                         }
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridPassword)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Password)
                     {
                         //rien (non editable possible actuellement)
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridFileSelector)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.FileSelector)
                     {
                         item = ColumnControlFactory.GetFileSelector(fieldName, fieldName, Solrozo.NetKernel.Tools.PathHelper.GetAllFileFilter(), null, false);
                     }
@@ -835,9 +835,9 @@ namespace Solrozo.BaseUI.Component
 
                         // Selection and rank columns are only remembered here. If several columns
                         // share one of these types, the last one in column order wins.
-                        if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridSelection)
+                        if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.SelectBox)
                             SelectionColumn = col;
-                        else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridRanking)
+                        else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.RankBox)
                             RankColumn = col;
                     }
                 }
@@ -1021,7 +1021,7 @@ namespace Solrozo.BaseUI.Component
                 }
                 else
                 {//Nouveau Mode
-                    if (gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.NotVisibleEverytime)
+                    if (gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.NoColumn)
                     {
                         column.Visible = false;
                         colOpt.ShowInCustomizationForm = false;
@@ -1034,7 +1034,7 @@ namespace Solrozo.BaseUI.Component
                         args.VisibleIndex = -1;
                         // The new mode reads VisibleEx directly instead of the visibility passed
                         // in, so a CustomData Visible override does not apply here.
-                        args.Visible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.VisibleInGrid;
+                        args.Visible = gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.Visible;
                         OnIsFieldVisibleRequired(args);
                         column.Visible = args.Visible;
                         if (args.VisibleIndex != -1 && args.Visible) column.VisibleIndex = args.VisibleIndex;
@@ -1130,7 +1130,7 @@ namespace Solrozo.BaseUI.Component
         /// <typeparam name="D">Le type des éléments du binding</typeparam>
         /// <param name="bindingList">Le binding pour la grid</param>
         /// <param name="unitSystem">Unité utilisée pour ce binding et en cas d'utilisation du reflexion pour attribute a générique</param>
-        public void SetDataSource<D>(System.ComponentModel.BindingList<D> bindingList, IUnitSystem unitSystem)
+        public void SetDataSource<D>(System.ComponentModel.BindingList<D> bindingList, IUnitSystem unitSystem = null)
         {
             // A new BindingSource wraps the list on each call, and the grid's source is cleared
             // before the new one is assigned. The item type is recorded after binding. FormatGrid
@@ -1466,25 +1466,25 @@ namespace Solrozo.BaseUI.Component
                     if (lookupItem == null)
                         continue;
 
-                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLookup)
+                    if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUp)
                     {
                         var args = new LookupDataRequiredArgs(fieldName);
                         OnLookupDataRequired(args);
                         GraphicFieldTools.DoLookup(lookupItem, args.DataList);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUpEx)
                     {
                         var args = new LookupExDataRequiredArgs(fieldName);
                         OnLookupExDataRequired(args);
                         GraphicFieldTools.DoLookup(lookupItem, args.DataList, true);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLongLookup)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                     {
                         var args = new LongLookupDataRequiredArgs(fieldName);
                         OnLongLookupDataRequired(args);
                         GraphicFieldTools.DoLookup(lookupItem, args.DataList);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.GridLongLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUpEx)
                     {
                         var args = new LongLookupExDataRequiredArgs(fieldName);
                         OnLongLookupExDataRequired(args);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.UnitConverters;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
 

@@ -940,33 +940,33 @@ namespace Solrozo.BaseUI.Component
                         editor = ColumnControlFactory.GetCheckBox(columnName, columnName, null);
                         (editor as RepositoryItemCheckEdit).CheckedChanged += GridListEditor_CheckedChanged;
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateTime)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateTimeSelector)
                     {
                         editor = ColumnControlFactory.GetDateTime(columnName, columnName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Date)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.DateSelector)
                     {
                         editor = ColumnControlFactory.GetDate(columnName, columnName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.Color)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.ColorSelector)
                     {
                         editor = ColumnControlFactory.GetColor(columnName, columnName, null);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.StringLookup)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUp)
                     {
                         LookupDataRequiredArgs args2 = new LookupDataRequiredArgs(columnName);
                         OnLookupDataRequired(args2);
 
                         editor = ColumnControlFactory.GetEnumSelector<string>(args2.DataList, columnName, columnName);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.StringLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUpEx)
                     {
                         LookupExDataRequiredArgs args2 = new LookupExDataRequiredArgs(columnName);
                         OnLookupExDataRequired(args2);
 
                         editor = ColumnControlFactory.GetEnumSelector<string>(args2.DataList, columnName, columnName);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookup)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                     {
                         LongLookupDataRequiredArgs args2 = new LongLookupDataRequiredArgs(columnName);
                         OnLongLookupDataRequired(args2);
@@ -976,7 +976,7 @@ namespace Solrozo.BaseUI.Component
                         else
                             editor = ColumnControlFactory.GetEnumSelector<long>(args2.DataList, columnName, columnName);
                     }
-                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookupEx)
+                    else if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUpEx)
                     {
                         LongLookupExDataRequiredArgs args2 = new LongLookupExDataRequiredArgs(columnName);
                         OnLongLookupExDataRequired(args2);
@@ -1059,8 +1059,8 @@ namespace Solrozo.BaseUI.Component
                 {
                     column.Visible = isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible;
                     if (isFieldVisibleRequiredArgs.VisibleIndex != -1 && isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible) column.VisibleIndex = isFieldVisibleRequiredArgs.VisibleIndex;
-                    colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
-                    colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
+                    colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
+                    colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
                 }
                 else
                 {
@@ -1084,8 +1084,8 @@ namespace Solrozo.BaseUI.Component
                     {
                         column.Visible = isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible;
                         if (isFieldVisibleRequiredArgs.VisibleIndex != -1 && isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible) column.VisibleIndex = isFieldVisibleRequiredArgs.VisibleIndex;
-                        colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
-                        colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
+                        colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
+                        colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
                     }
                     else
                     {
@@ -1098,7 +1098,7 @@ namespace Solrozo.BaseUI.Component
                 else
                 {
 
-                    if (gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.HideComplete)
+                    if (gridFieldEditor.VisibleEx == GridFieldEditorVisibleType.NoColumn)
                     {
                         // completely hide the column and does not call the handler (performance)
                         column.Visible = false;
@@ -1117,8 +1117,8 @@ namespace Solrozo.BaseUI.Component
                         {
                             column.Visible = isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible;
                             if (isFieldVisibleRequiredArgs.VisibleIndex != -1 && isFieldVisibleRequiredArgs.VisibleEx == GridFieldEditorVisibleType.Visible) column.VisibleIndex = isFieldVisibleRequiredArgs.VisibleIndex;
-                            colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
-                            colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.HideComplete;
+                            colOpt.ShowInCustomizationForm = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
+                            colOpt.ShowInExpressionEditor = isFieldVisibleRequiredArgs.VisibleEx != GridFieldEditorVisibleType.NoColumn;
                         }
                         else
                         {
@@ -1256,7 +1256,7 @@ namespace Solrozo.BaseUI.Component
                 string columnName = tList.FocusedColumn.FieldName;
                 IGridFieldEditor gridFieldEditor = GetGridFieldEditor(columnName);
                 LookUpEdit lookup = (tList.ActiveEditor as LookUpEdit);
-                if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.StringLookup)
+                if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LookUp)
                 {
                     LookupDataRequiredArgs args = new LookupDataRequiredArgs(columnName);
                     args.Current = BindingSource.Current;
@@ -1265,7 +1265,7 @@ namespace Solrozo.BaseUI.Component
                     GraphicFieldTools.DoLookup<string>(lookup.Properties, args.DataList, null);
                 }
 
-                if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookup)
+                if (gridFieldEditor.GridFieldEditorType == GridFieldEditorType.LongLookUp)
                 {
                     LongLookupDataRequiredArgs args = new LongLookupDataRequiredArgs(columnName);
                     args.Current = BindingSource.Current;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.UnitConverters;
 using Solrozo.BaseUI.Factory;
 using Solrozo.BaseUI.Component;
@@ -221,7 +222,7 @@ namespace Solrozo.BaseUI.DescriptionEditor
 					foreach (IUnitConverter unitConverter in _UnitSystem.UnitManager.UnitConverterList)
 					{ 
 						string descrition = unitConverter.Name;
-						if(_UnitSystem.TryGetUnitSystemConverter( unitConverter, ref unitSystemConverter))
+						if(_UnitSystem.TryGetUnitSystemConverter( unitConverter, out unitSystemConverter))
 							descrition += " (" + unitSystemConverter.Caption + ")";
 						list.Add( new KeyValuePair<string, string>( unitConverter.Key, descrition));
 					}

@@ -22,10 +22,10 @@ namespace Solrozo.BaseUI.DescriptionEditor
                 yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Date, Translate.Format("Solrozo.NetTools", "13", "Date"));
                 yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Double, Translate.Format("Solrozo.NetTools", "14", "Double"));
                 yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Int, Translate.Format("Solrozo.NetTools", "15", "Nombre"));
-                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Enumeration, Translate.Format("Solrozo.NetTools", "56", "Champs enumeration"));
+                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Enum, Translate.Format("Solrozo.NetTools", "56", "Champs enumeration"));
                 yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Image, Translate.Format("Solrozo.NetTools", "57", "Champs image"));
-                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Binaire, Translate.Format("Solrozo.NetTools", "58", "Champs Binaire"));
-                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.File_UD, Translate.Format("Solrozo.NetTools", "59", "Champs fichier attache"));
+                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.Binary, Translate.Format("Solrozo.NetTools", "58", "Champs Binaire"));
+                yield return new KeyValuePair<long, string>((long)FieldDescriptionType.AttachedFile, Translate.Format("Solrozo.NetTools", "59", "Champs fichier attache"));
                 yield break;
             }
         }

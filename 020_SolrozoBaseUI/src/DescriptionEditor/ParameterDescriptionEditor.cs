@@ -185,7 +185,7 @@ namespace Solrozo.BaseUI.DescriptionEditor
                     {
                         string caption = converter.Name;
                         IUnitSystemConverter result = default;
-                        if (_UnitSystem.TryGetUnitSystemConverter(converter, ref result))
+                        if (_UnitSystem.TryGetUnitSystemConverter(converter, out result))
                             caption += " (" + result.Caption + ")";
 
                         ((List<KeyValuePair<string, string>>)converterList).Add(new KeyValuePair<string, string>(converter.Key, caption));
@@ -209,7 +209,7 @@ namespace Solrozo.BaseUI.DescriptionEditor
                     return x.Value.CompareTo(y.Value);
             });
 
-            e.DataList = converterList;
+            e.DataList = (List<KeyValuePair<string, string>>)converterList;
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Solrozo.BaseUI.EOMCustomisation
 					if (ExistsInfoFile("Factory"))
 						_Eom = EomType.Factory;
 					else if (ExistsInfoFile("NorviniaBelrivik"))
-						_Eom = EomType.NorviniaBelrivik;
+						_Eom = EomType.BrivaLix;
 					else if (ExistsInfoFile("Telnevel"))
 						_Eom = EomType.Telnevel;
 					else if (ExistsInfoFile("SolrozoCamPelvavel"))
@@ -80,8 +80,8 @@ namespace Solrozo.BaseUI.EOMCustomisation
 			Image image = null;
 			if (EOMCustomisation.Eom == EomType.Factory)
 				image = Properties.Resources.FactorySplashScren;
-			else if (EOMCustomisation.Eom == EomType.NorviniaBelrivik)
-				image = Properties.Resources.NorviniaBelrivikSplashScren;
+			else if (EOMCustomisation.Eom == EomType.BrivaLix)
+				image = Properties.Resources.BrivaLixSplashScren;
 			else if (EOMCustomisation.Eom == EomType.Telnevel)
 				image = Properties.Resources.TelnevelSplashScren;
 			else if (EOMCustomisation.Eom == EomType.SolrozoCamPelvavel)
@@ -96,8 +96,8 @@ namespace Solrozo.BaseUI.EOMCustomisation
 			Image image = null;
 			if (EOMCustomisation.Eom == EomType.Factory)
 				image = Properties.Resources.FactorySplashScren;
-			else if (EOMCustomisation.Eom == EomType.NorviniaBelrivik)
-				image = Properties.Resources.NorviniaBelrivikSplashScren;
+			else if (EOMCustomisation.Eom == EomType.BrivaLix)
+				image = Properties.Resources.BrivaLixSplashScren;
 			else if (EOMCustomisation.Eom == EomType.Telnevel)
 				image = Properties.Resources.TelnevelAboutScren;
 			else if (EOMCustomisation.Eom == EomType.SolrozoCamPelvavel)
@@ -113,7 +113,7 @@ namespace Solrozo.BaseUI.EOMCustomisation
 			{
 				case EomType.Factory:
 					return "Factory";
-				case EomType.NorviniaBelrivik:
+				case EomType.BrivaLix:
 					return "Norvinia-Belrivik";
 				case EomType.Telnevel:
 					return "SolbeTec CAM Tube";
@@ -128,8 +128,8 @@ namespace Solrozo.BaseUI.EOMCustomisation
 		{
 			if (EOMCustomisation.Eom == EomType.Factory)
 				return Properties.Resources.Factory;
-			else if (EOMCustomisation.Eom == EomType.NorviniaBelrivik)
-				return Properties.Resources.NorviniaBelrivik;
+			else if (EOMCustomisation.Eom == EomType.BrivaLix)
+				return Properties.Resources.BrivaLix;
 			else if (EOMCustomisation.Eom == EomType.Telnevel)
 				return Properties.Resources.Telnevel;
 			else if (EOMCustomisation.Eom == EomType.SolrozoCamPelvavel)
@@ -144,8 +144,8 @@ namespace Solrozo.BaseUI.EOMCustomisation
 		{
 			if (EOMCustomisation.Eom == EomType.Factory)
 				return Properties.Resources.Factory24;
-			else if (EOMCustomisation.Eom == EomType.NorviniaBelrivik)
-				return Properties.Resources.NorviniaBelrivik24;
+			else if (EOMCustomisation.Eom == EomType.BrivaLix)
+				return Properties.Resources.BrivaLix24;
 			else if (EOMCustomisation.Eom == EomType.Telnevel)
 				return Properties.Resources.Telnevel24;
       else if (EOMCustomisation.Eom == EomType.SolrozoCamPelvavel)
@@ -158,7 +158,7 @@ namespace Solrozo.BaseUI.EOMCustomisation
 		{
 			if (EOMCustomisation.Eom == EomType.Factory)
 				return Properties.Resources.ModelManager;
-			else if (EOMCustomisation.Eom == EomType.NorviniaBelrivik)
+			else if (EOMCustomisation.Eom == EomType.BrivaLix)
 				return Properties.Resources.ModelManager;
 			else if (EOMCustomisation.Eom == EomType.Telnevel)
 				return Properties.Resources.ModelManager;

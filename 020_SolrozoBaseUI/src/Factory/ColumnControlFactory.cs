@@ -12,28 +12,28 @@ namespace Solrozo.BaseUI.Factory
 {
    public static class ColumnControlFactory
    {
-      public static RepositoryItem GetTextBox(string name, string propertyName,IUnitSystemConverter unitSystemConverter,CancelEventHandler validatingMethod)
+      public static RepositoryItem GetTextBox(string name, string propertyName,IUnitSystemConverter unitSystemConverter,CancelEventHandler validatingMethod = null)
       {
       		RepositoryItemTextEdit p = new RepositoryItemTextEdit();
             p.Name = name;
             BuildEdit(p, propertyName,unitSystemConverter,validatingMethod);
             return (p);
       }
-      public static RepositoryItem GetCheckBox(string name, string propertyName, CancelEventHandler validatingMethod)
+      public static RepositoryItem GetCheckBox(string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
       		RepositoryItemCheckEdit c = new RepositoryItemCheckEdit();
       		c.Name = name;
        		BuildEdit(c, propertyName,null, validatingMethod);
       		return (c);
       }
-      public static RepositoryItem GetDate(string name, string propertyName, CancelEventHandler  validatingMethod)
+      public static RepositoryItem GetDate(string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
       		RepositoryItemDateEdit d = new RepositoryItemDateEdit();
       		d.Name = name;
        		BuildEdit(d, propertyName,null, validatingMethod);
       		return (d);
       }
-      public static RepositoryItem GetDateTime(string name, string propertyName, CancelEventHandler validatingMethod)
+      public static RepositoryItem GetDateTime(string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
       		RepositoryItemDateEdit d = new RepositoryItemDateEdit();
       		d.CalendarTimeEditing = DevExpress.Utils.DefaultBoolean.False;
@@ -44,7 +44,7 @@ namespace Solrozo.BaseUI.Factory
        		BuildEdit(d, propertyName,null, validatingMethod);
       		return (d);
       }
-      public static RepositoryItem GetEnumSelector(Type enumType, IEnumerable<KeyValuePair<long, string>> dataList, string name, string propertyName, CancelEventHandler validatingMethod)
+      public static RepositoryItem GetEnumSelector(Type enumType, IEnumerable<KeyValuePair<long, string>> dataList, string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
          RepositoryItemLookUpEdit d = new RepositoryItemLookUpEdit();
          d.Name = name;
@@ -52,7 +52,7 @@ namespace Solrozo.BaseUI.Factory
          GraphicFieldTools.DoLookup(d, enumType, dataList);
          return (d);
       }
-		public static RepositoryItem GetEnumSelector<T>(IEnumerable<KeyValuePair<T, string>> dataList, string name, string propertyName, CancelEventHandler validatingMethod)
+		public static RepositoryItem GetEnumSelector<T>(IEnumerable<KeyValuePair<T, string>> dataList, string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
          RepositoryItemLookUpEdit d = new RepositoryItemLookUpEdit();
          d.Name = name;
@@ -61,7 +61,7 @@ namespace Solrozo.BaseUI.Factory
          return (d);
       }
       
-      public static RepositoryItem GetEnumSelector<T>(IEnumerable<KeyValuePair<T, KeyValuePair<string,string>>> dataList, string name, string propertyName, CancelEventHandler validatingMethod)
+      public static RepositoryItem GetEnumSelector<T>(IEnumerable<KeyValuePair<T, KeyValuePair<string,string>>> dataList, string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
          RepositoryItemLookUpEdit d = new RepositoryItemLookUpEdit();
          d.Name = name;
@@ -70,7 +70,7 @@ namespace Solrozo.BaseUI.Factory
          return (d);
       }
 
-		public static RepositoryItem GetColor(string name, string propertyName, CancelEventHandler validatingMethod)
+		public static RepositoryItem GetColor(string name, string propertyName, CancelEventHandler validatingMethod = null)
       {
       		RepositoryItemColorEdit c = new RepositoryItemColorEdit();
       		c.ShowSystemColors = false;
@@ -84,7 +84,7 @@ namespace Solrozo.BaseUI.Factory
 		{
 			e.DisplayText = "";
 		}   
-		public static RepositoryItem GetFileSelector(string name, string propertyName, string filter, CancelEventHandler validatingMethod, bool readOnly)
+		public static RepositoryItem GetFileSelector(string name, string propertyName, string filter, CancelEventHandler validatingMethod = null, bool readOnly = false)
       {
       		RepositoryItemButtonEdit d = new RepositoryItemButtonEdit();
       		if (!readOnly)

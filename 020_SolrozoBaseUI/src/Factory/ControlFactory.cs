@@ -35,8 +35,8 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <param name="dataSourceUpdateMode">bind data source update mode</param>
         /// <returns>labeled panel</returns>
-        public static KeyValuePair<Control, Control> GetLabeledTextBox(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName, IUnitSystemConverter unitSystemConverter,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged)
+        public static KeyValuePair<Control, Control> GetLabeledTextBox(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName, IUnitSystemConverter unitSystemConverter = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged)
         {
             var resultPanel = GetTextBox(name, panel, data, propertyName, unitSystemConverter, validatingMethod, errorProvider, readOnly, dataSourceUpdateMode);
 
@@ -58,8 +58,8 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <param name="dataSourceUpdateMode">bind data source update mode</param>
         /// <returns>panel</returns>
-        public static Control GetTextBox(string name, Panel panel, object data, string propertyName, IUnitSystemConverter unitSystemConverter,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged)
+        public static Control GetTextBox(string name, Panel panel, object data, string propertyName, IUnitSystemConverter unitSystemConverter = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged)
         {
             TextEdit result = new TextEdit();
             result.Name = name;
@@ -88,8 +88,8 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="errorProvider">error provider</param>
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
-        public static Control GetTextBox(string name, object data, string propertyName, IUnitSystemConverter unitSystemConverter,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+        public static Control GetTextBox(string name, object data, string propertyName, IUnitSystemConverter unitSystemConverter = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             TextEdit result = new TextEdit();
             result.Name = name;
@@ -176,7 +176,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="label">label</param>
         /// <param name="panel">panel</param>
         /// <returns>panel</returns>
-        public static Control GetLabel(string label, Panel panel, IUnitSystemConverter unitSystemConverter)
+        public static Control GetLabel(string label, Panel panel, IUnitSystemConverter unitSystemConverter = null)
         {
             LabelControl result = new LabelControl();
             result.Text = label;
@@ -238,7 +238,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledMultiLineTextBox(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetMultiLineTextBox(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -259,7 +259,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetMultiLineTextBox(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             MemoEdit result = new MemoEdit();
             result.Name = name;
@@ -293,7 +293,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledCheckBox(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetCheckBox(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -314,7 +314,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetCheckBox(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             CheckEdit result = new CheckEdit();
             result.Name = name;
@@ -361,7 +361,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetCheckBox(string name, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             CheckEdit result = new CheckEdit();
             result.Name = name;
@@ -386,7 +386,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetCheckBox(string name, Panel panel, string label, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             CheckEdit result = new CheckEdit();
             result.Name = name;
@@ -420,7 +420,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static Tuple<Control, Control, Control> GetLabeledToggleSwitch(string name, Panel onLabelPanel, string onLabel, Panel offLabelPanel, string offLabel, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetToggleSwitch(name, "", "", panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -445,7 +445,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetSimpleLabeledToggleSwitch(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetToggleSwitch(name, "", "", panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -469,7 +469,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetToggleSwitch(string name, string onText, string offText, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             ToggleSwitch result = new ToggleSwitch();
             result.Name = name;
@@ -523,7 +523,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledTime(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-             CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+             CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetTime(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -544,7 +544,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetTime(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             TimeEdit result = new TimeEdit();
             result.Name = name;
@@ -579,7 +579,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledDateTime(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetDateTime(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -602,7 +602,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledDateTimeWithTime(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetDateTimeWithTime(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -623,7 +623,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetDateTime(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             DateEdit result = new DateEdit();
             result.Name = name;
@@ -655,7 +655,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetDateTimeWithTime(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             DateEdit result = new DateEdit();
             result.Properties.CalendarTimeEditing = DevExpress.Utils.DefaultBoolean.True;
@@ -692,7 +692,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledColor(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-           CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+           CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetColor(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -713,7 +713,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetColor(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             ColorEdit result = new ColorEdit();
             result.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(CustomDisplayText);
@@ -758,7 +758,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledSpinEdit(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-           CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+           CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetSpinEdit(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -779,7 +779,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetSpinEdit(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             SpinEdit result = new SpinEdit();
             result.Name = name;
@@ -897,7 +897,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledDirectorySelector(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetDirectorySelector(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -918,7 +918,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetDirectorySelector(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             ButtonEdit result = new ButtonEdit();
             if (!readOnly) result.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(DirectorySelector_ButtonPressed);
@@ -979,7 +979,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledPrintSelector(string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             var resultPanel = GetPrintSelector(name, panel, data, propertyName, validatingMethod, errorProvider, readOnly);
 
@@ -1000,7 +1000,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetPrintSelector(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             ButtonEdit result = new ButtonEdit();
             if (!readOnly) result.ButtonPressed += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(PrintSelector_ButtonPressed);
@@ -1083,7 +1083,7 @@ namespace Solrozo.BaseUI.Factory
         /// <param name="readOnly">read only flag</param>
         /// <returns>panel</returns>
         public static Control GetImage(string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false)
         {
             PictureEdit result = new PictureEdit();
             result.Name = name;
@@ -1128,7 +1128,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledEnumSelector<T>(IEnumerable<KeyValuePair<T, string>> dataList,
             string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             var resultPanel = GetEnumSelector(dataList, name, panel, data, propertyName, validatingMethod, errorProvider, readOnly, dataSourceUpdateMode, refreshEvent);
@@ -1154,7 +1154,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>panel</returns>
         public static Control GetEnumSelector<T>(IEnumerable<KeyValuePair<T, string>> dataList,
             string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             LookUpEdit result = new LookUpEdit();
@@ -1188,7 +1188,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>panel</returns>
         public static Control GetEnumSelector<T>(IEnumerable<KeyValuePair<T, string>> dataList,
             string name, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             return GetEnumSelector(dataList, name, null, data, propertyName, validatingMethod, errorProvider, readOnly, dataSourceUpdateMode, refreshEvent);
@@ -1212,7 +1212,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>labeled panel</returns>
         public static KeyValuePair<Control, Control> GetLabeledEnumSelector<T>(IEnumerable<KeyValuePair<T, KeyValuePair<string, string>>> dataList,
             string name, Panel labelPanel, string label, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             var resultPanel = GetEnumSelector(dataList, name, panel, data, propertyName, validatingMethod, errorProvider, readOnly, dataSourceUpdateMode, refreshEvent);
@@ -1238,7 +1238,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>panel</returns>
         public static Control GetEnumSelector<T>(IEnumerable<KeyValuePair<T, KeyValuePair<string, string>>> dataList,
             string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             return GetEnumSelector(dataList.Select(pair => EnumEntry<T>.FromPair(pair)), name, panel, data, propertyName, validatingMethod, errorProvider, readOnly, dataSourceUpdateMode, refreshEvent);
@@ -1260,7 +1260,7 @@ namespace Solrozo.BaseUI.Factory
         /// <returns>panel</returns>
         public static Control GetEnumSelector<T>(IEnumerable<EnumEntry<T>> dataList,
             string name, Panel panel, object data, string propertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, DataSourceUpdateMode dataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged,
             EventHandler refreshEvent = null)
         {
             LookUpEdit result = new LookUpEdit();
@@ -1315,7 +1315,7 @@ namespace Solrozo.BaseUI.Factory
             object data,
             string name, Panel labelPanel, string label, Panel panel, string propertyName,
             string linkedName, Panel linkedLabelPanel, string linkedLabel, Panel linkedPanel, string linkedPropertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
             EventHandler refreshEvent = null)
             where S : IComparable
         {
@@ -1356,7 +1356,7 @@ namespace Solrozo.BaseUI.Factory
             object data,
             string name, Panel panel, string propertyName,
             string linkedName, Panel linkedPanel, string linkedPropertyName,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
             EventHandler refreshEvent = null)
             where S : IComparable
         {
@@ -1435,7 +1435,7 @@ namespace Solrozo.BaseUI.Factory
             string name, Panel labelPanel, string label, Panel panel, string propertyName,
             string linkedName, Panel linkedLabelPanel, string linkedLabel, Panel linkedPanel, string linkedPropertyName,
             string linkedName2, Panel linkedLabelPanel2, string linkedLabel2, Panel linkedPanel2, string linkedPropertyName2,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
             EventHandler refreshEvent = null)
             where S : IComparable
         {
@@ -1487,7 +1487,7 @@ namespace Solrozo.BaseUI.Factory
             string name, Panel panel, string propertyName,
             string linkedName, Panel linkedPanel, string linkedPropertyName,
             string linkedName2, Panel linkedPanel2, string linkedPropertyName2,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, bool readOnly = false, IPropertiesSaver propertiesSaver = null,
             EventHandler refreshEvent = null)
             where S : IComparable
         {
@@ -1582,7 +1582,7 @@ namespace Solrozo.BaseUI.Factory
             string name, Panel labelPanel, string label, Panel panel, string propertyName, bool readOnlyDataList,
             string linkedName, Panel linkedLabelPanel, string linkedLabel, Panel linkedPanel, string linkedPropertyName, bool readOnlyLinkedDataList,
             string subLinkedName, Panel subLinkedLabelPanel, string subLinkedLabel, Panel subLinkedPanel, string subLinkedPropertyName, bool readOnlySubLinkedDataList,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, EventHandler refreshEvent = null)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, EventHandler refreshEvent = null)
             where S : IComparable
             where U : IComparable
         {
@@ -1634,7 +1634,7 @@ namespace Solrozo.BaseUI.Factory
             string name, Panel panel, string propertyName, bool readOnlyDataList,
             string linkedName, Panel linkedPanel, string linkedPropertyName, bool readOnlyLinkedDataList,
             string subLinkedName, Panel subLinkedPanel, string subLinkedPropertyName, bool readOnlySubLinkedDataList,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, EventHandler refreshEvent = null)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, EventHandler refreshEvent = null)
             where S : IComparable
             where U : IComparable
         {
@@ -1738,7 +1738,7 @@ namespace Solrozo.BaseUI.Factory
             string name2, Panel labelPanel2, string label2, Panel panel2, string propertyName2, bool readOnlyDataList2,
             string name3, Panel labelPanel3, string label3, Panel panel3, string propertyName3, bool readOnlyDataList3,
             string name4, Panel labelPanel4, string label4, Panel panel4, string propertyName4, bool readOnlyDataList4,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, EventHandler refreshEvent = null)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, EventHandler refreshEvent = null)
             where S : IComparable
             where U : IComparable
             where V : IComparable
@@ -1800,7 +1800,7 @@ namespace Solrozo.BaseUI.Factory
             string name2, Panel panel2, string propertyName2, bool readOnlyDataList2,
             string name3, Panel panel3, string propertyName3, bool readOnlyDataList3,
             string name4, Panel panel4, string propertyName4, bool readOnlyDataList4,
-            CancelEventHandler validatingMethod, DXErrorProvider errorProvider, EventHandler refreshEvent = null)
+            CancelEventHandler validatingMethod = null, DXErrorProvider errorProvider = null, EventHandler refreshEvent = null)
             where S : IComparable
             where U : IComparable
             where V : IComparable

@@ -19,7 +19,7 @@ namespace Solrozo.BaseUI.Factory
             DoLookup(lookUpEdit, typeof(T), dataList, propertiesSaver);
         }
 
-        public static void DoLookup<T>(RepositoryItemLookUpEdit lookUpEdit, IEnumerable<KeyValuePair<T, KeyValuePair<string, string>>> dataList, bool showDescription = true, IPropertiesSaver propertiesSaver = null)
+        public static void DoLookup<T>(this RepositoryItemLookUpEdit lookUpEdit, IEnumerable<KeyValuePair<T, KeyValuePair<string, string>>> dataList, bool showDescription = true, IPropertiesSaver propertiesSaver = null)
         {
             DoLookup(lookUpEdit, dataList.Select(EnumEntry<T>.FromPair), true, propertiesSaver);
         }
@@ -84,7 +84,7 @@ namespace Solrozo.BaseUI.Factory
                         if (e.Value != DBNull.Value && !(e.Value is string) && e.Value != null)
                         {
                             e.Value = info.UnitSystemConverter.UnitManager.InternalToDisplayFormat(info.UnitSystemConverter,
-                                ((double) e.Value));
+                                ((double) e.Value), false);
                             handled = true;
                         }
                     }

@@ -34,8 +34,8 @@ namespace Solrozo.BaseUI.Factory
             bool                                                                                        showDataListDescription,
             IDictionary<T, IEnumerable<KeyValuePair<S, KeyValuePair<string, string>>>>                  linkedDataList,
             bool                                                                                        showLinkedDataListDescription,
-            IDictionary<T, IEnumerable<KeyValuePair<S, KeyValuePair<string, string>>>>                  linkedDataList2,
-            bool                                                                                        showLinkedDataListDescription2
+            IDictionary<T, IEnumerable<KeyValuePair<S, KeyValuePair<string, string>>>>                  linkedDataList2 = null,
+            bool                                                                                        showLinkedDataListDescription2 = false
             )
         {
             Data                             = data;

@@ -12,10 +12,8 @@ using System.IO;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using Solrozo.NetKernel.FileTools;
 using System.Xml;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
-using DevExpress.Data.Helpers;
 using System.ComponentModel;
 using System.Linq;
 

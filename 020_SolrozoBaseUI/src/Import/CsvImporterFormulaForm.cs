@@ -14,7 +14,6 @@ using DevExpress.XtraEditors;
 using Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.Tools;
 
-using MenuManagerNameSpace = Solrozo.NetKernel.MenuManager;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
 using Solrozo.BaseUI.Factory;
 

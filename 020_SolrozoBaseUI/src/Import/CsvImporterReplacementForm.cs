@@ -16,7 +16,6 @@ using Solrozo.NetKernel.TranslationManager;
 using Solrozo.BaseUI.Utils;
 
 
-using MenuManagerNameSpace = Solrozo.NetKernel.MenuManager;
 
 namespace Solrozo.BaseUI.Import
 {

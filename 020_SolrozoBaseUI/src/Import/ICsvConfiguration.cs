@@ -5,11 +5,11 @@ namespace Solrozo.BaseUI.Import
 {
     public interface ICsvConfiguration : INotifyPropertyChanged
     {
-        [GridEditor(Key: null)]
+        [GridEditor()]
         string Key { get; }
-        [GridEditor(EditorFieldType: EditorFieldType.Textbox, DLL:"Solrozo.NetTools", RessourceId: "30", Caption: "Nom", ReadOnly: true)]
+        [GridEditor(Key: null, EditorFieldType: EditorFieldType.Textbox, DLL:"Solrozo.NetTools", RessourceId: "30", Caption: "Nom", ReadOnly: true)]
         string Name { get; set; }
-        [GridEditor(Key: null)]
+        [GridEditor()]
         ICsvImporterDescription Description { get; set; }
     }
 }

@@ -6,9 +6,9 @@ namespace Solrozo.BaseUI.Import
 {
     public interface ICsvImporterItemReplacement : INotifyPropertyChanged
     {
-        [GridEditor(DLL: "Solrozo.NetTools", RessourceId: "101", Caption: "Unknown value", ReadOnly: true)]
+        [GridEditor(Key: null, EditorFieldType: EditorFieldType.Textbox, DLL: "Solrozo.NetTools", RessourceId: "101", Caption: "Unknown value", ReadOnly: true)]
         String UnknownValue { get; set; }
-        [GridEditor(EditorFieldType: EditorFieldType.LookUp, DLL: "Solrozo.NetTools", RessourceId: "102", Caption: "Replaced value")]
+        [GridEditor(Key: null, EditorFieldType: EditorFieldType.LookUp, DLL: "Solrozo.NetTools", RessourceId: "102", Caption: "Replaced value", ReadOnly: false)]
         String ReplacedValue { get; set; }
     }
 }

@@ -4,7 +4,6 @@
  */
 using System.Windows.Forms;using DevExpress.XtraEditors;using Solrozo.NetKernel.BaseObject;
 using Solrozo.NetKernel.TranslationManager;
-using Solrozo.BaseUI.Components;
 using Solrozo.BaseUI.Factory;
 using Solrozo.BaseUI.Utils;
 

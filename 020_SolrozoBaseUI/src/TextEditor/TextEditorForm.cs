@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 
 using Solrozo.BaseUI.Utils;
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
 
 namespace Solrozo.BaseUI.TextEditor

@@ -3,12 +3,6 @@ using System;
 
 namespace Solrozo.BaseUI.Utils
 {
-    public enum ProgressWorkerType : Int64
-    {
-        ProgressBar = 0,
-        NoProgressBarDifferentThread = 1,
-        NoProgressBarSameThread = 2
-    }
 
     public interface IProgressWorker
     {
