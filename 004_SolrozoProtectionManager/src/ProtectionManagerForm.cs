@@ -220,7 +220,7 @@ namespace Solrozo.ProtectionManager
 
 					foreach (SoftwareData softwareData in removeSoftwareDatas)
 					{
-						_ProtectionTools.SoftwareDataList.Remove(softwareData.Name);
+						_ProtectionTools.SoftwareDataList.Remove(_ProtectionTools.SoftwareDataList.First(sd => sd.Value == softwareData).Key);
 					}
 				}
 				IList<Panel> panels1 = new List<Panel> { SoftwareLabelPanel11, SoftwareLabelPanel12, SoftwareLabelPanel13 };
@@ -241,13 +241,13 @@ namespace Solrozo.ProtectionManager
 					String text = String.Format("{0} version {1}.{2} - {3}", softwareData.Name, softwareData.Version.Major, softwareData.Version.Minor, softwareData.Location);
 					if (ConnectedPage.PageVisible)
 					{
-						var label1 = ControlFactory.GetLabel(text, panels1.ElementAt(i));
-						label1.Font = softwareFont;
+						var softwareLabel1 = ControlFactory.GetLabel(text, panels1.ElementAt(i));
+						softwareLabel1.Font = softwareFont;
 					}
 					if (NotconnectedPage.PageVisible)
 					{
-						var label2 = ControlFactory.GetLabel(text, panels2.ElementAt(i));
-						label2.Font = softwareFont;
+						var softwareLabel2 = ControlFactory.GetLabel(text, panels2.ElementAt(i));
+						softwareLabel2.Font = softwareFont;
 					}
 					i++;
 				}
@@ -297,12 +297,12 @@ namespace Solrozo.ProtectionManager
 			}
 			else if (propertyName == "TotalToken" || propertyName == "UsedToken" || propertyName == "PCUser")
 			{
-				if (ndvFileData != null && (ndvFileData.LicenseType != Solrozo.ProtectionManagerApi.LicenseType.Concurrent))
+				if (ndvFileData != null && (ndvFileData.LicenseType != Solrozo.ProtectionManagerApi.LicenseType.Floating))
 				{
 					result = false;
 				}
 			}
-			else if (propertyName == "DurationStr" && ndvFileData != null && (ndvFileData.RenewalType != Solrozo.ProtectionManagerApi.RenewalType.TimeLimited))
+			else if (propertyName == "DurationStr" && ndvFileData != null && (ndvFileData.RenewalType != Solrozo.ProtectionManagerApi.RenewalType.None))
 			{
 				result = false;
 			}
@@ -388,7 +388,7 @@ namespace Solrozo.ProtectionManager
 					{
 						_NDVFileFeatureGrid.SetDataSource<INDVFileFeature>(ndvFile.NDVFileFeatureList.BindingList);
 						SetColumTitleFeature(_NDVFileFeatureGrid);
-						if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.TimeLimited)
+						if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.None)
 							_NDVFileFeatureGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "80", "Fin validite"));
 						else
 							_NDVFileFeatureGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "94", "Date de renouvellement"));
@@ -405,7 +405,7 @@ namespace Solrozo.ProtectionManager
 					{
 						String noLic = "";
 						String machine = Environment.MachineName;
-						if (!licenseError && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.NotInstalled && ndvFile.UsedForPC == machine)
+						if (!licenseError && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Free && ndvFile.UsedForPC == machine)
 						{
 							noLic = Translate.Format("Solrozo.ProtectionManager", "99", "Le fichier SolrozoRms.info est inexistant");
 						}
@@ -437,7 +437,7 @@ namespace Solrozo.ProtectionManager
 					{
 						_NDVFileProductGrid.SetDataSource<INDVFileProduct>(ndvFile.NDVFileProductList.BindingList);
 						SetColumTitleProduct(_NDVFileProductGrid);
-						if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.TimeLimited)
+						if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.None)
 							_NDVFileProductGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "80", "Fin validite"));
 						else
 							_NDVFileProductGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "94", "Date de renouvellement"));
@@ -556,10 +556,10 @@ namespace Solrozo.ProtectionManager
 		{
 			INDVFileData ndvFile = _NDVFileGrid.GetSelectedItemList<INDVFileData>().FirstOrDefault();
 			SetDataDetailSource(ndvFile, false);
-			BtnCompleteInstall.Enabled = ndvFile != null && ndvFile.NDVFileStatus == Solrozo.ProtectionManagerApi.NDVFileStatus.NotInstalled;
+			BtnCompleteInstall.Enabled = ndvFile != null && ndvFile.NDVFileStatus == Solrozo.ProtectionManagerApi.NDVFileStatus.Free;
 			bool isUsedForCurrentPC = ndvFile != null && ndvFile.GetIsUsedForCurrentPC();
 			BtnCompleteRevocation.Enabled = isUsedForCurrentPC;
-			BtnCompleteUpdate.Enabled = isUsedForCurrentPC && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Updated);
+			BtnCompleteUpdate.Enabled = isUsedForCurrentPC && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Used);
 		}
 
 		void AuxNDVPathGrid_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -574,14 +574,14 @@ namespace Solrozo.ProtectionManager
 			{
 				_AuxNDVFileProductGrid.SetDataSource<INDVFileProduct>(ndvFile.NDVFileProductList.BindingList);
 				SetColumTitleProduct(_AuxNDVFileProductGrid);
-				if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.TimeLimited)
+				if (ndvFile.RenewalType == Solrozo.ProtectionManagerApi.RenewalType.None)
 					_AuxNDVFileProductGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "80", "Fin validite"));
 				else
 					_AuxNDVFileProductGrid.SetColumnTitle("LimitDateStr", Translate.Format("Solrozo.ProtectionManager", "94", "Date de renouvellement"));
 			}
-			BtnGenerateLicense.Enabled = ndvFile != null && ndvFile.NDVFileStatus == Solrozo.ProtectionManagerApi.NDVFileStatus.NotInstalled;
-			BtnGenerateRevocation.Enabled = ndvFile != null && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.NotInstalled && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.LicenseDeployed);
-			BtnGenerateUpdate.Enabled = ndvFile != null && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.NotInstalled && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.LicenseDeployed && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Updated);
+			BtnGenerateLicense.Enabled = ndvFile != null && ndvFile.NDVFileStatus == Solrozo.ProtectionManagerApi.NDVFileStatus.Free;
+			BtnGenerateRevocation.Enabled = ndvFile != null && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Free && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.WaitRevokeConfirm);
+			BtnGenerateUpdate.Enabled = ndvFile != null && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Free && ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.WaitRevokeConfirm && (ndvFile.NDVFileStatus != Solrozo.ProtectionManagerApi.NDVFileStatus.Used);
 		}
 
 		void BtnLockCode_Click(object sender, EventArgs e)
@@ -649,7 +649,7 @@ namespace Solrozo.ProtectionManager
 		void BtnUpdateLicense_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog dialog = new OpenFileDialog();
-			dialog.Filter = PathHelper.GetFileFilter(false, Translate.Format("Solrozo.ProtectionManager", "41", "Fichier pre-licence genere"), "*.prelic");
+			dialog.Filter = PathHelper.GetFileFilter(false, Translate.Format("Solrozo.ProtectionManager", "41", "Fichier pre-licence genere"), "*.PreLic");
 			dialog.InitialDirectory = _ProtectionTools.RootPath;
 			if (dialog.ShowDialog() == DialogResult.OK)
 			{
@@ -773,6 +773,39 @@ namespace Solrozo.ProtectionManager
 		{
 			pwMessage.Message = Translate.Format("Solrozo.ProtectionManager", "64", "Mise a jour de licence en cours ...");
 			param.HasError = !_ProtectionTools.CompleteUpdateLicense(param.NDVFileData, out param.ErrorMessage);
+		}
+
+		void BtnCompleteInstall_Click(object sender, EventArgs e)
+		{
+			CompleteSelectedLicense(CompleteInstallLicenseExe);
+		}
+
+		void BtnCompleteRevocation_Click(object sender, EventArgs e)
+		{
+			CompleteSelectedLicense(CompleteRevokeLicenseExe);
+		}
+
+		void BtnCompleteUpdate_Click(object sender, EventArgs e)
+		{
+			CompleteSelectedLicense(CompleteUpdateLicenseExe);
+		}
+
+		void CompleteSelectedLicense(ProgressWorkerAction<NDVFileParam> completeExe)
+		{
+			INDVFileData ndvFile = _NDVFileGrid.GetSelectedItemList<INDVFileData>().FirstOrDefault();
+			if (ndvFile != null)
+			{
+				NDVFileParam param = new NDVFileParam();
+				param.NDVFileData = ndvFile;
+				ProgressWorker<NDVFileParam>.Create(param, completeExe);
+				param.ShowMessage();
+				if (!param.HasError)
+				{
+					RefreshProductGrid();
+				}
+				return;
+			}
+			MessageBoxEx.ShowError(Translate.Format("Solrozo.ProtectionManager", "47", "Aucun fichier ndv n'est selectionne"));
 		}
 
 		void BtnRefresh_Click(object sender, EventArgs e)

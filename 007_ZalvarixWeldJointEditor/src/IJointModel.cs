@@ -2,10 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Solrozo.NetKernel.BaseObject;
-using Solrozo.NetKernel.FileServices;
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 using System.ComponentModel;
 
 namespace Zalvarix.WeldJointEditor {

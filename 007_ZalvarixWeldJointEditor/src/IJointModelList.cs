@@ -1,10 +1,6 @@
-using Solrozo.NetKernel.ModelServices;
 using System.Runtime.InteropServices;
 
 using Solrozo.NetKernel.BaseObject;
-using Solrozo.NetKernel.FileServices;
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
 using System.Collections.Generic;
 using System.Collections;
 

@@ -1,8 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 
 namespace Zalvarix.WeldJointEditor {
     [Guid("410D096A-5615-4001-A26B-F3DA5A3B0E95")]

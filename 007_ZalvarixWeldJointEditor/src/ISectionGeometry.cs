@@ -4,7 +4,6 @@ using System.Collections;
 using System.Runtime.InteropServices;
 
 using Solrozo.NetKernel.BaseObject;
-using Solrozo.NetKernel.ModelServices;
 using System.ComponentModel;
 
 namespace Zalvarix.WeldJointEditor {

@@ -1,8 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 
 
 namespace Zalvarix.WeldJointEditor {

@@ -1,8 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 
 namespace Zalvarix.WeldJointEditor {
     [Guid("CC7DA5A0-8658-4548-88A9-AA33F8FDE74A")]

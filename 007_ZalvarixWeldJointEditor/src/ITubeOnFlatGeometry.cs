@@ -1,8 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 
 namespace Zalvarix.WeldJointEditor {
     [Guid("F8D29E2F-1DC9-4116-8095-DB51C0C132A6")]

@@ -1,8 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.ModelServices.Data;
-using Solrozo.ModelServices;
-using Solrozo.NetKernel.ModelServices;
 
 namespace Zalvarix.WeldJointEditor {
     [Guid("8155C3FF-228E-41D9-A5A2-341FE127D97C")]

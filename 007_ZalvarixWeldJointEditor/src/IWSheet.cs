@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using Solrozo.NetKernel.BaseObject;
-using Solrozo.NetKernel.ModelServices;
 using System.ComponentModel;
 
 namespace Zalvarix.WeldJointEditor {

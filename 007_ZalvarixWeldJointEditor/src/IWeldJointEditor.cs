@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 
-using Solrozo.NetKernel.ApplicationServices;
 
 namespace Zalvarix.WeldJointEditor {
 

@@ -66,6 +66,25 @@ namespace Zalvarix.WeldJointEditor
 
             _Caption = (_JointPassControlVisitor as JointPassControlVisitor).Caption;
         }
+
+        private void Control_Validating(object sender, CancelEventArgs e)
+        {
+            var edit = sender as BaseEdit;
+            if (edit == null) return;
+            _DXErrorProvider.SetError(edit, "");
+            ParameterLimitValue parameterLimitValue;
+            if (_ParameterLimitValueList.TryGetValue(edit.Name, out parameterLimitValue))
+            {
+                double value = System.Convert.ToDouble(edit.EditValue);
+                if (value < parameterLimitValue.Min || value > parameterLimitValue.Max)
+                {
+                    _DXErrorProvider.SetError(edit, Solrozo.NetKernel.TranslationManager.Translate.Format("Zalvarix.WeldJointEditor", "32", "La Valeur {0} doit etre comprise entre {1} et {2}", edit.Name
+                                                                                                     , parameterLimitValue.Min
+                                                                                                     , parameterLimitValue.Max));
+                    _Valid = false;
+                }
+            }
+        }
         #endregion
 
         #region Private Variables

@@ -13,6 +13,7 @@ namespace Zalvarix.WeldJointEditor
     public abstract class SectionGeometry : ISectionGeometry, INotifyPropertyChanged
     {
         #region Public properties
+        internal const double Deg2Rad = Math.PI / 180;
         public abstract JointSectionType JointSectionType { get; }
         #endregion
 

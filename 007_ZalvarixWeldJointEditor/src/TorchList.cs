@@ -84,6 +84,7 @@ namespace Zalvarix.WeldJointEditor
 					double height = 0;
 					double headDiameter = 0;
 					double headHeight = 0;
+					double defaultDistancePart = 0;
 
 					SaveTools.TryGetLongAttribute( itorchNode, "Id", ref id );
 					SaveTools.TryGetDecodedAttribute( itorchNode, "Name", ref name );
@@ -91,6 +92,7 @@ namespace Zalvarix.WeldJointEditor
 					SaveTools.TryGetDoubleAttribute( itorchNode, "Height", ref height );
 					SaveTools.TryGetDoubleAttribute( itorchNode, "HeadHeight", ref headHeight );
 					SaveTools.TryGetDoubleAttribute( itorchNode, "HeadDiameter", ref headDiameter );
+					SaveTools.TryGetDoubleAttribute( itorchNode, "DefaultDistancePart", ref defaultDistancePart );
 
 					value.Id = id;
 					value.Name = name;
@@ -98,6 +100,7 @@ namespace Zalvarix.WeldJointEditor
 					value.Height = height;
 					value.HeadDiameter = headDiameter;
 					value.HeadHeight = headHeight;
+					value.DefaultDistancePart = defaultDistancePart;
 				}
 			}
 			return true;
@@ -119,6 +122,7 @@ namespace Zalvarix.WeldJointEditor
 				SaveTools.SetAttribute( document, itorchNode, "Height", itorch.Height );
 				SaveTools.SetAttribute( document, itorchNode, "HeadDiameter", itorch.HeadDiameter );
 				SaveTools.SetAttribute( document, itorchNode, "HeadHeight", itorch.HeadHeight );
+				SaveTools.SetAttribute( document, itorchNode, "DefaultDistancePart", itorch.DefaultDistancePart );
 			}
 			return true;
 		}

@@ -66,8 +66,8 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
         _ParameterLimitValueList = new Dictionary<string, ParameterLimitValue>();
         _ParameterLimitValueList.Add("Y", new ParameterLimitValue(-100, 100, 0));
         _ParameterLimitValueList.Add("Z", new ParameterLimitValue(-100, 100, 0));
-        _ParameterLimitValueList.Add("LeftDistance", new ParameterLimitValue(-100, 100, 0));
-        _ParameterLimitValueList.Add("RightDistance", new ParameterLimitValue(-100, 100, 0));
+        _ParameterLimitValueList.Add("DistanceToLeftFace", new ParameterLimitValue(-100, 100, 0));
+        _ParameterLimitValueList.Add("DistanceToRightFace", new ParameterLimitValue(-100, 100, 0));
         _ParameterLimitValueList.Add("StartDistance", new ParameterLimitValue(0, 100000, 0));
         _ParameterLimitValueList.Add("EndDistance", new ParameterLimitValue(-100000, 0, 0));
         _ParameterLimitValueList.Add("TiltAngle", new ParameterLimitValue(-180, 180, 45));
@@ -82,9 +82,9 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
         IUnitManager unitManager = new UnitManager();
         unitManager.TryGetUnitSystem("METRIC", out var unitSystem);
         unitManager.TryGetUnitConverter("ANGLE_DEG", out var unitConverterAngle);
-        unitConverterAngle.TryGetUnitSystemConverter(unitSystem, ref _UscAngle);
+        unitConverterAngle.TryGetUnitSystemConverter(unitSystem, out _UscAngle);
         unitManager.TryGetUnitConverter("LENGTH", out var unitConverterDistance);
-        unitConverterDistance.TryGetUnitSystemConverter(unitSystem, ref _UscDistance);
+        unitConverterDistance.TryGetUnitSystemConverter(unitSystem, out _UscDistance);
         if (!String.IsNullOrEmpty(emfFileName))
         {
             _EmfFileName = emfFileName;
@@ -347,6 +347,18 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
             }
         }
         return isValid;
+    }
+
+    private void Control_Validating(object sender, CancelEventArgs e)
+    {
+        var edit = sender as DevExpress.XtraEditors.BaseEdit;
+        if (edit == null) return;
+        string errorMessage;
+        if (ControlTextEdit(edit.Name, Convert.ToDouble(edit.EditValue), out errorMessage) == false)
+        {
+            _Valid = false;
+        }
+        dxErrorProvider1.SetError(edit, errorMessage);
     }
 
     private void SectionGeometry_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -629,6 +641,17 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
         metafile.Dispose();
         graphic.ReleaseHdc();
         graphic.Dispose();
+        if (new FileInfo(_FileImage).Length == 0)
+        {
+            // libgdiplus (Mono) records an empty metafile: the same drawing goes to the file as a bitmap.
+            using (Bitmap bitmap = new Bitmap((int)_BitmapWidth, (int)_BitmapHeight))
+            {
+                _Graphic = Graphics.FromImage(bitmap);
+                RedrawCurrentWindowing();
+                _Graphic.Dispose();
+                bitmap.Save(_FileImage, ImageFormat.Png);
+            }
+        }
 
         _ZoomPictureBox.ImageLocation = _FileImage;
         _ZoomPictureBox.DisplayRect = _ZoomingRectangle;
@@ -766,7 +789,7 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
     
     private void BtnDeleteWeldPass_Click(object sender, EventArgs e)
     {
-        IList<IWeldPass> selectedWeldPassList = _WeldPassGrid.GetSelectedItemList<IWeldPass>();
+        IList<IWeldPass> selectedWeldPassList = _WeldPassGrid.GetSelectedItemList<IWeldPass>().ToList();
         if (selectedWeldPassList.Count() < _JointModel.WeldPassList.Count) 
         {
             _WeldPassGrid.DeleteSelectedRows();

@@ -579,7 +579,7 @@ namespace OfflineUnloadingMgr
                 // Dossiers de sortie
                 if (String.IsNullOrEmpty(outputFilePath))
                 {
-                    outputFilePath = "c:\\temp\\unloading.xml";
+                    outputFilePath = Path.Combine(Path.GetTempPath(), "unloading.xml");
                 }
                 var outputFolder = Path.GetDirectoryName(outputFilePath);
                 if (!Directory.Exists(outputFolder)) {
@@ -738,7 +738,7 @@ namespace OfflineUnloadingMgr
 
             // Chargement Arsc
             _Logger.Add("Loading Arsc34...", false);
-            ARsc34.ZalvarixRsc zalvarixRsc = (ARsc34.ZalvarixRsc)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("87B09EC1-408F-40A0-B209-2E5D8D790B98")));
+            ARsc34.ZalvarixRsc zalvarixRsc = (ARsc34.ZalvarixRsc)Activator.CreateInstance(Type.GetType("ARsc34.ZalvarixRsc, ARsc34") ?? Marshal.GetTypeFromCLSID(new Guid("87B09EC1-408F-40A0-B209-2E5D8D790B98")));
             zalvarixRsc.Load();
 
             foreach (string agiFilePath in agiFiles) {
@@ -1009,14 +1009,14 @@ namespace OfflineUnloadingMgr
 
             try {
                 // class id for: Agi34.AgiRin
-                agi = (Agi34.AgiRin)Activator.CreateInstance(Type.GetTypeFromCLSID(
+                agi = (Agi34.AgiRin)Activator.CreateInstance(Type.GetType("Agi34.AgiRin, Agi34") ?? Type.GetTypeFromCLSID(
                         new Guid("279F2DF2-0B34-470E-9979-4BBA9FD47E38")));
             }
             catch {
                 Zalvarix.UseZalvarixPath();
 
                 try {
-                    agi = (Agi34.AgiRin)Activator.CreateInstance(Type.GetTypeFromCLSID(
+                    agi = (Agi34.AgiRin)Activator.CreateInstance(Type.GetType("Agi34.AgiRin, Agi34") ?? Type.GetTypeFromCLSID(
                             new Guid("279F2DF2-0B34-470E-9979-4BBA9FD47E38")));
                 }
                 catch {
@@ -1101,7 +1101,7 @@ namespace OfflineUnloadingMgr
 
                 // Get status
                 CutPartFactory.ImportStatus dprImporterStatus = CutPartFactory.DprImporter_GetStatus(dprImporterPtr);
-                if (dprImporterStatus == CutPartFactory.ImportStatus.IMPORT_GEOMETRY_STATUS_OK)
+                if (dprImporterStatus == CutPartFactory.ImportStatus.ImportOk)
                 {
                     // Add default associations for machining
                     CutPartFactory.DprImporter_AddDefaultMachiningAssociations(dprImporterPtr);
@@ -1178,7 +1178,7 @@ namespace OfflineUnloadingMgr
                 CutPartFactory.Topo2dImporter_Import(topo2dImporterPtr);
 
                 // Add default associations for profile and machinig
-                CutPartFactory.Topo2dImporter_AddFilterEnricherAssociation(topo2dImporterPtr, CutPartFactory.Filter_AllProfiles_New(), CutPartFactory.Enricher_CpfMachining_New(CutPartFactory.Machining.MACHINING_ANYTOOL));
+                CutPartFactory.Topo2dImporter_AddFilterEnricherAssociation(topo2dImporterPtr, CutPartFactory.Filter_AllProfiles_New(), CutPartFactory.Enricher_CpfMachining_New(CutPartFactory.Machining.CutType));
 
                 // Get part factory
                 CutPartFactory.PartFactoryPtr partFactoryPtr = CutPartFactory.Topo2dImporter_NewPartFactory(topo2dImporterPtr);
@@ -1524,7 +1524,7 @@ namespace OfflineUnloadingMgr
                     Topo2d.PartPtr partGeometry = Wrappable.Create(OfflineUnloading.GetPartGeometry(partPtr), Topo2d.NewPart());
                     if (!partGeometry.Ptr.Equals(IntPtr.Zero))
                     {
-                        Topo2d.GetPartBoundingBox(Topo2d.ConvertPart(partGeometry), ref minX, ref minY, ref maxX, ref maxY);
+                        Topo2d.GetPartBoundingBox(Topo2d.ConvertPart(partGeometry), out minX, out minY, out maxX, out maxY);
                         double width = Math.Max(maxX - minX, minX - maxX);
                         double height = Math.Max(maxY - minY, minY - maxY);
 

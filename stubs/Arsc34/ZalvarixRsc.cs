@@ -4,6 +4,7 @@
 // global nuances with their thicknesses, resource folder) and the tube types with their tubes.
 // A techno's RscDirectory is resolved against the data file's folder. ContextList stays null while no
 // techno is loaded, as the host's does. Tube field values that read as numbers are served as doubles.
+// A quality's Density (kg/dm3) is 0 when the file gives none.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -56,7 +57,7 @@ namespace ARsc34
                     techno.Parameters.Add(new Parameter((string)p.Attribute("Name"), ReadValue((string)p.Attribute("Value"))));
                 foreach (XElement q in t.Elements("Quality"))
                 {
-                    Quality quality = new Quality((string)q.Attribute("Key"), (string)q.Attribute("Name"));
+                    Quality quality = new Quality((string)q.Attribute("Key"), (string)q.Attribute("Name")) { Density = (double?)q.Attribute("Density") ?? 0 };
                     quality.NuanceList.AddRange(q.Elements("Nuance").Select(n => new Nuance((string)n.Attribute("Key"), (string)n.Attribute("Name"))));
                     techno.QualityList.Add(quality);
                 }
@@ -181,6 +182,7 @@ namespace ARsc34
 
         public string Key { get; }
         public string Name { get; }
+        public double Density { get; set; }
         public List<Nuance> NuanceList { get; } = new List<Nuance>();
     }
 

@@ -317,3 +317,12 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 }
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The repository items held by a grid or tree.</summary>
+    public class RepositoryItemCollection : System.Collections.ObjectModel.Collection<RepositoryItem>
+    {
+        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
+    }
+}

@@ -376,6 +376,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         Tag = c, Name = c.Name, HeaderText = c.GetCaption(), MinimumWidth = Math.Max(2, c.MinWidth),
                         Width = Math.Max(c.width, Math.Max(2, c.MinWidth)), FillWeight = Math.Max(1, c.width), SortMode = DataGridViewColumnSortMode.NotSortable
                     });
+                foreach (DataGridViewColumn dc in g.Columns) dc.DisplayIndex = dc.Index;
             }
             finally { refreshing = false; }
             focusedColumn = focused;
@@ -392,6 +393,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.RowHeadersVisible = RowHeadersVisible;
             g.RowHeadersWidth = RowHeadersWidth;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight || OptionsBehavior.FieldAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             g.DefaultCellStyle.WrapMode = g.AutoSizeRowsMode == DataGridViewAutoSizeRowsMode.None ? DataGridViewTriState.False : DataGridViewTriState.True;
             g.ColumnHeadersDefaultCellStyle.WrapMode = OptionsView.ColumnHeaderAutoHeight == DefaultBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.False;
@@ -513,7 +515,9 @@ namespace DevExpress.XtraGrid.Views.Base
             int ci = ColumnIndexOf(column);
             if (ci < 0) ci = g.CurrentCell?.ColumnIndex ?? g.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index;
             if (g.CurrentCell != null && g.CurrentCell.RowIndex == rowHandle && g.CurrentCell.ColumnIndex == ci) return;
+            var selection = IsMultiSelect ? g.SelectedCells.Cast<DataGridViewCell>().ToList() : null;
             g.CurrentCell = g[ci, rowHandle];
+            if (selection != null) foreach (var c in selection) c.Selected = true;
         }
 
         /// <summary>Raises FocusedRowChanged when the focused row or its object changed, and moves the list's position to it.</summary>
@@ -530,6 +534,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = lastFocused;
             lastFocused = h;
             lastFocusedRow = row;
+            Inner?.Invalidate();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
         }
 
@@ -666,7 +671,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 editor.Bounds = g.GetCellDisplayRectangle(ci, h, false);
                 g.Controls.Add(editor);
                 editor.Leave += Editor_Leave;
-                editor.Focus();
+                if (!editor.SelectNextControl(null, true, true, true, false)) editor.Focus();
             }
             finally { editorOpening = false; }
             ShownEditor?.Invoke(this, EventArgs.Empty);
@@ -762,7 +767,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)) { CloseEditor(); return editor != null; }
                 return false;
             }
-            if (keyData == Keys.Enter && Inner != null && Inner.Focused && CanEdit(FocusedRowHandle, FocusedColumn)) { ShowEditor(); return editor != null; }
+            if (keyData == Keys.Enter && CanEdit(FocusedRowHandle, FocusedColumn)) { ShowEditor(); return editor != null; }
             return false;
         }
 
@@ -901,7 +906,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsValidRowHandle(e.RowIndex)) return;
             int h = e.RowIndex;
             var column = (GridColumn)g.Columns[e.ColumnIndex].Tag;
-            bool selected = (e.State & DataGridViewElementStates.Selected) != 0 && (IsMultiSelect || OptionsSelection.EnableAppearanceFocusedRow);
+            bool selected = IsMultiSelect ? (e.State & DataGridViewElementStates.Selected) != 0 : h == FocusedRowHandle && OptionsSelection.EnableAppearanceFocusedRow;
             var appearance = CellAppearance(column.AppearanceCell, g.Font, selected);
             object value = GetRowCellValue(h, column);
             var align = new RowCellAlignmentEventArgs(h, column, value, appearance.TextOptions.HAlignment);

@@ -1,0 +1,49 @@
+using System.IO;
+using System.Linq;
+using DevExpress.XtraEditors;
+using Solrozo.BaseUI.Component;
+using Solrozo.BaseUI.Import;
+using Xunit;
+
+public class CsvImportTests
+{
+    [Fact]
+    public void CsvImporterMapsColumnsReplacesValuesAndGroupsRowsByKey()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllLines(file, new[] { "name;shape;length", "A;Round;1", "B;Oval;2", "A;Square;3" });
+        try
+        {
+            var importer = new CsvImporter(true, file);
+            importer.AddField(new CsvImporterField("name", "Name") { ColumnIndex = 0 });
+            var shape = new CsvImporterField("shape", "Shape");
+            shape.AddAllowedValue("Round");
+            shape.AddAllowedValue("Square");
+            importer.AddField(shape);
+
+            UiActions.OnNextDialog(form =>
+            {
+                var begin = UiActions.All<SpinEdit>(form).First(e => e.Name == "BeginLine");
+                begin.EditValue = 2m;
+                UiActions.All<LookUpEdit>(form).First(e => e.Name == "shape").EditValue = 1;
+                UiActions.OnNextDialog(replacementForm =>
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DevExpress.XtraGrid.GridControl>(Ui.Find<GridListEditor>(replacementForm)).MainView;
+                    Assert.Equal("Oval", view.GetRowCellValue(0, "UnknownValue"));
+                    view.SetRowCellValue(0, view.Columns["ReplacedValue"], "Square");
+                    UiActions.Click(replacementForm, "Ok");
+                });
+                UiActions.Click(form, "Ok");
+            });
+            var result = importer.Import(row => { string name; row.GetField("name", out name); return name; });
+
+            Assert.Equal(new[] { "A", "B" }, result.GetRowKeyList().OrderBy(k => k).ToArray());
+            Assert.Equal(new[] { "Round", "Square" }, result.GetKeyedRowValueList("A", "shape").ToArray());
+            Assert.Equal(new[] { "Square" }, result.GetKeyedRowValueList("B", "shape").ToArray());
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Solrozo.BaseUI.ErrorMessage;
+using Solrozo.BaseUI.Utils;
+using Xunit;
+
+public class DialogTests
+{
+    [Fact]
+    public void InputBoxReturnsTheTypedTextOnlyOnOk()
+    {
+        UiActions.OnNextDialog(form => { Ui.Find<TextEdit>(form).Text = "Left view"; UiActions.Click(form, "OK"); });
+        string value;
+        Assert.Equal(DialogResult.OK, InputBoxEx.ShowInput("View name", out value));
+        Assert.Equal("Left view", value);
+
+        UiActions.OnNextDialog(form => { Ui.Find<TextEdit>(form).Text = "Right view"; UiActions.Click(form, "Annuler"); });
+        Assert.Equal(DialogResult.Cancel, InputBoxEx.ShowInput("View name", out value));
+        Assert.Equal("", value);
+    }
+
+    [Fact]
+    public void ProgressWorkerRunsTheWorkInTheBackgroundAndKeepsItsMessage()
+    {
+        int result = 0, workThread = 0;
+        var worker = ProgressWorker<int>.Create(21, (parameter, message) =>
+        {
+            workThread = Thread.CurrentThread.ManagedThreadId;
+            message.Message = "computing";
+            result = parameter * 2;
+        });
+        Assert.Equal(42, result);
+        Assert.Equal("computing", worker.Message);
+        Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, workThread);
+    }
+
+    [Fact]
+    public void MessageBoxWithoutInteractiveSessionAnswersTheDefault()
+    {
+        // Mono reports no interactive session, so the boxes answer without showing.
+        Assert.Equal(DialogResult.Yes, MessageBoxEx.ShowQuestion("Continue?", MessageBoxButtons.YesNo));
+        Assert.Equal(DialogResult.Cancel, MessageBoxEx.ShowQuestion("Retry?", MessageBoxButtons.RetryCancel));
+        bool isChecked;
+        Assert.Equal(DialogResult.OK, MessageBoxEx.ShowWarning("Careful", "Do not ask again", out isChecked));
+        Assert.False(isChecked);
+    }
+
+    [Fact]
+    public void ErrorMessageListShowsSeveralMessagesInTheListDialog()
+    {
+        var errors = new ErrorMessageList();
+        errors.Add("First error");
+        errors.ShowDialog(); // one message goes to the message box, which answers at once here
+        errors.Add(new ErrorMessageList(errors));
+        errors.Add("Second error");
+
+        string[] shown = null;
+        UiActions.OnNextDialog(form => { shown = Ui.Find<ListBox>(form).Items.Cast<string>().ToArray(); UiActions.Click(form, "Annuler"); });
+        Assert.Equal(DialogResult.Cancel, errors.ShowDialog("Import failed", "Continue anyway?"));
+        Assert.Equal(new[] { "First error", "First error", "Second error" }, shown);
+        Assert.Equal("  - First error\n  - First error\n  - Second error", errors.ToIndentedTextBlock());
+    }
+}

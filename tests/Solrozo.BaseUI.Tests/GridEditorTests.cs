@@ -1,0 +1,112 @@
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using Solrozo.BaseUI.Component;
+using Solrozo.NetKernel.UnitConverters;
+using Xunit;
+
+public enum Shape : long { Round = 0, Square = 1 }
+
+public class Part
+{
+    [GridEditor(null, "Test", "1", "Name", null)]
+    public string Name { get; set; }
+
+    [GridEditor(null, EditorFieldType.SelectBox, "Test", "2", "Use", null)]
+    public bool Use { get; set; }
+
+    [GridEditor("LENGTH", EditorFieldType.Textbox, "Test", "3", "Length", null)]
+    public double Length { get; set; }
+
+    [GridEditor(null, EditorFieldType.LongLookUp, "Test", "4", "Shape", null)]
+    public Shape Shape { get; set; }
+
+    [GridEditor(null, "Test", "5", "Code", true, false, null)]
+    public string Code { get; set; }
+
+    [GridEditor(null, "Test", "6", "Secret", false, true, null)]
+    public string Secret { get; set; }
+
+    [GridEditor(null, EditorFieldType.RankBox, "Test", "7", "Rank", null)]
+    public int Rank { get; set; }
+}
+
+public class GridEditorTests
+{
+    internal static IUnitSystem UnitSystem(string key)
+    {
+        IUnitSystem unitSystem;
+        new UnitManager().TryGetUnitSystem(key, out unitSystem);
+        return unitSystem;
+    }
+
+    internal static BindingList<Part> Parts()
+    {
+        return new BindingList<Part>
+        {
+            new Part { Name = "a", Length = 25.4, Shape = Shape.Square, Code = "A1", Rank = 1 },
+            new Part { Name = "b", Length = 50.8, Shape = Shape.Round, Code = "B1", Rank = 2 },
+            new Part { Name = "c", Length = 76.2, Shape = Shape.Round, Code = "C1", Rank = 3 },
+        };
+    }
+
+    [Fact]
+    public void GridListEditorBuildsColumnsFromAttributes()
+    {
+        var lookups = 0;
+        var editor = new GridListEditor { ShowAllSelectButton = true, ShowRankingButton = true };
+        editor.LongLookupDataRequired += (s, e) => { lookups++; e.DataList = new[] { new System.Collections.Generic.KeyValuePair<long, string>(0, "Round"), new System.Collections.Generic.KeyValuePair<long, string>(1, "Square") }.ToList(); };
+        editor.AddItem += (s, e) => { };
+        var parts = Parts();
+        editor.SetDataSource(parts, UnitSystem("IMPERIAL"));
+
+        Assert.Equal("Length (in)", editor.GetColumn("Length").Caption);
+        Assert.Equal("Name", editor.GetColumn("Name").Caption);
+        Assert.IsType<RepositoryItemCheckEdit>(editor.GetColumn("Use").ColumnEdit);
+        Assert.IsType<RepositoryItemLookUpEdit>(editor.GetColumn("Shape").ColumnEdit);
+        Assert.Equal(1, lookups);
+        Assert.False(editor.GetColumn("Secret").Visible);
+        Assert.True(editor.GetColumn("Code").OptionsColumn.ReadOnly);
+
+        var selections = 0;
+        editor.SelectionChanged += (s, e) => selections++;
+        editor.SelectItem(parts[1]);
+        Assert.Equal(new[] { parts[1] }, editor.GetSelectedItemList<Part>().ToArray());
+        Assert.True(selections > 0);
+    }
+}
+
+public class CardAndLayoutEditorTests
+{
+    [Fact]
+    public void CardAndLayoutEditorsShowTheAttributedList()
+    {
+        foreach (Control editor in new Control[] { new GridCardEditor(), new GridLayoutEditor() })
+        {
+            var parts = GridEditorTests.Parts();
+            var lookups = 0;
+            if (editor is GridCardEditor card)
+            {
+                card.LongLookupDataRequired += (s, e) => { lookups++; e.DataList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<long, string>>(); };
+                card.SetDataSource(parts, GridEditorTests.UnitSystem("METRIC"));
+                card.SelectItem(parts[2]);
+                Assert.Equal(new[] { parts[2] }, card.GetSelectedItemList<Part>().ToArray());
+                Assert.Equal(parts, card.GetVisibleItemList<Part>().ToList());
+            }
+            else
+            {
+                var layout = (GridLayoutEditor)editor;
+                layout.LongLookupDataRequired += (s, e) => { lookups++; e.DataList = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<long, string>>(); };
+                layout.SetDataSource(parts, GridEditorTests.UnitSystem("METRIC"));
+                layout.SelectItem(parts[2]);
+                Assert.Equal(new[] { parts[2] }, layout.GetSelectedItemList<Part>().ToArray());
+                Assert.Equal(parts, layout.GetVisibleItemList<Part>().ToList());
+            }
+            var view = (DevExpress.XtraGrid.Views.Base.ColumnView)Ui.Find<DevExpress.XtraGrid.GridControl>(editor).MainView;
+            Assert.Equal("Length (mm)", view.Columns["Length"].Caption);
+            Assert.IsType<RepositoryItemCheckEdit>(view.Columns["Use"].ColumnEdit);
+            Assert.Equal(1, lookups);
+        }
+    }
+}
