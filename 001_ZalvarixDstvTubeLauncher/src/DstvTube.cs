@@ -8,6 +8,7 @@ using Solrozo.NetKernel;
 using Solrozo.NetKernel.UnitConverters;
 using Solrozo.BaseUI.Utils;
 using Solrozo.BaseUI.Factory;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 
 
 
@@ -55,7 +56,7 @@ namespace Zalvarix.DstvTubeLauncher
                 
                 StringBuilder keyPath = new StringBuilder(512);
                 DefineAph.GetKeyPath("Basic", keyPath, 511);
-                mainConfigFile = keyPath.ToString() + "DstvTube\\dstv_tube.cfg";
+                mainConfigFile = System.IO.Path.Combine(keyPath.ToString(), "DstvTube", "dstv_tube.cfg");
             }
 
             additionalConfigFiles.Add(new KeyValuePair<string, string>("", TranslationManager.Translate.Format("Zalvarix.DstvTubeLauncher", "2", "None")));
@@ -144,7 +145,7 @@ namespace Zalvarix.DstvTubeLauncher
             DefineAph.GetBinPath(binPath, 511);
             StringBuilder logPath = new StringBuilder(512);
             DefineAph.GetDefaultLogFile(logPath, 511);
-            if (logPath[logPath.Length - 1] == '\\') logPath.Append("DstvTube.log");
+            if (logPath[logPath.Length - 1] == System.IO.Path.DirectorySeparatorChar) logPath.Append("DstvTube.log");
 
             if (System.IO.File.Exists(logPath.ToString()))
             {

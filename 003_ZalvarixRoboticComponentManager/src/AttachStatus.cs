@@ -27,6 +27,7 @@ namespace Zalvarix.RoboticComponentManager
 		/// Ceil
 		/// </summary>
 		Ceil=3,
+		Ceiling=Ceil,
 		/// <summary>
 		/// Indifferent
 		/// </summary>

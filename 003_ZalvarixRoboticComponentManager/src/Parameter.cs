@@ -2,7 +2,6 @@ using System.Linq;
 using System.Xml;
 using Solrozo.NetKernel.BaseObject;
 using Solrozo.NetKernel.XmlTools;
-using Solrozo.BaseUI.Windows;
 using Solrozo.NetKernel.UnitConverters;
 using System.ComponentModel;
 

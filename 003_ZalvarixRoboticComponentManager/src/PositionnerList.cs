@@ -108,7 +108,7 @@ namespace Zalvarix.RoboticComponentManager
                 {
                     IPositionner positionner;
                     string key = "";
-                    SaveTools.TryGetStringAttribute(node, "Key", ref key);
+                    SaveTools.TryGetDecodedAttribute(node, "Key", ref key);
 
                     // If the element already exists, get it.
                     positionner = TryGetValue(key);

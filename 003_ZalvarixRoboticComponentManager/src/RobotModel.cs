@@ -252,7 +252,7 @@ namespace Zalvarix.RoboticComponentManager
 
             base.Load(node);
 
-            SaveTools.TryGetStringAttribute(node, "ControllerKey", ref _ControllerKey);
+            SaveTools.TryGetDecodedAttribute(node, "ControllerKey", ref _ControllerKey);
             SaveTools.TryGetLongAttribute(node, "AxisNb", ref _AxisNb);
             SaveTools.TryGetDoubleAttribute(node, "Payload", ref _Payload);
             SaveTools.TryGetDoubleAttribute(node, "Diameter", ref _Diameter);

@@ -110,7 +110,7 @@ namespace Zalvarix.RoboticComponentManager
                 {
                     IRobotModel robotModel;
                     string key = "";
-                    SaveTools.TryGetStringAttribute(node, "Key", ref key);
+                    SaveTools.TryGetDecodedAttribute(node, "Key", ref key);
 
                     // If the element already exists, get it.
                     robotModel = TryGetValue(key);

@@ -103,6 +103,8 @@ namespace Zalvarix.RoboticComponentManager
             internal set { _Version = value; }
         }
 
+        internal bool Loaded { get; set; }
+
         public IRoboticComponentLibrary RoboticComponentLibrary
         {
             get { return _RoboticComponentLibrary; }
@@ -362,6 +364,7 @@ namespace Zalvarix.RoboticComponentManager
             SaveTools.TryGetDecodedAttribute( node, "FileToImport", ref fileToImport );
             SaveTools.TryGetIntAttribute(node, "Version", ref _Version);
             SaveTools.TryGetDecodedAttribute(node, "VersionOf", ref VersionOfName);
+            _VersionOf = VersionOfName;
             (_ParameterList as ParameterList).Load(node);
             SaveTools.TryGetDoubleAttribute(node, "P1", ref _P1);
             SaveTools.TryGetDoubleAttribute(node, "P2", ref _P2);

@@ -6,9 +6,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Solrozo.BaseUI.Factory;
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.IniFile;
 using Solrozo.NetKernel.UnitConverters;
-using Solrozo.NetKernel.DataAccess;
 using DevExpress.XtraEditors;
 using Solrozo.BaseUI.Component;
 using DevExpress.XtraGrid;
@@ -18,12 +18,10 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Layout.Events;
 using System.Drawing;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.ViewInfo;
 using System.IO;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Drawing2D;
-using Solrozo.NetKernel.Utils.ComFormIni;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using System.Linq.Expressions;
 using System.Collections;
@@ -126,7 +124,7 @@ namespace Zalvarix.RoboticComponentManager
                     _CurrentName = value;
                     FilterDataList();
                     RefreshInternal();
-                    NotifyPropertyChanged("Name");
+                    NotifyPropertyChanged("CurrentName");
                 }
             }
         }

@@ -515,7 +515,8 @@ namespace Zalvarix.RoboticComponentManager
                         (_RoboticComponentLibrary as RoboticComponentLibrary).TrackBindingList.Remove(track);
                     }
                     IPositionner positionner = _RoboticComponentLibrary.PositionnerList.Add((track as Track).Key, track.Name, track.MarkKey, track.BuiltIn, track.AxisNb, 0L, 0.0, 0.0, track.Image, track.FileToImport);
-                    (_RoboticComponentLibrary as RoboticComponentLibrary).PositionnerBindingList.Add(positionner);
+                    if (!(_RoboticComponentLibrary as RoboticComponentLibrary).TotalVisibility)
+                        (_RoboticComponentLibrary as RoboticComponentLibrary).PositionnerBindingList.Add(positionner);
                     if (!(_RoboticComponentLibrary as RoboticComponentLibrary).TotalVisibility)
                     {
                         _Form.SetCurrentRoboticComponent(positionner);
@@ -533,7 +534,8 @@ namespace Zalvarix.RoboticComponentManager
                         (_RoboticComponentLibrary as RoboticComponentLibrary).PositionnerBindingList.Remove(positionner);
                     }
                     ITrack track = _RoboticComponentLibrary.TrackList.Add((positionner as Positionner).Key, positionner.Name, positionner.MarkKey, positionner.BuiltIn, positionner.AxisNb, AxisType.Translation, 0.0, 0.0, positionner.Image, positionner.FileToImport);
-                    (_RoboticComponentLibrary as RoboticComponentLibrary).TrackBindingList.Add(track);
+                    if (!(_RoboticComponentLibrary as RoboticComponentLibrary).TotalVisibility)
+                        (_RoboticComponentLibrary as RoboticComponentLibrary).TrackBindingList.Add(track);
                     if (!(_RoboticComponentLibrary as RoboticComponentLibrary).TotalVisibility)
                     {
                         _Form.SetCurrentRoboticComponent(track);

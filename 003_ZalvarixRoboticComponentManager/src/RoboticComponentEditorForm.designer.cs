@@ -206,6 +206,7 @@ namespace Zalvarix.RoboticComponentManager
             this.BtnEditMarkImage.Size = new System.Drawing.Size(93, 30);
             this.BtnEditMarkImage.TabIndex = 97;
             this.BtnEditMarkImage.Text = "Edit Logo";
+            this.BtnEditMarkImage.Click += new System.EventHandler(this.BtnEditMarkLogo_Click);
             // 
             // MarkLogo
             // 

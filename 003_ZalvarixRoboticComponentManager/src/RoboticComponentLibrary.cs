@@ -12,9 +12,6 @@
 
 using Solrozo.BaseUI.Utils;
 using Solrozo.NetKernel;
-using Solrozo.NetKernel.DevExpress;
-using Solrozo.NetKernel.GeneralFunction;
-using Solrozo.NetKernel.Log;
 using Solrozo.NetKernel.Tools;
 using Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.XmlTools;
@@ -786,7 +783,7 @@ namespace Zalvarix.RoboticComponentManager
                     robotMark.Visible = visibility;
                 }
             }
-            foreach (Components.Controller controller in _ControllerList)
+            foreach (Controller controller in _ControllerList)
             {
                 if (controller.BuiltIn)
                 {

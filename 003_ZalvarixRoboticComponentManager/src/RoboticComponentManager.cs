@@ -1,5 +1,6 @@
 using Solrozo.BaseUI.Utils;
 using Solrozo.NetKernel;
+using TranslationManager = Solrozo.NetKernel.TranslationManager;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
 using System;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using Solrozo.NetKernel.BaseObject;
 using Solrozo.BaseUI.Component;
-using Solrozo.NetKernel.BaseAxis;
 
 namespace Zalvarix.RoboticComponentManager
 {
@@ -87,14 +86,17 @@ namespace Zalvarix.RoboticComponentManager
     public enum ImportEventType
     {
         RobotModel      = 1,
+        Robot           = RobotModel,
         Track           = 2,
         Positionner     = 3,
         Tool            = 4,
         Sensor          = 5,
         OtherObject     = 6,
         Controller      = 7,
+        Application     = 8,
 
-        Finish          = 99
+        Finish          = 99,
+        Any             = Finish
     }
 
     [ComVisible(true)]
@@ -278,9 +280,11 @@ namespace Zalvarix.RoboticComponentManager
         Plasma = 4,
         Oxy = 5,
         WaterJet = 6,
+        JetEau = WaterJet,
         Collage = 7,
         Ventouse = 8,
         Clamp = 9,
+        Pince = Clamp,
         SpotWelding = 10,
         Other = 99,
         Unknown = -1

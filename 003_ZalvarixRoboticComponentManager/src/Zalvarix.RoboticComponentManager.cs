@@ -19,6 +19,9 @@ namespace Zalvarix.RoboticComponentManager
         SensoringMeca = 1,
         SensoringLaser = 2,
         JointFollowingAndSensoringLaser = 3,
+        MeasuringProbeMechanic = SensoringMeca,
+        MeasuringProbeLaser = SensoringLaser,
+        MeasuringProbeLaserAndVisionSystem = JointFollowingAndSensoringLaser,
         Other = 99,
         Unknown = -1
     }

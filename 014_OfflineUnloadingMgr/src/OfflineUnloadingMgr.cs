@@ -1315,6 +1315,7 @@ namespace OfflineUnloadingMgr
                 }
 
                 agiName += "_" + suffix;
+                agiNames.Add(agiPath, agiName);
             }
 
             return agiName;

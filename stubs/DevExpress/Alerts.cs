@@ -148,7 +148,6 @@ namespace DevExpress.XtraBars.Alerter
         public AlertButtonCollection Buttons { get; } = new AlertButtonCollection();
 
         public event AlertFormEventHandler BeforeFormShow;
-        public event AlertFormEventHandler FormLoad;
         public event AlertFormClosingEventHandler FormClosing;
         public event GetDesiredFormWidthEventHandler GetDesiredAlertFormWidth;
         public event AlertButtonClickEventHandler ButtonClick;
@@ -172,7 +171,6 @@ namespace DevExpress.XtraBars.Alerter
             form.FormClosed += (s, e) => { OpenForms.Remove(form); form.Dispose(); };
             BeforeFormShow?.Invoke(this, new AlertFormEventArgs(form));
             OpenForms.Add(form);
-            FormLoad?.Invoke(this, new AlertFormEventArgs(form));
             form.Show();
         }
 

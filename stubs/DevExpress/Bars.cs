@@ -40,18 +40,25 @@ namespace DevExpress.XtraBars
     /// <summary>A command shown by bars and menus; PerformClick raises ItemClick.</summary>
     public class BarItem : Component
     {
+        string caption = "";
+        bool enabled = true;
+        BarItemVisibility visibility;
         public BarItem() { }
+        /// <summary>Raised when something shown changes (caption, enabled state, visibility, value).</summary>
+        internal event EventHandler Changed;
+        internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public string Name { get; set; }
-        public string Caption { get; set; } = "";
+        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
+        public DevExpress.XtraBars.Ribbon.RibbonItemStyles RibbonStyle { get; set; }
         public string Hint { get; set; }
         public object Tag { get; set; }
         public int Id { get; set; }
-        public bool Enabled { get; set; } = true;
+        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public Image LargeGlyph { get { return ImageOptions.LargeImage; } set { ImageOptions.LargeImage = value; } }
         public BarShortcut ItemShortcut { get; set; } = BarShortcut.Empty;
-        public BarItemVisibility Visibility { get; set; }
+        public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; OnChanged(); } }
         public BarManager Manager { get; set; }
         public List<BarItemLink> Links { get; } = new List<BarItemLink>();
         public bool IsVisible => Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
@@ -80,7 +87,7 @@ namespace DevExpress.XtraBars
         public bool ActAsDropDown { get; set; }
         public bool AllowAllUp { get; set; }
         public int GroupIndex { get; set; }
-        public bool Down { get { return down; } set { if (down == value) return; down = value; DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
+        public bool Down { get { return down; } set { if (down == value) return; down = value; OnChanged(); DownChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
         public event ItemClickEventHandler DownChanged;
 
         public override void PerformClick(BarItemLink link)
@@ -103,7 +110,68 @@ namespace DevExpress.XtraBars
     public class BarItemLinkCollection : Collection<BarItemLink>
     {
         public BarItemLink Add(BarItem item) { var link = new BarItemLink(item); Add(link); return link; }
+        public BarItemLink Add(BarItem item, bool beginGroup) { var link = Add(item); link.BeginGroup = beginGroup; return link; }
     }
+
+    public enum CheckBoxVisibility { None, BeforeText, AfterText }
+
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) : this(item, false) { }
+        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+        public BarItem Item { get; }
+        public bool BeginGroup { get; }
+    }
+
+    public class LinksInfo : Collection<LinkPersistInfo>
+    {
+        readonly BarSubItem owner;
+        internal LinksInfo(BarSubItem owner) { this.owner = owner; }
+        public void AddRange(LinkPersistInfo[] links) { foreach (var l in links) Add(l); }
+        protected override void InsertItem(int index, LinkPersistInfo item) { base.InsertItem(index, item); owner.ItemLinks.Add(item.Item, item.BeginGroup); }
+    }
+
+    /// <summary>A menu of items.</summary>
+    public class BarSubItem : BarItem
+    {
+        public BarSubItem() { LinksPersistInfo = new LinksInfo(this); }
+        public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public LinksInfo LinksPersistInfo { get; }
+        public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
+    }
+
+    /// <summary>A text.</summary>
+    public class BarStaticItem : BarItem
+    {
+        public StringAlignment TextAlignment { get; set; }
+        public bool AutoSize { get; set; } = true;
+    }
+
+    /// <summary>An item with a checked state.</summary>
+    public class BarCheckItem : BarItem
+    {
+        bool isChecked;
+        public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; OnChanged(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
+        public bool BindableChecked { get { return Checked; } set { Checked = value; } }
+        public CheckBoxVisibility CheckBoxVisibility { get; set; }
+        public event ItemClickEventHandler CheckedChanged;
+        public override void PerformClick(BarItemLink link) { if (Enabled) Checked = !Checked; base.PerformClick(link); }
+    }
+
+    /// <summary>An item holding an editor (Edit) and its value.</summary>
+    public class BarEditItem : BarItem
+    {
+        object editValue;
+        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
+        public int EditWidth { get; set; } = 100;
+        public int EditHeight { get; set; }
+        public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; OnChanged(); EditValueChanged?.Invoke(this, EventArgs.Empty); } }
+        public event EventHandler EditValueChanged;
+    }
+
+    /// <summary>Where a bar docks outside the form's edges; it takes no room here.</summary>
+    public class StandaloneBarDockControl : BarDockControl { }
 
     public class BarItems : Collection<BarItem>
     {
@@ -119,6 +187,7 @@ namespace DevExpress.XtraBars
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public BarItems Items { get; } = new BarItems();
         public int MaxItemId { get; set; }
+        public bool UseF10KeyForMenu { get; set; } = true;
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
         public void BeginInit() { }
@@ -152,8 +221,6 @@ namespace DevExpress.XtraBars
         public event EventHandler CloseUp;
 
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
-        public void ClearLinks() { ItemLinks.Clear(); }
 
         /// <summary>Shows the menu at a point of the screen.</summary>
         public void ShowPopup(Point screenPoint)

@@ -120,14 +120,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
-    public class ChangingEventArgs : System.ComponentModel.CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-
     /// <summary>Lets a handler check (and replace) the value an in-place editor is about to store.</summary>
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {

@@ -104,17 +104,13 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (Equals(editValue, value)) return;
-                var changing = new ChangingEventArgs(editValue, value);
-                EditValueChanging?.Invoke(this, changing);
-                if (changing.Cancel) { UpdateDisplay(); return; }
-                editValue = changing.NewValue;
+                editValue = value;
                 if (!userEditing) UpdateDisplay();
                 OnEditValueChanged(EventArgs.Empty);
             }
         }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
         public event CustomDisplayTextEventHandler CustomDisplayText { add { Properties.CustomDisplayText += value; UpdateDisplay(); } remove { Properties.CustomDisplayText -= value; } }
 
         protected virtual void OnEditValueChanged(EventArgs e)
@@ -144,8 +140,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Text shown for the value, through Properties.FormatEditValue and the display format.</summary>
         public virtual string GetDisplayText(object value) { return Properties.GetDisplayText(value); }
-
-        public virtual string EditText => GetDisplayText(EditValue);
 
         protected override void OnValidating(CancelEventArgs e)
         {

@@ -168,7 +168,6 @@ namespace DevExpress.XtraEditors.Repository
         protected override ButtonPredefines DefaultButtonKind => ButtonPredefines.Combo;
         public bool ShowSystemColors { get; set; } = true;
         public bool ShowWebColors { get; set; } = true;
-        public bool StoreColorAsInteger { get; set; }
         protected override string FormatValue(object value)
         {
             if (value is Color c) return c.IsNamedColor ? c.Name : c.R + "; " + c.G + "; " + c.B;
@@ -195,7 +194,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ValidateOnEnterKey { get; set; }
         public event ClosedEventHandler Closed;
         public event GetNotInListValueEventHandler GetNotInListValue;
-        public event ProcessNewValueEventHandler ProcessNewValue;
 
         public void RaiseClosed(ClosedEventArgs e) { Closed?.Invoke(OwnerEdit ?? (object)this, e); }
 
@@ -254,14 +252,6 @@ namespace DevExpress.XtraEditors.Repository
 
         protected override BaseEdit CreateEditorInstance() { return new LookUpEdit(); }
     }
-
-    public class ProcessNewValueEventArgs : EventArgs
-    {
-        public ProcessNewValueEventArgs(object displayValue) { DisplayValue = displayValue; }
-        public object DisplayValue { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void ProcessNewValueEventHandler(object sender, ProcessNewValueEventArgs e);
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {

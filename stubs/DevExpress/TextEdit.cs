@@ -222,12 +222,6 @@ namespace DevExpress.XtraEditors
             return index < 0 ? null : Properties.GetFieldValue(Properties.GetRecords(), index, fieldName);
         }
 
-        public object GetSelectedDataRow()
-        {
-            int index = Properties.FindRecord(EditValue);
-            return index < 0 ? null : Properties.GetRecords()[index];
-        }
-
         void DrawItem(object sender, DrawItemEventArgs e)
         {
             e.DrawBackground();
@@ -434,7 +428,7 @@ namespace DevExpress.XtraEditors
                 using (var dialog = new ColorDialog { Color = Color, FullOpen = true })
                     if (dialog.ShowDialog(FindForm()) == DialogResult.OK)
                     {
-                        EditValue = Properties.StoreColorAsInteger ? (object)dialog.Color.ToArgb() : dialog.Color;
+                        EditValue = dialog.Color;
                         IsModified = true;
                     }
             };

@@ -72,16 +72,16 @@ namespace DevExpress.XtraTreeList.Columns
 
     public class TreeListColumn
     {
-        bool visible = true;
         internal TreeList Owner;
         public string FieldName { get; set; } = "";
         public string Name { get; set; } = "";
         public string Caption { get; set; } = "";
+        public int MinWidth { get; set; } = 20;
         public string CustomizationCaption { get; set; } = "";
         public string ToolTip { get; set; } = "";
         public int Width { get; set; } = 120;
         public int VisibleIndex { get; set; } = -1;
-        public bool Visible { get { return visible && VisibleIndex >= 0; } set { visible = value; if (value && VisibleIndex < 0) VisibleIndex = Owner?.Columns.Count(c => c.Visible) ?? 0; if (!value) VisibleIndex = -1; Owner?.Invalidate(); } }
+        public bool Visible { get { return VisibleIndex >= 0; } set { if (value == Visible) return; VisibleIndex = value ? Owner?.Columns.Count(c => c.Visible) ?? 0 : -1; Owner?.Invalidate(); } }
         public Type ColumnType { get; internal set; } = typeof(object);
         public RepositoryItem ColumnEdit { get; set; }
         public SortOrder SortOrder { get; set; }
@@ -104,9 +104,10 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn ColumnByFieldName(string fieldName) { return list.FirstOrDefault(c => c.FieldName == fieldName); }
         public TreeListColumn ColumnByName(string name) { return list.FirstOrDefault(c => c.Name == name); }
         public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName, Caption = fieldName }; Add(c); return c; }
+        public TreeListColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; return c; }
+        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName, Caption = fieldName }; Add(c); c.Visible = true; return c; }
         public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public void Add(TreeListColumn column) { column.Owner = owner; if (column.VisibleIndex < 0) column.VisibleIndex = list.Count(c => c.Visible); list.Add(column); owner.ColumnsChanged(); }
+        public void Add(TreeListColumn column) { column.Owner = owner; list.Add(column); owner.ColumnsChanged(); }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
         public void Remove(TreeListColumn column) { list.Remove(column); owner.ColumnsChanged(); }
         public void Clear() { list.Clear(); owner.ColumnsChanged(); }
@@ -118,23 +119,42 @@ namespace DevExpress.XtraTreeList.Columns
 
 namespace DevExpress.XtraTreeList.Nodes
 {
-    public class TreeListNodes : List<TreeListNode>
+    /// <summary>The child nodes of a node (or the root nodes of a tree).</summary>
+    public class TreeListNodes : IEnumerable<TreeListNode>
     {
-        public TreeListNode FirstNode => Count > 0 ? this[0] : null;
-        public TreeListNode LastNode => Count > 0 ? this[Count - 1] : null;
+        internal readonly List<TreeListNode> List = new List<TreeListNode>();
+        readonly TreeList treeList;
+        readonly TreeListNode parent;
+        internal TreeListNodes(TreeList treeList, TreeListNode parent) { this.treeList = treeList; this.parent = parent; }
+        public int Count => List.Count;
+        public TreeListNode this[int index] => List[index];
+        public TreeListNode FirstNode => Count > 0 ? List[0] : null;
+        public TreeListNode LastNode => Count > 0 ? List[Count - 1] : null;
+        public TreeListNode ParentNode => parent;
+        /// <summary>Adds an unbound node holding the given cell values (one value, or one per column).</summary>
+        public TreeListNode Add(object nodeData) { return treeList.AppendNode(nodeData, parent); }
+        public void Remove(TreeListNode node) { if (List.Remove(node)) { node.ParentNode = null; treeList.NodeStateChanged(); } }
+        public void Clear() { foreach (var n in List) n.ParentNode = null; List.Clear(); treeList.NodeStateChanged(); }
+        public int IndexOf(TreeListNode node) { return List.IndexOf(node); }
+        internal void Put(TreeListNode node) { node.ParentNode = parent; List.Add(node); }
+        public IEnumerator<TreeListNode> GetEnumerator() { return List.ToList().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>A record of the tree's data source in its place in the tree.</summary>
     public class TreeListNode
     {
         bool expanded;
-        internal TreeListNode(TreeList treeList, object record, int index) { TreeList = treeList; Record = record; RecordIndex = index; }
+        internal readonly Dictionary<string, object> Values = new Dictionary<string, object>();
+        internal TreeListNode(TreeList treeList, object record, int id) { TreeList = treeList; Record = record; Id = id; Nodes = new TreeListNodes(treeList, this); }
         public TreeList TreeList { get; }
         internal object Record { get; }
-        internal int RecordIndex { get; }
-        public int Id => RecordIndex;
+        public int Id { get; }
         public TreeListNode ParentNode { get; internal set; }
-        public TreeListNodes Nodes { get; } = new TreeListNodes();
+        public TreeListNodes Nodes { get; }
+        public bool Checked { get; set; }
+        public TreeListNode NextNode { get { var list = ParentNode?.Nodes ?? TreeList.Nodes; int i = list.IndexOf(this); return i >= 0 && i + 1 < list.Count ? list[i + 1] : null; } }
+
         public bool HasChildren => Nodes.Count > 0;
         public TreeListNode FirstNode => Nodes.FirstNode;
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
@@ -154,8 +174,17 @@ namespace DevExpress.XtraTreeList.Nodes
             set { SetValue(columnOrField, value); }
         }
 
-        public object GetValue(object columnOrField) { return TreeList.GetFieldValue(Record, FieldOf(columnOrField)); }
-        public void SetValue(object columnOrField, object value) { TreeList.SetFieldValue(Record, FieldOf(columnOrField), value); }
+        public object GetValue(object columnOrField)
+        {
+            if (Record != null) return TreeList.GetFieldValue(Record, FieldOf(columnOrField));
+            return Values.TryGetValue(FieldOf(columnOrField), out var v) ? v : null;
+        }
+
+        public void SetValue(object columnOrField, object value)
+        {
+            if (Record != null) TreeList.SetFieldValue(Record, FieldOf(columnOrField), value);
+            else { Values[FieldOf(columnOrField)] = value; TreeList.RefreshNode(this); }
+        }
         public string GetDisplayText(object columnOrField)
         {
             var column = columnOrField as TreeListColumn ?? TreeList.Columns[FieldOf(columnOrField)];
@@ -311,8 +340,10 @@ namespace DevExpress.XtraTreeList
         object dataSource;
         IList records;
         string keyFieldName = "ID", parentFieldName = "ParentID";
-        TreeListNodes nodes = new TreeListNodes();
+        TreeListNodes nodes;
         bool dirty = true;
+        int nextId;
+        bool Stale => dirty && dataSource != null;
         int updates;
         TreeListNode focusedNode;
         TreeListColumn focusedColumn;
@@ -325,6 +356,7 @@ namespace DevExpress.XtraTreeList
             BackColor = SystemColors.Window;
             AutoScroll = true;
             Columns = new TreeListColumnCollection(this);
+            nodes = new TreeListNodes(this, null);
             NodesIterator = new TreeListNodesIterator(this);
             ViewInfo = new TreeListViewInfo(this);
             findPanel.Controls.Add(findBox);
@@ -432,14 +464,14 @@ namespace DevExpress.XtraTreeList
         /// <summary>Rebuilds the nodes from the records, keeping the expanded, focused and selected states by key.</summary>
         void EnsureNodes()
         {
-            if (!dirty) return;
+            if (!dirty || dataSource == null) return;
             dirty = false;
             var expanded = new HashSet<object>(); object focusedKey = null; var selected = new List<object>();
             foreach (var n in AllNodes(nodes)) if (n.Expanded) expanded.Add(GetFieldValue(n.Record, keyFieldName) ?? n);
             if (focusedNode != null) focusedKey = GetFieldValue(focusedNode.Record, keyFieldName);
             foreach (var n in Selection) selected.Add(GetFieldValue(n.Record, keyFieldName));
 
-            nodes = new TreeListNodes();
+            nodes = new TreeListNodes(this, null);
             records = dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList;
             var byKey = new Dictionary<object, TreeListNode>();
             var all = new List<TreeListNode>();
@@ -455,8 +487,8 @@ namespace DevExpress.XtraTreeList
             {
                 var parentKey = GetFieldValue(node.Record, parentFieldName);
                 if (parentKey != null && byKey.TryGetValue(Normal(parentKey), out var parent) && parent != node && !IsAncestor(node, parent))
-                { node.ParentNode = parent; parent.Nodes.Add(node); }
-                else nodes.Add(node);
+                    parent.Nodes.Put(node);
+                else nodes.Put(node);
             }
             var sortColumn = Columns.FirstOrDefault(c => c.SortOrder != SortOrder.None);
             if (sortColumn != null) Sort(nodes, sortColumn);
@@ -477,9 +509,9 @@ namespace DevExpress.XtraTreeList
 
         void Sort(TreeListNodes list, TreeListColumn column)
         {
-            var sorted = list.OrderBy(n => n.GetValue(column) as IComparable, Comparer<IComparable>.Create((a, b) => a == null ? (b == null ? 0 : -1) : b == null ? 1 : a.CompareTo(b))).ToList();
+            var sorted = list.List.OrderBy(n => n.GetValue(column) as IComparable, Comparer<IComparable>.Create((a, b) => a == null ? (b == null ? 0 : -1) : b == null ? 1 : a.CompareTo(b))).ToList();
             if (column.SortOrder == SortOrder.Descending) sorted.Reverse();
-            list.Clear(); list.AddRange(sorted);
+            list.List.Clear(); list.List.AddRange(sorted);
             foreach (var n in list) Sort(n.Nodes, column);
         }
 
@@ -498,6 +530,23 @@ namespace DevExpress.XtraTreeList
             var k = Normal(key);
             return AllNodes(nodes).FirstOrDefault(n => Equals(Normal(GetFieldValue(n.Record, keyFieldName) ?? new object()), k));
         }
+
+        /// <summary>Adds an unbound node: nodeData is one value or one value per column.</summary>
+        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+        {
+            var node = new TreeListNode(this, null, nextId++);
+            var values = nodeData as object[] ?? new[] { nodeData };
+            for (int i = 0; i < values.Length && i < Columns.Count; i++) node.Values[Columns[i].FieldName] = values[i];
+            (parentNode?.Nodes ?? nodes).Put(node);
+            NodeStateChanged();
+            return node;
+        }
+
+        public TreeListNode AppendNode(object nodeData, int parentNodeId) { return AppendNode(nodeData, parentNodeId < 0 ? null : FindNodeByID(parentNodeId)); }
+        public TreeListNode AppendNode(object nodeData, int parentNodeId, object tag) { var n = AppendNode(nodeData, parentNodeId); n.Tag = tag; return n; }
+        public void ClearNodes() { nodes = new TreeListNodes(this, null); focusedNode = null; Selection.List.Clear(); NodeStateChanged(); }
+        public void BeginUnboundLoad() { BeginUpdate(); }
+        public void EndUnboundLoad() { EndUpdate(); }
 
         public TreeListNode FindNodeByID(int id) { return AllNodes(Nodes).FirstOrDefault(n => n.Id == id); }
         public object GetDataRecordByNode(TreeListNode node) { return node?.Record; }
@@ -683,7 +732,7 @@ namespace DevExpress.XtraTreeList
 
         void UpdateScroll()
         {
-            if (dirty) return;
+            if (Stale) return;
             AutoScrollMinSize = new Size(VisibleColumns.Sum(c => c.Width), Rows().Count * RowHeight + HeaderHeight);
         }
 
@@ -732,7 +781,7 @@ namespace DevExpress.XtraTreeList
 
         void MakeNodeVisible(TreeListNode node)
         {
-            if (node == null || dirty) return;
+            if (node == null || Stale) return;
             UpdateScroll();
             var r = RowBounds(node);
             int top = (findPanel.Visible ? findPanel.Height : 0) + HeaderHeight;

@@ -39,9 +39,7 @@ namespace DevExpress.Utils
         readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public ToolTipController() { }
         public ToolTipController(System.ComponentModel.IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public void SetToolTip(System.Windows.Forms.Control control, string text) { tip.SetToolTip(control, text); }
-        public void HideHint() { tip.Hide(tip.Tag as System.Windows.Forms.IWin32Window ?? new System.Windows.Forms.Form()); }
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 
@@ -50,13 +48,6 @@ namespace DevExpress.Utils
     {
         public DXMouseEventArgs(System.Windows.Forms.MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
-        public static DXMouseEventArgs GetMouseArgs(System.Windows.Forms.MouseEventArgs e) { return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta); }
-        public static DXMouseEventArgs GetMouseArgs(System.Windows.Forms.Control control, EventArgs e)
-        {
-            if (e is System.Windows.Forms.MouseEventArgs m) return GetMouseArgs(m);
-            var p = control.PointToClient(System.Windows.Forms.Control.MousePosition);
-            return new DXMouseEventArgs(System.Windows.Forms.Control.MouseButtons, 1, p.X, p.Y, 0);
-        }
     }
 
     public class FormatInfo
@@ -142,21 +133,6 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
-        public bool Checked { get; set; }
-        public event EventHandler CheckedChanged;
-        internal override System.Windows.Forms.ToolStripItem ToToolStripItem()
-        {
-            var item = (System.Windows.Forms.ToolStripMenuItem)base.ToToolStripItem();
-            item.Checked = Checked;
-            item.Click += (s, e) => { Checked = !Checked; CheckedChanged?.Invoke(this, EventArgs.Empty); };
-            return item;
-        }
-    }
-
     public class DXMenuItemCollection : System.Collections.ObjectModel.Collection<DXMenuItem> { }
 
     public class DXSubMenuItem : DXMenuItem
@@ -229,7 +205,6 @@ namespace DevExpress.LookAndFeel
         public void UpdateStyleSettings() { }
         public event EventHandler StyleChanged;
         internal void RaiseStyleChanged() { StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
     }
 }
 
@@ -329,7 +304,6 @@ namespace DevExpress.Skins
     {
         public static bool AllowFormSkins { get; private set; } = true;
         public static void DisableFormSkins() { AllowFormSkins = false; }
-        public static void EnableFormSkins() { AllowFormSkins = true; }
     }
 }
 

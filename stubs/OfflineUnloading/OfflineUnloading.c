@@ -452,6 +452,14 @@ EXPORT int OLU_ExportUnloadedPartConfigurationImage(olu_conf *c, const char *fil
 	t2_bbox_init(bb);
 	t2_part_bbox(c->geom, bb);
 	if (bb[0] > bb[2]) bb[0] = bb[1] = bb[2] = bb[3] = 0;
+	for (int i = 0; c->found && i < c->gp.g->n; i++) { /* the whole gripper in view */
+		const olu_sucker *k = &c->gp.g->s[i];
+		double a = c->gp.rot * M_PI / 180, x = c->gp.x + k->x * cos(a) - k->y * sin(a), y = c->gp.y + k->x * sin(a) + k->y * cos(a);
+		if (x - k->r < bb[0]) bb[0] = x - k->r;
+		if (y - k->r < bb[1]) bb[1] = y - k->r;
+		if (x + k->r > bb[2]) bb[2] = x + k->r;
+		if (y + k->r > bb[3]) bb[3] = y + k->r;
+	}
 	svg_begin(f, &v, bb);
 	const char *status = c->p->unload == NOT_TO_UNLOAD ? "NotToUnload" : c->found ? "Ok" : c->unload == UNMANAGED_SIZE ? "UnmanagedSize" : "NoSolutionFound";
 	svg_part(f, c->geom, &v, color(c->p->s, status));

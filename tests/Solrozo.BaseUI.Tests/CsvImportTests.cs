@@ -21,7 +21,7 @@ public class CsvImportTests
             shape.AddAllowedValue("Square");
             importer.AddField(shape);
 
-            UiActions.OnNextDialog(form =>
+            var result = UiActions.Answer(() => importer.Import(row => { string name; row.GetField("name", out name); return name; }), form =>
             {
                 var begin = UiActions.All<SpinEdit>(form).First(e => e.Name == "BeginLine");
                 begin.EditValue = 2m;
@@ -35,7 +35,6 @@ public class CsvImportTests
                 });
                 UiActions.Click(form, "Ok");
             });
-            var result = importer.Import(row => { string name; row.GetField("name", out name); return name; });
 
             Assert.Equal(new[] { "A", "B" }, result.GetRowKeyList().OrderBy(k => k).ToArray());
             Assert.Equal(new[] { "Round", "Square" }, result.GetKeyedRowValueList("A", "shape").ToArray());

@@ -11,13 +11,13 @@ public class DialogTests
     [Fact]
     public void InputBoxReturnsTheTypedTextOnlyOnOk()
     {
-        UiActions.OnNextDialog(form => { Ui.Find<TextEdit>(form).Text = "Left view"; UiActions.Click(form, "OK"); });
-        string value;
-        Assert.Equal(DialogResult.OK, InputBoxEx.ShowInput("View name", out value));
+        string value = null;
+        Assert.Equal(DialogResult.OK, UiActions.Answer(() => InputBoxEx.ShowInput("View name", out value),
+            form => { Ui.Find<TextEdit>(form).Text = "Left view"; UiActions.Click(form, "OK"); }));
         Assert.Equal("Left view", value);
 
-        UiActions.OnNextDialog(form => { Ui.Find<TextEdit>(form).Text = "Right view"; UiActions.Click(form, "Annuler"); });
-        Assert.Equal(DialogResult.Cancel, InputBoxEx.ShowInput("View name", out value));
+        Assert.Equal(DialogResult.Cancel, UiActions.Answer(() => InputBoxEx.ShowInput("View name", out value),
+            form => { Ui.Find<TextEdit>(form).Text = "Right view"; UiActions.Click(form, "Annuler"); }));
         Assert.Equal("", value);
     }
 
@@ -57,8 +57,8 @@ public class DialogTests
         errors.Add("Second error");
 
         string[] shown = null;
-        UiActions.OnNextDialog(form => { shown = Ui.Find<ListBox>(form).Items.Cast<string>().ToArray(); UiActions.Click(form, "Annuler"); });
-        Assert.Equal(DialogResult.Cancel, errors.ShowDialog("Import failed", "Continue anyway?"));
+        Assert.Equal(DialogResult.Cancel, UiActions.Answer(() => errors.ShowDialog("Import failed", "Continue anyway?"),
+            form => { shown = Ui.Find<ListBox>(form).Items.Cast<string>().ToArray(); UiActions.Click(form, "Annuler"); }));
         Assert.Equal(new[] { "First error", "First error", "Second error" }, shown);
         Assert.Equal("  - First error\n  - First error\n  - Second error", errors.ToIndentedTextBlock());
     }

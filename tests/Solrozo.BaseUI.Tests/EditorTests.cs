@@ -97,15 +97,13 @@ public class EditorTests
         var editor = new ListEditor();
         editor.Init("Parts");
         editor.Grid.SetDataSource(GridEditorTests.Parts(), null);
-        UiActions.OnNextDialog(form => UiActions.Click(form, "Ok"));
-        Assert.True(editor.ShowDialog());
+        Assert.True(UiActions.Answer(editor.ShowDialog, form => UiActions.Click(form, "Ok")));
 
         editor = new ListEditor();
         editor.Init("Parts");
         editor.Grid.ShowErrorMessage = true;
         editor.Grid.SetDataSource(GridEditorTests.Parts(), null);
         editor.Grid.SetErrorMessage("Name missing");
-        UiActions.OnNextDialog(form => { UiActions.Click(form, "Ok"); Assert.True(form.Visible); UiActions.Click(form, "Annuler"); });
-        Assert.False(editor.ShowDialog());
+        Assert.False(UiActions.Answer(editor.ShowDialog, form => { UiActions.Click(form, "Ok"); Assert.True(form.Visible); UiActions.Click(form, "Annuler"); }));
     }
 }

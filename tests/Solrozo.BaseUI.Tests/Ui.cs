@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -45,8 +46,24 @@ internal static class UiActions
         }
     }
 
+    static Exception failure;
+
+    /// <summary>Runs show, answering the next modal form it opens with onDialog; a failure inside onDialog
+    /// closes that form and is thrown here, so a failing check can't leave a dialog open.</summary>
+    public static T Answer<T>(Func<T> show, Action<Form> onDialog)
+    {
+        failure = null;
+        var timer = OnNextDialog(onDialog);
+        try { return show(); }
+        finally
+        {
+            timer.Dispose();
+            if (failure != null) throw new Exception("dialog check failed", failure);
+        }
+    }
+
     /// <summary>Runs the action on the next modal form that opens (from a timer that ticks in its message loop).</summary>
-    public static void OnNextDialog(System.Action<Form> action)
+    public static Timer OnNextDialog(Action<Form> action)
     {
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
@@ -54,9 +71,10 @@ internal static class UiActions
             var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None);
             if (form == null) return;
             timer.Stop();
-            timer.Dispose();
-            action(form);
+            try { action(form); }
+            catch (Exception ex) { failure = failure ?? ex; form.Close(); }
         };
         timer.Start();
+        return timer;
     }
 }

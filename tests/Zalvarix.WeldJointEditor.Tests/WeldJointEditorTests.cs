@@ -147,6 +147,7 @@ public class WeldJointEditorTests
             Assert.Equal(1, tabs.SelectedTabPageIndex); // the geometry page is not left
 
             beta.EditValue = 120.0;
+            form.ValidateChildren(); // leaving the field stores it
             Click(form, "OK");
             Assert.Equal(DialogResult.OK, form.DialogResult);
 

@@ -10,7 +10,6 @@ using DevExpress.XtraRichEdit.Services;
 using System.Drawing;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Export.Rtf;
 using DevExpress.XtraRichEdit.Utils;
 using DevExpress.Office.Utils;
 using Solrozo.BaseUI.Utils;

@@ -689,7 +689,7 @@ namespace Solrozo.BaseUI.Component
                     {
                         var args = new LongLookupDataRequiredArgs(propertyName);
                         OnLongLookupDataRequired(args);
-                        if (col.ColumnType.IsEnum())
+                        if (DevExpress.Utils.DXTypeExtensions.IsEnum(col.ColumnType))
                             repositoryItem = ColumnControlFactory.GetEnumSelector(col.ColumnType, args.DataList, propertyName, propertyName, null);
                         else
                             repositoryItem = ColumnControlFactory.GetEnumSelector<long>(args.DataList, propertyName, propertyName, null);

@@ -817,7 +817,7 @@ namespace Solrozo.BaseUI.Component
                         this.OnLongLookupDataRequired(lookupDataRequiredArgs);
                         // For enum-typed properties, the selector is built over the enum type, so
                         // the long keys map to enum values.
-                        if (col.ColumnType.IsEnum())
+                        if (DevExpress.Utils.DXTypeExtensions.IsEnum(col.ColumnType))
                             item = ColumnControlFactory.GetEnumSelector(col.ColumnType, lookupDataRequiredArgs.DataList, fieldName, fieldName);
                         else
                             item = ColumnControlFactory.GetEnumSelector<long>(lookupDataRequiredArgs.DataList, fieldName, fieldName);

@@ -18,7 +18,6 @@ namespace Solrozo.BaseUI.Component
     using DevExpress.XtraTreeList.Nodes;
     using DevExpress.XtraTreeList.Nodes.Operations;
     using DevExpress.XtraTreeList.ViewInfo;
-    using DevExpress.XtraTreeList.ViewInfo.Internal;
     using System;
     using System.Collections.Generic;
     using System.Drawing;
@@ -971,7 +970,7 @@ namespace Solrozo.BaseUI.Component
                         LongLookupDataRequiredArgs args2 = new LongLookupDataRequiredArgs(columnName);
                         OnLongLookupDataRequired(args2);
 
-                        if (col.ColumnType.IsEnum())
+                        if (DevExpress.Utils.DXTypeExtensions.IsEnum(col.ColumnType))
                             editor = ColumnControlFactory.GetEnumSelector(col.ColumnType, args2.DataList, columnName, columnName);
                         else
                             editor = ColumnControlFactory.GetEnumSelector<long>(args2.DataList, columnName, columnName);

@@ -50,10 +50,11 @@ namespace Solrozo.BaseUI.ErrorMessage
             BtnOK.Text = Solrozo.NetKernel.TranslationManager.Translate.Format("Solrozo.NetTools", "20", "Ok");
             BtnCancel.Text = Solrozo.NetKernel.TranslationManager.Translate.Format("Solrozo.NetTools", "21", "Annuler");
             // Cancel is only offered when there is a question to answer.
-            BtnCancel.Visible = LblQuestion.Visible;
-            if (!BtnCancel.Visible)
+            bool withQuestion = !string.IsNullOrEmpty(messageQuestion);
+            BtnCancel.Visible = withQuestion;
+            if (!withQuestion)
                 BtnOK.Left = BtnCancel.Left;
-            CancelButton = BtnCancel.Visible ? (IButtonControl)BtnCancel : BtnOK;
+            CancelButton = withQuestion ? (IButtonControl)BtnCancel : BtnOK;
         }
 
         private void InitializeComponent()

@@ -202,6 +202,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DoubleClick += Inner_DoubleClick;
             g.LostFocus += Inner_LostFocus;
             g.Scroll += Inner_Scroll;
+            g.ClientSizeChanged += Inner_ClientSizeChanged;
             ApplyOptions();
             Bind();
         }
@@ -224,6 +225,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DoubleClick -= Inner_DoubleClick;
             g.LostFocus -= Inner_LostFocus;
             g.Scroll -= Inner_Scroll;
+            g.ClientSizeChanged -= Inner_ClientSizeChanged;
             attached = false;
         }
 
@@ -346,6 +348,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int h = cm != null && cm.Count > 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
                 if (h >= 0) SetCurrentCell(h, FocusedColumn);
                 if (OptionsView.RowAutoHeight || OptionsBehavior.FieldAutoHeight) g.AutoResizeRows();
+                FitColumns();
                 g.Invalidate();
             }
             finally { refreshing = false; }
@@ -360,7 +363,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!structure)
             {
                 foreach (DataGridViewColumn dc in g.Columns)
-                    if (dc.Tag == column) { dc.HeaderText = column.GetCaption(); dc.Width = column.width; dc.FillWeight = Math.Max(1, column.width); }
+                    if (dc.Tag == column) { dc.HeaderText = column.GetCaption(); dc.Width = column.width; }
+                FitColumns();
                 g.Invalidate();
                 return;
             }
@@ -374,9 +378,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.Columns.Add(new DataGridViewTextBoxColumn
                     {
                         Tag = c, Name = c.Name, HeaderText = c.GetCaption(), MinimumWidth = Math.Max(2, c.MinWidth),
-                        Width = Math.Max(c.width, Math.Max(2, c.MinWidth)), FillWeight = Math.Max(1, c.width), SortMode = DataGridViewColumnSortMode.NotSortable
+                        Width = Math.Max(c.width, Math.Max(2, c.MinWidth)), SortMode = DataGridViewColumnSortMode.NotSortable
                     });
-                foreach (DataGridViewColumn dc in g.Columns) dc.DisplayIndex = dc.Index;
             }
             finally { refreshing = false; }
             focusedColumn = focused;
@@ -392,13 +395,28 @@ namespace DevExpress.XtraGrid.Views.Base
             g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             g.RowHeadersVisible = RowHeadersVisible;
             g.RowHeadersWidth = RowHeadersWidth;
-            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
             g.AutoSizeRowsMode = OptionsView.RowAutoHeight || OptionsBehavior.FieldAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             g.DefaultCellStyle.WrapMode = g.AutoSizeRowsMode == DataGridViewAutoSizeRowsMode.None ? DataGridViewTriState.False : DataGridViewTriState.True;
             g.ColumnHeadersDefaultCellStyle.WrapMode = OptionsView.ColumnHeaderAutoHeight == DefaultBoolean.True ? DataGridViewTriState.True : DataGridViewTriState.False;
             g.ColumnHeadersHeightSizeMode = OptionsView.ColumnHeaderAutoHeight == DefaultBoolean.True ? DataGridViewColumnHeadersHeightSizeMode.AutoSize : DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
             g.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
+            FitColumns();
+        }
+
+        /// <summary>With ColumnAutoWidth, shares the grid's width among the shown columns in proportion to their widths.</summary>
+        void FitColumns()
+        {
+            var g = Inner;
+            if (g == null || !OptionsView.ColumnAutoWidth || g.ColumnCount == 0) return;
+            bool vscroll = g.Controls.OfType<VScrollBar>().Any(b => b.Visible);
+            int room = g.ClientSize.Width - (g.RowHeadersVisible ? g.RowHeadersWidth : 0) - (vscroll ? SystemInformation.VerticalScrollBarWidth : 0) - 2;
+            int total = g.Columns.Cast<DataGridViewColumn>().Sum(c => ((GridColumn)c.Tag).width);
+            if (room <= 0 || total <= 0) return;
+            bool was = refreshing;
+            refreshing = true;
+            try { foreach (DataGridViewColumn c in g.Columns) c.Width = Math.Max(c.MinimumWidth, room * ((GridColumn)c.Tag).width / total); }
+            finally { refreshing = was; }
         }
 
         protected virtual bool RowHeadersVisible { get { return OptionsView.ShowIndicator; } }
@@ -623,8 +641,8 @@ namespace DevExpress.XtraGrid.Views.Base
         bool CanEdit(int rowHandle, GridColumn column)
         {
             var pd = column == null ? null : GetProperty(column.FieldName);
-            return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly
-                && pd != null && !pd.IsReadOnly && IsValidRowHandle(rowHandle) && IsFieldShown(rowHandle, column);
+            return pd != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly
+                && !pd.IsReadOnly && IsValidRowHandle(rowHandle) && IsFieldShown(rowHandle, column);
         }
 
         /// <summary>Whether the field is shown in that row (a layout card may hide some).</summary>
@@ -636,7 +654,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!defaultItems.TryGetValue(column, out var item))
             {
                 var t = Nullable.GetUnderlyingType(column.ColumnType) ?? column.ColumnType;
-                item = t == typeof(bool) ? new RepositoryItemCheckEdit() : t == typeof(DateTime) ? new RepositoryItemDateEdit() : (RepositoryItem)new RepositoryItemTextEdit();
+                item = t == typeof(bool) ? new RepositoryItemCheckEdit() : t == typeof(DateTime) ? new RepositoryItemDateEdit()
+                    : typeof(Image).IsAssignableFrom(t) ? new RepositoryItemPictureEdit() : (RepositoryItem)new RepositoryItemTextEdit();
                 defaultItems[column] = item;
             }
             return item;
@@ -753,7 +772,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (editor is TextEdit te)
             {
                 te.Text = e.KeyChar.ToString();
-                if (te.Controls.Count > 0 && te.Controls[0] is TextBox box) box.SelectionStart = box.TextLength;
+                var box = te.Controls.OfType<TextBox>().FirstOrDefault();
+                if (box != null) box.SelectionStart = box.TextLength;
                 e.Handled = true;
             }
         }
@@ -819,7 +839,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Inner_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            if (!refreshing && e.Column.Tag is GridColumn c) c.width = e.Column.Width;
+            if (refreshing || !(e.Column.Tag is GridColumn c)) return;
+            c.width = e.Column.Width;
+            FitColumns();
         }
 
         Point ToGrid(Point p) { return new Point(p.X + Inner.Left, p.Y + Inner.Top); }
@@ -870,6 +892,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         void Inner_LostFocus(object sender, EventArgs e) { RaiseLostFocus(e); }
+        void Inner_ClientSizeChanged(object sender, EventArgs e) { FitColumns(); }
         void Inner_Scroll(object sender, ScrollEventArgs e) { EndEditing(); }
 
         #endregion

@@ -1,0 +1,231 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using Xunit;
+using Zalvarix.RoboticComponentManager;
+
+public class RoboticComponentManagerTests
+{
+    public RoboticComponentManagerTests() { Ui.Ensure(); }
+
+    /// <summary>A library as the host builds it: one brand with its controller, a robot and a tool.</summary>
+    static IRoboticComponentManager NewLibrary(string folder, bool builtIn)
+    {
+        IRoboticComponentManager manager = new RoboticComponentManager();
+        manager.Init(builtIn, folder);
+        manager.RoboticComponentLibrary.SetControllerVisible("ABB", "ABB", "IRC5", "IRC5");
+        Assert.True(manager.AddRobotModel("", "IRB 1600", "IRC5", 6, 10, 1450, AttachStatus.Floor, null, null));
+        Assert.True(manager.AddTool("", "Torche MIG", "ABB", ToolType.MIG, 22, 350, null, null));
+        manager.Save();
+        return manager;
+    }
+
+    static IRoboticComponentManager Open(string folder, bool builtIn)
+    {
+        IRoboticComponentManager manager = new RoboticComponentManager();
+        manager.Init(builtIn, folder);
+        return manager;
+    }
+
+    static void Click(Control form, string text)
+    {
+        Ui.All<SimpleButton>(form).First(b => b.Text == text && b.Visible).PerformClick();
+        Application.DoEvents();
+    }
+
+    [Fact]
+    public void AddedComponentsAreSavedAndLoadedBack()
+    {
+        string folder = Ui.NewFolder();
+        NewLibrary(folder, true);
+        Assert.True(File.Exists(Path.Combine(folder, "RclData.rcl")));
+
+        IRoboticComponentManager manager = Open(folder, true);
+        IRobotModel robot = manager.RoboticComponentLibrary.RobotModelList.Single();
+        Assert.Equal(new object[] { "IRB 1600", "ABB", "IRC5", 6L, 10.0, 1450.0, AttachStatus.Floor },
+                     new object[] { robot.Name, robot.MarkKey, robot.ControllerKey, robot.AxisNb, robot.Payload, robot.Diameter, robot.AttachStatus });
+        ITool tool = manager.RoboticComponentLibrary.ToolList.Single();
+        Assert.Equal(new object[] { "Torche MIG", "ABB", ToolType.MIG, 22.0, 350.0 },
+                     new object[] { tool.Name, tool.MarkKey, tool.ToolType, tool.BendAngle, tool.Length });
+        Assert.Same(robot, manager.GetRoboticComponent(robot.Key, (int)ImportEventType.RobotModel));
+        Assert.Same(tool, manager.GetRoboticComponent(tool.Key, (int)ImportEventType.Tool));
+        Assert.Null(manager.GetRoboticComponent(tool.Key, (int)ImportEventType.Sensor));
+    }
+
+    [Fact]
+    public void CustomerChangeOfABuiltInComponentKeepsItsOriginAfterReload()
+    {
+        string folder = Ui.NewFolder();
+        string toolKey = NewLibrary(folder, true).RoboticComponentLibrary.ToolList.Single().Key;
+
+        IRoboticComponentManager customer = Open(folder, false);
+        Assert.True(customer.AddTool(toolKey, "Torche perso", "ABB", ToolType.TIG, 45, 300, null, null));
+        ITool copy = (ITool)customer.CurrentRoboticComponent;
+        Assert.NotEqual(toolKey, copy.Key);
+        customer.Save();
+
+        IRoboticComponentManager reloaded = Open(folder, false);
+        ITool builtIn = (ITool)reloaded.GetRoboticComponent(toolKey, (int)ImportEventType.Tool);
+        ITool customised = (ITool)reloaded.GetRoboticComponent(copy.Key, (int)ImportEventType.Tool);
+        Assert.Equal(new object[] { "Torche MIG", ToolType.MIG, true }, new object[] { builtIn.Name, builtIn.ToolType, builtIn.BuiltIn });
+        Assert.Equal(new object[] { "Torche perso", ToolType.TIG, false, toolKey }, new object[] { customised.Name, customised.ToolType, customised.BuiltIn, customised.VersionOf });
+
+        // A second change goes to the same customer copy.
+        Assert.True(reloaded.AddTool(toolKey, "Torche perso 2", "ABB", ToolType.TIG, 45, 300, null, null));
+        Assert.Same(customised, reloaded.CurrentRoboticComponent);
+        Assert.Equal(2, reloaded.RoboticComponentLibrary.ToolList.Count);
+    }
+
+    [Fact]
+    public void BuiltInChangeRaisesTheVersionAndKeepsThePreviousOne()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, true);
+        IRobotModel robot = manager.RoboticComponentLibrary.RobotModelList.Single();
+        int version = robot.Version;
+
+        Assert.True(manager.AddRobotModel(robot.Key, "IRB 1600 ID", "IRC5", 6, 12, 1450, AttachStatus.Wall, null, null));
+        Assert.Equal(version + 1, robot.Version);
+        Assert.False(robot.BuiltIn);
+        IRoboticComponent previous = manager.GetVersionRoboticComponent(robot.Key);
+        Assert.Equal("IRB 1600", previous.Name);
+        Assert.Equal(new object[] { "IRB 1600 ID", 12.0, AttachStatus.Wall }, new object[] { robot.Name, robot.Payload, robot.AttachStatus });
+        Assert.False(manager.AddRobotModel("unknown", "x", "IRC5", 6, 1, 1, AttachStatus.Floor, null, null));
+    }
+
+    [Fact]
+    public void SetControllerVisibleShowsOnlyTheNamedBuiltInBrands()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, true);
+        manager.RoboticComponentLibrary.SetControllerVisible("KUKA", "Kuka", "KRC4", "KR C4");
+        manager.Save();
+
+        IRoboticComponentManager host = Open(folder, true);
+        IRoboticComponentLibrary library = host.RoboticComponentLibrary;
+        Assert.Equal(2, library.RobotMarkList.Count);
+        library.SetControllerVisible("KUKA", "Kuka", "KRC4", "KR C4");
+        Assert.False(library.RobotModelList.Single().IsVisible()); // its ABB controller was not named
+        Assert.True(library.ControllerList.TryGetValue("KRC4").Visible);
+        Assert.False(library.ControllerList.TryGetValue("IRC5").Visible);
+    }
+
+    [Fact]
+    public void EditorAddsAToolAndSavesTheLibrary()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, false);
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            var tab = Ui.Named<XtraTabControl>(form, "RoboticComponentTab");
+            tab.SelectedTabPage = (XtraTabPage)Ui.Named<Control>(form, "ToolPage");
+            Application.DoEvents();
+            Click(tab.SelectedTabPage, "Ajouter"); // copies the selected tool
+            Click(form, "Sauvegarder");
+        });
+        Assert.True(manager.ShowEditor());
+        Ui.Rethrow();
+
+        IRoboticComponentManager reloaded = Open(folder, false);
+        Assert.Equal(new[] { "Torche MIG", "Torche MIG" }, reloaded.RoboticComponentLibrary.ToolList.Select(t => t.Name));
+        Assert.Equal(2, reloaded.RoboticComponentLibrary.ToolList.Select(t => t.Key).Distinct().Count());
+    }
+
+    [Fact]
+    public void EditorCancelKeepsTheArchive()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, false);
+        manager.Init(false, folder);
+        DateTime written = File.GetLastWriteTimeUtc(Path.Combine(folder, "RclData.rcl"));
+
+        Ui.OnDialogs(form =>
+        {
+            var tab = Ui.Named<XtraTabControl>(form, "RoboticComponentTab");
+            tab.SelectedTabPage = (XtraTabPage)Ui.Named<Control>(form, "ToolPage");
+            Application.DoEvents();
+            Click(tab.SelectedTabPage, "Ajouter");
+            Ui.Named<SimpleButton>(form, "BtnCancel").PerformClick();
+        });
+        Assert.False(manager.ShowEditor());
+        Ui.Rethrow();
+        Assert.Equal(written, File.GetLastWriteTimeUtc(Path.Combine(folder, "RclData.rcl")));
+        Assert.Single(Open(folder, false).RoboticComponentLibrary.ToolList);
+    }
+
+    [Fact]
+    public void ImporterHandsOverTheChosenComponentAndItsActionFile()
+    {
+        string folder = Ui.NewFolder();
+        string act = Path.Combine(folder, "torch.act");
+        File.WriteAllText(act, "ACTION");
+        IRoboticComponentManager manager = NewLibrary(folder, true);
+        Assert.True(manager.AddTool("", "Torche laser", "ABB", ToolType.Laser, 0, 200, null, act));
+        manager.Save();
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            Assert.Equal(new[] { "ToolPage" }, Ui.All<XtraTabPage>(form).Where(p => p.PageVisible).Select(p => p.Name));
+            Click(form, "Importer"); // the first card, by name: Torche laser
+        });
+        Assert.True(manager.ShowImporterReduced((int)ImportEventType.Tool));
+        Ui.Rethrow();
+
+        Assert.Equal("Torche laser", manager.ComponentToImport.Name);
+        Assert.Equal((int)ImportEventType.Tool, manager.GetImportEventType());
+        string extracted = ((RoboticComponent)manager.ComponentToImport).FileToImport;
+        Assert.Equal("ACTION", File.ReadAllText(extracted));
+    }
+
+    [Fact]
+    public void ImporterShowsEveryTypeAndQuitImportsNothing()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, false);
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            Assert.Equal(6, Ui.All<XtraTabPage>(form).Count(p => p.PageVisible));
+            Click(form, "Quitter");
+        });
+        Assert.True(manager.ShowImporter());
+        Ui.Rethrow();
+        Assert.Null(manager.ComponentToImport);
+    }
+
+    [Fact]
+    public void ExportedCustomerComponentsImportIntoAnotherLibrary()
+    {
+        string source = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(source, false);
+        manager.Init(false, source);
+        string exported = Path.Combine(Ui.NewFolder(), "export.rcl");
+        Ui.OnDialogs(form => { Click(form, "Exporter les composants utilisateurs "); Click(form, "Quitter"); },
+                     dialog => Ui.ChooseFile(dialog, exported));
+        Assert.True(manager.ShowImporter());
+        Ui.Rethrow();
+        Assert.True(File.Exists(exported));
+
+        string target = Ui.NewFolder();
+        IRoboticComponentManager other = new RoboticComponentManager();
+        other.Init(false, target);
+        Assert.True(other.AddOtherObject("", "Table", null, "fixe", null, null));
+        other.Save();
+        other.Init(false, target);
+        Ui.OnDialogs(form => { Click(form, "Importer les composants builtIn "); Click(form, "Quitter"); },
+                     dialog => Ui.ChooseFile(dialog, exported));
+        Assert.True(other.ShowImporter());
+        Ui.Rethrow();
+
+        IRoboticComponentLibrary merged = Open(target, false).RoboticComponentLibrary;
+        Assert.Equal("IRB 1600", merged.RobotModelList.Single().Name);
+        Assert.Equal("Torche MIG", merged.ToolList.Single().Name);
+    }
+}
