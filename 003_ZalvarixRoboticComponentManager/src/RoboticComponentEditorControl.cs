@@ -497,7 +497,7 @@ namespace Zalvarix.RoboticComponentManager
                 // On cahnge l'activitée du bouton
                 BtnMakeBuiltIn.Enabled = false;
                 // On met le modéle de marque en BuilIn
-                (_RoboticComponentManager.RoboticComponentLibrary as RoboticComponentLibrary).SetMarkBuiltIn(_Form.CurrentRobotMark.Key);
+                (_RoboticComponentManager.RoboticComponentLibrary as RoboticComponentLibrary).SetMarkBuiltIn(_CurrentRoboticComponent.MarkKey);
                 _ParameterControl.SetData((_CurrentRoboticComponent as RoboticComponent).ParameterList, !_CurrentRoboticComponent.BuiltIn);
 
             }

@@ -7,7 +7,8 @@ namespace Solrozo.NetKernel
     /// <summary>
     /// File information from the shell (shell32.dll SHGetFileInfo). On Windows the shell answers.
     /// Elsewhere (Mono) there is no shell: the icon handed back is the application icon that
-    /// System.Drawing offers, at the small (16) or large (32) size asked by the flags.
+    /// System.Drawing offers, at the small (16) or large (32) size asked by the flags (freed by
+    /// User32.DestroyIcon, which stubs/User32 answers there).
     /// </summary>
     public class Shell32
     {
@@ -34,7 +35,8 @@ namespace Solrozo.NetKernel
                 return NativeSHGetFileInfo(pszPath, dwFileAttributes, ref psfi, cbFileInfo, uFlags);
 
             int size = (uFlags & SHGFI_SMALLICON) != 0 ? 16 : 32;
-            psfi.hIcon = new Icon(SystemIcons.Application, size, size).Handle;
+            using (Bitmap bitmap = new Bitmap(SystemIcons.Application.ToBitmap(), size, size))
+                psfi.hIcon = bitmap.GetHicon();
             return new IntPtr(1);
         }
     }

@@ -439,9 +439,9 @@ namespace Zalvarix.TubeBendTableUI
 
 			switch (_ComputingMethod)
 			{
-				case BendFactorMethod.K:
-				case BendFactorMethod.ANSI_D1_K:
-				case BendFactorMethod.K_ASFA:
+				case BendFactorMethod.IntDim:
+				case BendFactorMethod.MedDim:
+				case BendFactorMethod.ExtDim:
 					_UnitManager.TryGetUnitSystemConverter(_UnitSystem, _UnitManager.GetUnitConverter("LENGTH"), out unitManager);
 					bendFactor = toNativeUnit ? bendFactor * unitManager.Scale : bendFactor / unitManager.Scale;
 					break;

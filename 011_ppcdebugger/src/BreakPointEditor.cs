@@ -9,7 +9,6 @@ namespace ppcdebugger {
     using System.Windows.Forms;
     using Solrozo.BaseUI.Component;
     using Solrozo.NetKernel.UnitConverters;
-    using Solrozo.BaseUI.ListView;
     using DevExpress.XtraRichEdit.API.Native;
 
     public class BreakPointEditor : DevExpress.XtraEditors.XtraUserControl, IBreakPointEditor {
@@ -111,7 +110,7 @@ namespace ppcdebugger {
             }
         }
         private void btnRemove_Click(object sender, EventArgs e) {
-            List<BreakPoint> l = _GridBreakPoint.GetSelectedItemList<BreakPoint>();
+            List<BreakPoint> l = _GridBreakPoint.GetSelectedItemList<BreakPoint>().ToList();
             foreach (BreakPoint b in l) {
                     b.PpcbasicFileEditor.DeleteBreakPoint(b.LineNb);
             }

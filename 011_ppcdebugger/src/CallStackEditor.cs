@@ -7,7 +7,6 @@ namespace ppcdebugger {
     using System.Windows.Forms;
     using Solrozo.BaseUI.Component;
     using Solrozo.NetKernel.UnitConverters;
-    using Solrozo.BaseUI.ListView;
     using DevExpress.XtraRichEdit.API.Native;
 
 

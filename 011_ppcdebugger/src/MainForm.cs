@@ -942,7 +942,7 @@ namespace ppcdebugger
                     PpcbasicFileEditor _pfe = _dp.Tag as PpcbasicFileEditor;
                     if (e.Item == barButtonToEvaluate)
                     {
-                        IList<string> _variables = _pfe.GetVariablesFromInstructions(true);
+                        IEnumerable<string> _variables = _pfe.GetVariablesFromInstructions(true);
                         foreach (string s in _variables)
                         {
                             _SpyEditor.AddExpression(s);
@@ -950,7 +950,7 @@ namespace ppcdebugger
                     }
                     else if (e.Item == barButtonToTreeEvaluate)
                     {
-                        IList<string> _variables = _pfe.GetVariablesFromInstructions(false);
+                        IEnumerable<string> _variables = _pfe.GetVariablesFromInstructions(false);
                         foreach (string s in _variables)
                         {
                             _VariableTreeEditor.AddVariable(s);
@@ -962,7 +962,7 @@ namespace ppcdebugger
 
         private void barButtonDisplay_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IList<string> _files = _IncludedFilesEditor.GetSelectedFiles();
+            IEnumerable<string> _files = _IncludedFilesEditor.GetSelectedFiles();
             foreach (string s in _files)
             {
                 FindOrAddPpcBasicFile(s);

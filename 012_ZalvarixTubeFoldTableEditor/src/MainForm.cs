@@ -24,7 +24,7 @@ namespace Zalvarix.TubeFoldTableEditor {
             // A null material ends the handler silently, with no table lookup and no message.
             if (iMaterial != null) {
                 ITubeFoldTableManager tubeFoldTableManager = new TubeFoldTableManager();
-                ITubeFoldTable iTubeFoldTable = tubeFoldTableManager.GetTubeFoldMaterialTable(iMaterial);
+                ITubeFoldMaterialTable iTubeFoldTable = tubeFoldTableManager.GetTubeFoldMaterialTable(iMaterial);
                 double factorValue = iTubeFoldTable.GetFactorValue(78, 14);
             }
         }

@@ -45,7 +45,7 @@ namespace Zalvarix.TubeFoldTableUI
         {
             InitializeComponent();
         }
-        public TubeFactorDataEditorForm(bool onlyAngle, bool onlyRadius, IEnumerable<IMaterial> materialList, IUnitManager unitManager, IUnitSystem unitSystem, BendFactorMethod factorValueType = BendFactorMethod.None) : this()
+        public TubeFactorDataEditorForm(bool onlyAngle, bool onlyRadius, IEnumerable<IMaterial> materialList, IUnitManager unitManager, IUnitSystem unitSystem, BendFactorMethod factorValueType = BendFactorMethod.UnKnown) : this()
         {
             _OnlyAngle = onlyAngle;
             _OnlyRadius = onlyRadius;
@@ -120,14 +120,14 @@ namespace Zalvarix.TubeFoldTableUI
             IUnitSystemConverter factorConverter;
             switch(_FactorValueType)
             {
-                case BendFactorMethod.K_FACTOR:
-                case BendFactorMethod.FACTEUR_BASE_FIN_DE_PLIAGE:
-                case BendFactorMethod.FACTEUR_MOYEN_FIN_DE_PLIAGE:
+                case BendFactorMethod.IntDim:
+                case BendFactorMethod.MedDim:
+                case BendFactorMethod.ExtDim:
                     factorConverter = lengthConverter;
                     break;
-                case BendFactorMethod.BEND_FACTOR:
-                case BendFactorMethod.FACTEUR_BASE_RAYON_INTERNE:
-                case BendFactorMethod.FACTEUR_MOYEN_RAYON_INTERNE:
+                case BendFactorMethod.IntFib:
+                case BendFactorMethod.MedFib:
+                case BendFactorMethod.ExtFib:
                 default:
                     factorConverter = numberConverter;
                     break;

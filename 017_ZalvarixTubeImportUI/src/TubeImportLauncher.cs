@@ -127,7 +127,7 @@ namespace Zalvarix.TubeImportUI
             // The ini file is looked up beside this assembly, not in the working directory. A
             // missing setting reads as "0", and only "1" or "true" in any case turns CAD export
             // on.
-            string iniPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\TubeImport.ini";
+            string iniPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "TubeImport.ini");
             IniFile ini = new IniFile(iniPath);
             string cadExportValue = ini.GetValueOrDefault("CADExport", "CADExportEnabled", "0");
             bool cadExportMandatory = cadExportValue == "1" || cadExportValue.ToLower() == "true";

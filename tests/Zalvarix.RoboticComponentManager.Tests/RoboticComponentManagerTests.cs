@@ -36,6 +36,30 @@ public class RoboticComponentManagerTests
         Application.DoEvents();
     }
 
+    /// <summary>Shows the editor's page of that name and returns its component grid panel.</summary>
+    static Control EditorPage(Form form, string page)
+    {
+        Ui.Named<XtraTabControl>(form, "RoboticComponentTab").SelectedTabPage = (XtraTabPage)Ui.Named<Control>(form, page);
+        Application.DoEvents();
+        return Ui.Named<Control>(form, page);
+    }
+
+    /// <summary>A built-in library whose robot and tool the editor has made built-in.</summary>
+    static IRoboticComponentManager BuiltInLibrary(string folder)
+    {
+        IRoboticComponentManager manager = NewLibrary(folder, true);
+        manager.Init(true, folder);
+        Ui.OnDialogs(form =>
+        {
+            foreach (string page in new[] { "RobotModelPage", "ToolPage" })
+                Click(EditorPage(form, page), "Rendre le composant BuiltIn");
+            Click(form, "Sauvegarder");
+        });
+        Assert.True(manager.ShowEditor());
+        Ui.Rethrow();
+        return Open(folder, true);
+    }
+
     [Fact]
     public void AddedComponentsAreSavedAndLoadedBack()
     {
@@ -56,10 +80,19 @@ public class RoboticComponentManagerTests
     }
 
     [Fact]
+    public void EditorMakesComponentsBuiltIn()
+    {
+        IRoboticComponentLibrary library = BuiltInLibrary(Ui.NewFolder()).RoboticComponentLibrary;
+        Assert.True(library.RobotModelList.Single().BuiltIn);
+        Assert.True(library.ToolList.Single().BuiltIn);
+        Assert.True(library.RobotMarkList.Single().BuiltIn);
+    }
+
+    [Fact]
     public void CustomerChangeOfABuiltInComponentKeepsItsOriginAfterReload()
     {
         string folder = Ui.NewFolder();
-        string toolKey = NewLibrary(folder, true).RoboticComponentLibrary.ToolList.Single().Key;
+        string toolKey = BuiltInLibrary(folder).RoboticComponentLibrary.ToolList.Single().Key;
 
         IRoboticComponentManager customer = Open(folder, false);
         Assert.True(customer.AddTool(toolKey, "Torche perso", "ABB", ToolType.TIG, 45, 300, null, null));
@@ -82,8 +115,7 @@ public class RoboticComponentManagerTests
     [Fact]
     public void BuiltInChangeRaisesTheVersionAndKeepsThePreviousOne()
     {
-        string folder = Ui.NewFolder();
-        IRoboticComponentManager manager = NewLibrary(folder, true);
+        IRoboticComponentManager manager = BuiltInLibrary(Ui.NewFolder());
         IRobotModel robot = manager.RoboticComponentLibrary.RobotModelList.Single();
         int version = robot.Version;
 
@@ -122,10 +154,7 @@ public class RoboticComponentManagerTests
 
         Ui.OnDialogs(form =>
         {
-            var tab = Ui.Named<XtraTabControl>(form, "RoboticComponentTab");
-            tab.SelectedTabPage = (XtraTabPage)Ui.Named<Control>(form, "ToolPage");
-            Application.DoEvents();
-            Click(tab.SelectedTabPage, "Ajouter"); // copies the selected tool
+            Click(Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel"), "Ajouter"); // copies the selected tool
             Click(form, "Sauvegarder");
         });
         Assert.True(manager.ShowEditor());
@@ -146,10 +175,7 @@ public class RoboticComponentManagerTests
 
         Ui.OnDialogs(form =>
         {
-            var tab = Ui.Named<XtraTabControl>(form, "RoboticComponentTab");
-            tab.SelectedTabPage = (XtraTabPage)Ui.Named<Control>(form, "ToolPage");
-            Application.DoEvents();
-            Click(tab.SelectedTabPage, "Ajouter");
+            Click(Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel"), "Ajouter");
             Ui.Named<SimpleButton>(form, "BtnCancel").PerformClick();
         });
         Assert.False(manager.ShowEditor());

@@ -34,7 +34,7 @@ internal static class Ui
     }
 
     /// <summary>Runs the action on the next modal form that opens (from a timer that ticks in its message loop);
-    /// a failure closes the form and is thrown again by Rethrow.</summary>
+    /// a form left open is closed, and a failure is thrown again by Rethrow.</summary>
     public static void OnNextDialog(Action<Form> action)
     {
         error = null;
@@ -46,7 +46,8 @@ internal static class Ui
             timer.Stop();
             timer.Dispose();
             try { action(form); }
-            catch (Exception ex) { error = ex; form.DialogResult = DialogResult.Abort; }
+            catch (Exception ex) { error = ex; }
+            if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Abort; // left open: fail, don't hang
         };
         timer.Start();
     }

@@ -82,6 +82,7 @@ public class WeldJointEditorTests
         Ui.OnNextDialog(form =>
         {
             Ui.Named<BaseEdit>(form, "JointSectionType").EditValue = JointSectionType.Lap;
+            Ui.All<DevExpress.XtraTab.XtraTabControl>(form).First().SelectedTabPageIndex = 0; // from the geometry to the passes
             Click(form, "Ajouter");
             Click(form, "Ajouter");
             Click(form, "OK");

@@ -80,7 +80,8 @@ namespace Solrozo.BaseUI.Component
 
         public Control AddLabel(string name, string propertyName, IUnitSystemConverter unitSystemConverter)
         {
-            return null;
+            KeyValuePair<Panel, Panel> panel = this.GetNextCustomPanel();
+            return ControlFactory.GetBindLabel(name, panel.Value, this.Data, propertyName, unitSystemConverter);
         }
 
         private object Data

@@ -496,7 +496,11 @@ namespace Solrozo.BaseUI.Component
 
         public Control AddLabel(string name, string propertyName, Solrozo.NetKernel.UnitConverters.IUnitSystemConverter unitSystemConverter)
         {
-            return null;
+            // The bound label sits in its own panel, added to the root layout without a caption.
+            Panel panel = new Panel();
+            Control c = Solrozo.BaseUI.Factory.ControlFactory.GetBindLabel(name, panel, this.Data, propertyName, unitSystemConverter);
+            layoutProperty.AddItem("", panel).TextVisible = false;
+            return c;
         }
 
         public DevExpress.XtraLayout.LayoutControlItem AddCustomImage(string name, string propertyName)

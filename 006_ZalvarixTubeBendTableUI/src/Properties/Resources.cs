@@ -1,0 +1,23 @@
+namespace Zalvarix.TubeBendTableUI.Properties
+{
+    using System.Drawing;
+    using System.Resources;
+
+    // Typed access to Resources.resx (the window icon).
+    internal class Resources
+    {
+        private static ResourceManager resourceMan;
+
+        internal static ResourceManager ResourceManager
+        {
+            get
+            {
+                if (resourceMan == null)
+                    resourceMan = new ResourceManager("Zalvarix.TubeBendTableUI.Properties.Resources", typeof(Resources).Assembly);
+                return resourceMan;
+            }
+        }
+
+        internal static Icon TubeBendTableEditor => (Icon)ResourceManager.GetObject("TubeBendTableEditor");
+    }
+}
