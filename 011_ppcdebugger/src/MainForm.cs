@@ -487,9 +487,9 @@ namespace ppcdebugger
 
         private void AddNCFileOut(string fileName, string caption)
         {
-            fileName = fileName.ToUpper();
+            string _key = fileName.ToUpper();
             Tuple<DevExpress.XtraBars.Docking.DockPanel, NCFileEditor> _ncFileInfos = null;
-            if (_NCFileOutList.TryGetValue(fileName, out _ncFileInfos))
+            if (_NCFileOutList.TryGetValue(_key, out _ncFileInfos))
             {
                 _ncFileInfos.Item2.DisplayFile(fileName);
                 if (_ncFileInfos.Item1.Visibility == DevExpress.XtraBars.Docking.DockVisibility.Hidden)
@@ -501,7 +501,7 @@ namespace ppcdebugger
 
             DevExpress.XtraBars.Docking.DockPanel dp = dockManager1.AddPanel(DevExpress.XtraBars.Docking.DockingStyle.Top);
             dp.DockedAsTabbedDocument = true;
-            dp.TabText = fileName;
+            dp.TabText = _key;
             dp.Text = caption;
 
             NCFileEditor nf = new NCFileEditor();
@@ -512,7 +512,7 @@ namespace ppcdebugger
 
             dp.Controls.Add(nf);
 
-            _NCFileOutList.Add(fileName, new Tuple<DevExpress.XtraBars.Docking.DockPanel, NCFileEditor>(dp, nf));
+            _NCFileOutList.Add(_key, new Tuple<DevExpress.XtraBars.Docking.DockPanel, NCFileEditor>(dp, nf));
 
         }
 
@@ -715,6 +715,10 @@ namespace ppcdebugger
             if (IsModifiedPpcBasicFile())
             {
                 SaveAllPpcBasicFiles();
+            }
+            if (_DebugerStatus == DebugerStatus.LoadedAndModified)
+            {
+                _DebugerStatus = DebugerStatus.LoadedNotCompiled;
             }
             if (_MainFileName != null && _DebugerStatus == DebugerStatus.LoadedNotCompiled)
             {

@@ -28,7 +28,7 @@ namespace Zalvarix.TubeImportUI
         public TubeImportParameters TubeImportParameters { get; private set; }
         public AutoMarkingParameters AutoMarkingParameters { get; private set; }
         /// <summary>
-        /// Label and editor of each field, by property name, to enable or disable them together.
+        /// Editor and label of each field, by property name, to enable or disable them together.
         /// </summary>
         private Dictionary<string, KeyValuePair<Control, Control>> _Fields = new Dictionary<string, KeyValuePair<Control, Control>>();
 

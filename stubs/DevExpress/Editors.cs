@@ -178,7 +178,7 @@ namespace DevExpress.XtraEditors
             ImageOptions.Changed += (s, e) => base.Image = ImageOptions.Image;
         }
 
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public new Image Image { get { return ImageOptions.Image; } set { ImageOptions.Image = value; } }
         public BorderStyles ButtonStyle { get; set; }

@@ -29,7 +29,7 @@ static Define defines[256]; static int ndefines;
 static Frame frames[256]; static int depth;
 static Var *globals;
 static char outs[32][512]; static int nouts; static FILE *out;
-static int pc = -1, compiled, sweep, curproc, mainfile;
+static int pc = -1, compiled, sweep, mainfile, ppcfile = -1;
 static char logname[512] = "ppcbasic.log", listfiles[512], argv_text[512], err[256];
 static const char *ep; static int dry, failed;
 
@@ -69,18 +69,17 @@ static void text(Item *v, char *buf, size_t n) {
     for (Item *e = v->sub; e; e = e->next) text(e, buf, n);
 }
 
-static Var **scope_of(const char *name, int create) {
-    if (depth > 0) for (Var **l = &frames[depth - 1].locals; *l; l = &(*l)->next) if (!strcmp((*l)->name, name)) return l;
-    Var **g = &globals;
-    for (; *g; g = &(*g)->next) if (!strcmp((*g)->name, name)) return g;
-    return create ? g : NULL;
-}
 static void setvar(Var **list, const char *name, Item *val) {
     Var *v;
     for (v = *list; v; v = v->next) if (!strcmp(v->name, name)) { v->val = val; return; }
-    v = amalloc(sizeof(Var)); put(v->name, name); v->name[63] = 0; v->val = val; v->next = *list; *list = v;
+    v = amalloc(sizeof(Var)); snprintf(v->name, sizeof v->name, "%s", name); v->val = val; v->next = *list; *list = v;
 }
-static Var *getvar(const char *name) { Var **v = scope_of(name, 0); return v ? *v : NULL; }
+/* a procedure's parameters first, then the globals */
+static Var *getvar(const char *name) {
+    for (Var *v = depth > 0 ? frames[depth - 1].locals : NULL; v; v = v->next) if (!strcmp(v->name, name)) return v;
+    for (Var *v = globals; v; v = v->next) if (!strcmp(v->name, name)) return v;
+    return NULL;
+}
 static int finddefine(const char *name) { for (int i = 0; i < ndefines; i++) if (!strcasecmp(defines[i].name, name)) return i; return -1; }
 
 /* ---- expressions, evaluated while parsed; dry = syntax check only ---- */
@@ -103,7 +102,7 @@ static Item *element(Item *v, int i) {
     if (!dry && (i < 1 || i > count(v))) { fail("index %s out of range", ""); return NULL; }
     while (v && --i > 0) v = v->next;
     if (!v) return NULL;
-    Item *e = copy(v); e->next = NULL; return e->list ? copy(e->sub) : e;
+    return v->list ? v->sub : scalar(v->num, v->isnum ? NULL : v->text);
 }
 static Item *primary(void) {
     char name[64]; skip();
@@ -239,19 +238,19 @@ static int compilefile(int file, int toplevel) {
             if (inproc) ERR("define inside a procedure");
             if (!ident(name)) ERR("define needs a name");
             skip(); CHECK(ep);
-            if (sweep == 1) { if (ndefines == 256) ERR("too many defines"); Define *d = &defines[ndefines++]; put(d->name, name); d->expr = astrdup(ep); d->file = file; d->line = line; }
+            if (sweep == 1) { if (ndefines == 256) ERR("too many defines"); Define *d = &defines[ndefines++]; snprintf(d->name, sizeof d->name, "%s", name); d->expr = astrdup(ep); d->file = file; d->line = line; }
         } else if (word("proc")) {
             if (inproc) ERR("proc inside a procedure");
             if (!ident(name)) ERR("proc needs a name");
             inproc = 1;
             if (sweep == 1) {
                 if (findproc(name) >= 0) ERR("procedure %s already defined", name);
-                Proc *p = &procs[nprocs++]; put(p->name, name); p->name[63] = 0;
+                Proc *p = &procs[nprocs++]; snprintf(p->name, sizeof p->name, "%s", name);
                 if (sym("(") && !sym(")")) {
                     do { if (!ident(p->params[p->nparams++])) ERR("bad parameter list"); } while (sym(",") && p->nparams < 8);
                     if (!sym(")")) ERR("missing )");
                 }
-            } else { curproc = findproc(name); procs[curproc].start = ncode; }
+            } else procs[findproc(name)].start = ncode;
         } else if (word("endproc")) {
             if (!inproc || nblocks) ERR("endproc without proc");
             if (sweep == 2) emit(file, line, K_ENDPROC, NULL, NULL);
@@ -287,7 +286,7 @@ static int compilefile(int file, int toplevel) {
                 code[e].target = w; code[w].target = e + 1;
             }
         } else if (word("print")) {
-            skip(); if (*ep) CHECK(ep);
+            char lst[600]; skip(); snprintf(lst, sizeof lst, "[%s]", ep); CHECK(lst);
             if (emitting) emit(file, line, K_PRINT, ep, NULL);
         } else if (word("output")) {
             skip(); CHECK(ep);
@@ -298,14 +297,14 @@ static int compilefile(int file, int toplevel) {
         } else if (word("call")) {
             if (!ident(name)) ERR("call needs a procedure name");
             skip();
-            if (*ep && *ep != '(') ERR("syntax error near '%s'", ep);
-            if (*ep) { char args[512]; snprintf(args, sizeof args, "[%.*s]", (int)strlen(ep) - 2, ep + 1); CHECK(args); }
+            int n = (int)strlen(ep);
+            if (*ep && (*ep != '(' || ep[n - 1] != ')')) ERR("syntax error near '%s'", ep);
+            if (*ep) { char args[512]; snprintf(args, sizeof args, "[%.*s]", n - 2, ep + 1); CHECK(args); }
             if (emitting) emit(file, line, K_CALL, name, ep);
         } else if (ident(name)) {
-            char target[600]; const char *start = ep;
+            char target[600];
             if (sym("(")) { const char *i = ep; while (*ep && *ep != ')') ep++; if (!*ep) ERR("missing )"); snprintf(target, sizeof target, "%s(%.*s)", name, (int)(ep - i), i); CHECK(target + strlen(name)); ep++; }
             else snprintf(target, sizeof target, "%s", name);
-            (void)start;
             if (!sym("=")) ERR("syntax error near '%s'", ep);
             skip(); CHECK(ep);
             if (emitting) emit(file, line, K_ASSIGN, target, ep);
@@ -335,7 +334,7 @@ static void reset(void) {
     for (int i = 0; i < nfiles; i++) { for (int l = 0; l < files[i].nlines; l++) free(files[i].lines[l]); free(files[i].lines); }
     for (int i = 0; i < narena; i++) free(arena[i]);
     narena = nfiles = ncode = nprocs = ndefines = depth = nouts = compiled = 0;
-    globals = NULL; pc = -1;
+    globals = NULL; pc = ppcfile = -1;
 }
 
 /* ---- execution ---- */
@@ -351,20 +350,19 @@ static int step(void) {
         if (!eval(in->b, 0, &v)) return runtime(err);
         snprintf(name, sizeof name, "%.*s", idx ? (int)(idx - in->a) : 63, in->a);
         for (char *c = name; *c; c++) *c = (char)tolower((unsigned char)*c);
-        Var **scope = scope_of(name, 1), **list = *scope ? scope : &globals;
-        if (depth > 0 && !*scope) list = &globals;
+        Var *var = getvar(name);
         if (idx) {
             Item *i; char ix[600]; snprintf(ix, sizeof ix, "%s", idx);
             if (!eval(ix, 0, &i)) return runtime(err);
             int n = (int)num(i);
             if (n < 1) return runtime("index out of range");
-            Item *old = *scope ? copy((*scope)->val) : NULL, **e = &old;
+            Item *old = var ? copy(var->val) : NULL, **e = &old;
             for (int k = 1; k < n; k++) { if (!*e) *e = scalar(0, NULL); e = &(*e)->next; }
             Item *nw = amalloc(sizeof(Item));
             if (count(v) == 1 && !v->list) *nw = *v; else { nw->list = 1; nw->sub = v; nw->text = "List"; }
             nw->next = *e ? (*e)->next : NULL; *e = nw; v = old;
         }
-        setvar(list, name, v);
+        if (var) var->val = v; else setvar(&globals, name, v);
         pc++; break;
     }
     case K_PRINT: {
@@ -387,8 +385,8 @@ static int step(void) {
         if (count(args) != procs[p].nparams) return runtime("wrong number of arguments");
         if (depth == 256) return runtime("too many nested calls");
         Frame *f = &frames[depth]; f->proc = p; f->ret = pc + 1; f->locals = NULL;
-        for (int k = 0; k < procs[p].nparams; k++, args = args->next) setvar(&f->locals, procs[p].params[k], args->list ? copy(args->sub) : (Item *)memcpy(amalloc(sizeof(Item)), args, sizeof(Item)));
-        for (Var *l = f->locals; l; l = l->next) if (!l->val->list) l->val->next = NULL;
+        for (int k = 0; k < procs[p].nparams; k++, args = args->next)
+            setvar(&f->locals, procs[p].params[k], args->list ? args->sub : scalar(args->num, args->isnum ? NULL : args->text));
         depth++; pc = procs[p].start; break;
     }
     case K_RETURN: case K_ENDPROC: pc = frames[--depth].ret; break;
@@ -446,7 +444,7 @@ int CompileStartExecution(const char *cmdline) {
     char *slash = strrchr(logname, '/'); if (slash) strcpy(slash + 1, "ppcbasic.log"); else strcpy(logname, "ppcbasic.log");
     remove(logname);
     if (listfiles[0]) remove(listfiles);
-    int pf = ppc >= 0 ? loadfile(args[ppc]) : -1;
+    int pf = ppcfile = ppc >= 0 ? loadfile(args[ppc]) : -1;
     mainfile = loadfile(args[0]);
     if (mainfile < 0 || (ppc >= 0 && pf < 0)) { logmsg(-1, 0, "cannot open %s", mainfile < 0 ? args[0] : args[ppc]); return 0; }
     for (sweep = 1; sweep <= 2; sweep++) {
@@ -463,8 +461,8 @@ int CompileStartExecution(const char *cmdline) {
     setvar(&globals, "argv", scalar(0, argv_text));
     char today[32]; time_t t = time(NULL); strftime(today, sizeof today, "%Y-%m-%d", localtime(&t));
     setvar(&globals, "today", scalar(0, today));
+    if (code[0].kind == K_END) { logmsg(mainfile, 1, "no instruction to execute"); return 0; }
     compiled = 1; pc = 0;
-    while (!stoppable(&code[pc])) pc = code[pc].target;
     return 1;
 }
 
@@ -503,8 +501,7 @@ int getFile_Out(int i, char **name) {
 int get_IncludedFiles(int i, char **path) {
     int k = 0;
     for (int f = 0; f < nfiles; f++) {
-        if (!files[f].lines && !files[f].nlines) continue;
-        if (f == mainfile || !strcmp(files[f].path + strlen(files[f].path) - (strlen(files[f].path) > 3 ? 4 : 0), ".ppc")) continue;
+        if (f == mainfile || f == ppcfile) continue;
         if (k++ == i) { put(*path, files[f].path); return 1; }
     }
     return 0;
@@ -558,15 +555,11 @@ static Item *give(Item *it, char **val, int *type) {
     if (!it) { *type = T_END; put(*val, ""); return NULL; }
     *type = it->list ? T_LIST : T_SCALAR; put(*val, it->text); return it;
 }
-static Item *first(Item *v, int *type, char **val) {
-    if (!v) { *type = T_END; return NULL; }
-    return give(v, val, type);
-}
 void *getFirstEvaluatedItem(const char *name, char **val, int *type) {
     Item *v; int d = compiled ? finddefine(name) : -1;
     if (d < 0) { *type = T_NOVAR; return NULL; }
     if (!eval(defines[d].expr, 0, &v)) { *type = T_UNKNOWN; return NULL; }
-    return first(v, type, val);
+    return give(v, val, type);
 }
 void *getFirstItem(const char *name, char **val, int *type, int toEvaluate) {
     Item *v; char id[64]; const char *save = ep;
@@ -575,7 +568,7 @@ void *getFirstItem(const char *name, char **val, int *type, int toEvaluate) {
     if (plain && !getvar(id) && finddefine(id) < 0) { *type = T_NOVAR; return NULL; }
     if (!plain && !toEvaluate) { *type = T_KEEP; return NULL; }
     if (!eval(name, 0, &v)) { *type = T_UNKNOWN; return NULL; }
-    return first(v, type, val);
+    return give(v, val, type);
 }
 void *getNextItem(void *item, char **val, int *type) { return give(item ? ((Item *)item)->next : NULL, val, type); }
 void *getFirstElementItem(void *item, char **val, int *type) { return give(item ? ((Item *)item)->sub : NULL, val, type); }

@@ -106,4 +106,27 @@ public class EditorTests
         editor.Grid.SetErrorMessage("Name missing");
         Assert.False(UiActions.Answer(editor.ShowDialog, form => { UiActions.Click(form, "Ok"); Assert.True(form.Visible); UiActions.Click(form, "Annuler"); }));
     }
+
+    [Fact]
+    public void FieldDescriptionKeepsItsSettingsConsistentAndChecksThem()
+    {
+        var field = new FieldDescription(GridEditorTests.UnitSystem("METRIC"), true) { Name = "Width", Key = "WIDTH" };
+        Assert.Throws<ArgumentException>(() => field.Key = "1WIDTH");
+        Assert.Throws<ArgumentException>(() => field.Name = " ");
+        Assert.Equal("WIDTH", field.Key);
+
+        field.UnitConverterKey = "LENGTH";
+        Assert.Equal(FieldDescriptionType.Double, field.FieldDescriptionType);
+        field.MinValue = 10.0;
+        field.MaxValue = 5.0;
+        Assert.False(field.Valid);
+        field.MaxValue = 20.0;
+        field.DefaultValue = "12";
+        Assert.True(field.Valid);
+        Assert.Equal(12.0, field.DefaultValue);
+
+        field.FieldDescriptionType = FieldDescriptionType.Int;
+        Assert.Null(field.UnitConverterKey);
+        Assert.Equal(0L, field.DefaultValue);
+    }
 }

@@ -32,6 +32,15 @@ public class Part
     public int Rank { get; set; }
 }
 
+public class Cut
+{
+    [GridEditor(null, "Test", "1", "Name", null)]
+    public string Name { get; set; }
+
+    [GridEditor("LENGTH", EditorFieldType.Textbox, "Test", "3", "Length", null)]
+    public double Length { get; set; }
+}
+
 public class GridEditorTests
 {
     internal static IUnitSystem UnitSystem(string key)
@@ -74,6 +83,23 @@ public class GridEditorTests
         editor.SelectItem(parts[1]);
         Assert.Equal(new[] { parts[1] }, editor.GetSelectedItemList<Part>().ToArray());
         Assert.True(selections > 0);
+    }
+
+    [Fact]
+    public void GridListEditorCopiesAndPastesRowsInDisplayUnits()
+    {
+        var cuts = new BindingList<Cut> { new Cut { Name = "a", Length = 25.4 }, new Cut { Name = "b", Length = 50.8 } };
+        var editor = new GridListEditor { MultiSelect = true };
+        editor.SetDataSource(cuts, UnitSystem("IMPERIAL"));
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)editor.ImplementComponent.MainView;
+        editor.SelectItem(cuts[0]);
+        Assert.True(Solrozo.BaseUI.Utils.ClipboardHelper.CopyToClipboard(editor, view, false));
+        Assert.Equal("a\t1.0000", Clipboard.GetText().TrimEnd('\r', '\n'));
+        Clipboard.SetText("c\t3");
+        editor.SelectItem(cuts[1]);
+        Assert.True(Solrozo.BaseUI.Utils.ClipboardHelper.PasteFromClipboard(editor, view));
+        Assert.Equal("c", cuts[1].Name);
+        Assert.Equal(76.2, cuts[1].Length, 6);
     }
 }
 
