@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -46,15 +45,6 @@ namespace Zalvarix.TubeBendTableUI
                 Translate.Format("Zalvarix.TubeBendTable", "35", "Bend machine"), MachineToDeleteDropdown,
                 this, "MachineToDelete");
         }
-
-        private void BtnOk_Click(object sender, EventArgs e)
-        {
-            if (MachineToDelete != null)
-            {
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-        }
         #endregion
 
         private void InitializeComponent()
@@ -83,12 +73,12 @@ namespace Zalvarix.TubeBendTableUI
             // BtnOk
             // 
             BtnOk.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            BtnOk.DialogResult = DialogResult.OK;
             BtnOk.Location = new Point(96, 48);
             BtnOk.Name = "BtnOk";
             BtnOk.Size = new Size(104, 24);
             BtnOk.TabIndex = 21;
             BtnOk.Text = "Ok";
-            BtnOk.Click += new EventHandler(BtnOk_Click);
             // 
             // BtnCancel
             // 
