@@ -276,6 +276,14 @@ namespace Solrozo.BaseUI.Utils
     public static class MessageBoxEx
     {
         /// <summary>
+        /// Whether boxes can be shown. Mono always reports Environment.UserInteractive as false, so
+        /// there a display (DISPLAY) counts as an interactive session, unless SOLROZO_NONINTERACTIVE is set.
+        /// </summary>
+        internal static bool UserInteractive => Environment.UserInteractive
+            || (Type.GetType("Mono.Runtime") != null && !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY"))
+                && string.IsNullOrEmpty(Environment.GetEnvironmentVariable("SOLROZO_NONINTERACTIVE")));
+
+        /// <summary>
         /// Fallback title passed to GetApplicationTitle. It is a public field, so callers can
         /// change it before showing boxes.
         /// </summary>
@@ -290,7 +298,7 @@ namespace Solrozo.BaseUI.Utils
         {
             // Without an interactive session nothing is shown, and the default result for the
             // button set is returned.
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return GetDefaultResult(buttons);
             MessageBoxControl messageBoxControl = new MessageBoxControl(message, icon);
             return XtraDialog.Show(messageBoxControl, Title, buttons);
@@ -298,7 +306,7 @@ namespace Solrozo.BaseUI.Utils
 
         public static DialogResult ShowInformation(String message)
         {
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             bool dummy = false;
@@ -307,7 +315,7 @@ namespace Solrozo.BaseUI.Utils
 
         public static DialogResult ShowError(String message)
         {
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             bool dummy;
@@ -316,7 +324,7 @@ namespace Solrozo.BaseUI.Utils
 
         public static DialogResult ShowWarning(String message)
         {
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             bool dummy = false;
@@ -325,7 +333,7 @@ namespace Solrozo.BaseUI.Utils
 
         public static DialogResult ShowQuestion(String message, MessageBoxButtons buttons)
         {
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return GetDefaultResult(buttons);
 
             MessageBoxControl messageBoxControl = new MessageBoxControl(message, MessageBoxIcon.Question);
@@ -339,7 +347,7 @@ namespace Solrozo.BaseUI.Utils
         public static DialogResult ShowInformation(String message, String checkBoxMessage, out bool isChecked)
         {
             isChecked = false;
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             return ShowInformation(message, true, checkBoxMessage, out isChecked);
@@ -348,7 +356,7 @@ namespace Solrozo.BaseUI.Utils
         public static DialogResult ShowError(String message, String checkBoxMessage, out bool isChecked)
         {
             isChecked = false;
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             return ShowError(message, true, checkBoxMessage, out isChecked);
@@ -357,7 +365,7 @@ namespace Solrozo.BaseUI.Utils
         public static DialogResult ShowWarning(String message, String checkBoxMessage, out bool isChecked)
         {
             isChecked = false;
-            if (!Environment.UserInteractive)
+            if (!UserInteractive)
                 return DialogResult.OK;
 
             return ShowWarning(message, true, checkBoxMessage, out isChecked);

@@ -234,7 +234,7 @@ namespace Solrozo.BaseUI.Utils
         {
             // Outside an interactive session this always reads false, so no dialog is created and
             // Execute waits by pumping messages instead.
-            get { return System.Environment.UserInteractive && progressBar; }
+            get { return MessageBoxEx.UserInteractive && progressBar; }
             set { progressBar = value; }
         }
         private ProgressDialogForm progressDialogForm;
