@@ -174,7 +174,7 @@ namespace Zalvarix.RoboticComponentManager
         /// Gets or sets a value indicating whether the mark is exported.
         /// </summary>
         /// <value>True if the mark is selected.</value>
-        [GridEditor(null, EditorFieldType.CheckEditBox, "Zalvarix.RoboticComponentManager", "2", "Choix", true, true, null)]
+        [GridEditor(null, EditorFieldType.CheckBox, "Zalvarix.RoboticComponentManager", "2", "Choix", true, true, null)]
         public bool Selected
         {
             get;

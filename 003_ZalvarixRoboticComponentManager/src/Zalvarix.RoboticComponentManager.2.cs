@@ -109,25 +109,25 @@ namespace Zalvarix.RoboticComponentManager
         [GridEditor(null, null, null, null, false, false, null)]
         string Key {get; }
         [DispId(10)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         string Name { get; set; }
         [DispId(2)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         int Version { get; }
         [DispId(11)]
-        [GridEditor(null, EditorFieldType.MarkKey, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         string MarkKey { get; set; }
         [DispId(12)]
-        [GridEditor(null, EditorFieldType.ComboBox, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
         long AxisNb { get; set; }
         [DispId(13)]
-        [GridEditor(null, EditorFieldType.ComboBox, "Zalvarix.RoboticComponentManager", "61", "Type d'axes", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "61", "Type d'axes", true, true, null)]
         AxisType AxisType { get; set; }
         [DispId(14)]
-        [GridEditor("LENGTH", EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "62", "Longueur maximale", true, true, null)]
+        [GridEditor("LENGTH", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "62", "Longueur maximale", true, true, null)]
         double MaxLength { get; set; }
         [DispId(15)]
-        [GridEditor("LENGTH", EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "63", "Hauteur maximal", true, true, null)]
+        [GridEditor("LENGTH", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "63", "Hauteur maximal", true, true, null)]
         double MaxHeight { get; set; }
         [DispId(17)]
         [GridEditor(null, null, null, null, false, false, null)]
@@ -234,22 +234,22 @@ namespace Zalvarix.RoboticComponentManager
         [GridEditor(null, null, null, null, false, false, null)]
         string Key {get; }
         [DispId(10)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         string Name { get; set; }
         [DispId(2)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         int Version { get; }
         [DispId(11)]
-        [GridEditor(null, EditorFieldType.MarkKey, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         string MarkKey { get; set; }
         [DispId(12)]
-        [GridEditor(null, EditorFieldType.ComboBox, "Zalvarix.RoboticComponentManager", "64", "Type outil", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "64", "Type outil", true, true, null)]
         ToolType ToolType { get; set; }
         [DispId(13)]
-        [GridEditor("ANGLE_DEG", EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "65", "Coude", true, true, null)]
+        [GridEditor("ANGLE_DEG", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "65", "Coude", true, true, null)]
         double BendAngle { get; set; }
         [DispId(14)]
-        [GridEditor("LENGTH", EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "66", "Longueur", true, true, null)]
+        [GridEditor("LENGTH", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "66", "Longueur", true, true, null)]
         double Length { get; set; }
         [DispId(17)]
         [GridEditor(null, null, null, null, false, false, null)]
@@ -300,16 +300,16 @@ namespace Zalvarix.RoboticComponentManager
         [GridEditor(null, null, null, null, false, false, null)]
         string Key {get; }
         [DispId(10)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         string Name { get; set; }
         [DispId(2)]
-        [GridEditor(null, EditorFieldType.Text, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         int Version { get; }
         [DispId(11)]
-        [GridEditor(null, EditorFieldType.MarkKey, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         string MarkKey { get; set; }
         [DispId(13)]
-        [GridEditor(null, EditorFieldType.ComboBox, "Zalvarix.RoboticComponentManager", "67", "Fonction", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "67", "Fonction", true, true, null)]
         FunctionType FunctionType { get; set; }
         [DispId(17)]
         [GridEditor(null, null, null, null, false, false, null)]

@@ -37,7 +37,7 @@ namespace Zalvarix.RoboticComponentManager
         [DispId(1)]
         string Key { get; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         [DispId(10)]
         string Name { get; set; }
 
@@ -45,7 +45,7 @@ namespace Zalvarix.RoboticComponentManager
         [DispId(30)]
         Boolean Visible { get; set; }
         
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         [DispId(11)]
         string MarkKey { get; set; }
 
@@ -54,7 +54,7 @@ namespace Zalvarix.RoboticComponentManager
         string FileToImport { get; set; }
 
         [ComVisible(false)]
-        [GridEditor(null, EditorFieldType.IMAGE, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
+        [GridEditor(null, EditorFieldType.Image, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
         Image Image { get; set; }
     }
     
@@ -101,19 +101,19 @@ namespace Zalvarix.RoboticComponentManager
         [DispId(1)]
         string Key { get; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         [DispId(10)]
         string Name { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         [DispId(2)]
         int Version { get; }
 
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         [DispId(11)]
         string MarkKey { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "68", "Commentaire", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "68", "Commentaire", true, true, null)]
         [DispId(12)]
         string Comment { get; set; }
 
@@ -142,7 +142,7 @@ namespace Zalvarix.RoboticComponentManager
         double P5 { get; set; }
 
         [ComVisible(false)]
-        [GridEditor(null, EditorFieldType.IMAGE, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
+        [GridEditor(null, EditorFieldType.Image, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
         Image Image { get; set; }
 
         [DispId(30)]
@@ -198,22 +198,22 @@ namespace Zalvarix.RoboticComponentManager
         [GridEditor(null, null, null, null, false, false, null)]
         Int64 Id { get; }
 
-        [GridEditor(null, EditorFieldType.TEXT, default(TranslateLabelField), "Cle", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, default(TranslateLabelField), "Cle", true, true, null)]
         string Key { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "84", "Libelle", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "84", "Libelle", true, true, null)]
         string Caption { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "85", "Defaut.", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "85", "Defaut.", true, true, null)]
         Double DefaultValue { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "86", "Min.", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "86", "Min.", true, true, null)]
         Double MinValue { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "87", "Max.", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "87", "Max.", true, true, null)]
         Double MaxValue { get; set; }
 
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "88", "Unite", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "88", "Unite", true, true, null)]
         string UnitConverterKey { get; set; }
 
         string GetFullCaption(IUnitSystem UnitSystem);
@@ -248,31 +248,31 @@ namespace Zalvarix.RoboticComponentManager
         [DispId(1)]
         string Key { get; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         [DispId(10)]
         string Name { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         [DispId(2)]
         int Version { get; }
 
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         [DispId(11)]
         string MarkKey { get; set; }
 
-        [GridEditor(null, EditorFieldType.ENTIER, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
         [DispId(12)]
         Int64 AxisNb { get; set; }
 
-        [GridEditor(null, EditorFieldType.ENTIER, "Zalvarix.RoboticComponentManager", "59", "Nombre de station", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "59", "Nombre de station", true, true, null)]
         [DispId(13)]
         Int64 StationNb { get; set; }
 
-        [GridEditor("WEIGHT", EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "57", "Payload", true, true, null)]
+        [GridEditor("WEIGHT", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "57", "Payload", true, true, null)]
         [DispId(14)]
         double Payload { get; set; }
 
-        [GridEditor("LENGTH", EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "60", "Entraxe", true, true, null)]
+        [GridEditor("LENGTH", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "60", "Entraxe", true, true, null)]
         [DispId(15)]
         double InterAxis { get; set; }
 
@@ -301,7 +301,7 @@ namespace Zalvarix.RoboticComponentManager
         double P5 { get; set; }
 
         [ComVisible(false)]
-        [GridEditor(null, EditorFieldType.IMAGE, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
+        [GridEditor(null, EditorFieldType.Image, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
         Image Image { get; set; }
 
         [DispId(30)]
@@ -416,35 +416,35 @@ namespace Zalvarix.RoboticComponentManager
         [DispId(1)]
         string Key { get; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "3", "Nom", true, true, null)]
         [DispId(10)]
         string Name { get; set; }
 
-        [GridEditor(null, EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
+        [GridEditor(null, EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "53", "Version", true, false, null)]
         [DispId(2)]
         int Version { get; }
 
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "4", "Marque", true, true, null)]
         [DispId(11)]
         string MarkKey { get; set; }
 
-        [GridEditor(null, EditorFieldType.MARK, "Zalvarix.RoboticComponentManager", "54", "Controlleur", true, true, null)]
+        [GridEditor(null, EditorFieldType.LookUp, "Zalvarix.RoboticComponentManager", "54", "Controlleur", true, true, null)]
         [DispId(12)]
         string ControllerKey { get; set; }
 
-        [GridEditor(null, EditorFieldType.ENTIER, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "55", "Nombre axes", true, true, null)]
         [DispId(13)]
         Int64 AxisNb { get; set; }
 
-        [GridEditor(null, EditorFieldType.ENTIER, "Zalvarix.RoboticComponentManager", "56", "Floor/Wall/Ceil", true, true, null)]
+        [GridEditor(null, EditorFieldType.LongLookUp, "Zalvarix.RoboticComponentManager", "56", "Floor/Wall/Ceil", true, true, null)]
         [DispId(16)]
         AttachStatus AttachStatus { get; set; }
 
-        [GridEditor("WEIGHT", EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "57", "Payload", true, true, null)]
+        [GridEditor("WEIGHT", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "57", "Payload", true, true, null)]
         [DispId(14)]
         double Payload { get; set; }
 
-        [GridEditor("LENGTH", EditorFieldType.TEXT, "Zalvarix.RoboticComponentManager", "58", "Diametre", true, true, null)]
+        [GridEditor("LENGTH", EditorFieldType.Textbox, "Zalvarix.RoboticComponentManager", "58", "Diametre", true, true, null)]
         [DispId(15)]
         double Diameter { get; set; }
 
@@ -473,7 +473,7 @@ namespace Zalvarix.RoboticComponentManager
         double P5 { get; set; }
 
         [ComVisible(false)]
-        [GridEditor(null, EditorFieldType.IMAGE, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
+        [GridEditor(null, EditorFieldType.Image, "Zalvarix.RoboticComponentManager", "52", "Image", true, false, null)]
         Image Image { get; set; }
 
         [DispId(30)]

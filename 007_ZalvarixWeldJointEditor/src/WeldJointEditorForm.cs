@@ -297,16 +297,16 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
             this.Width = objProp.GetPropertyValueAsInteger("Width", this.Width);
             this.Height = objProp.GetPropertyValueAsInteger("Height", this.Height);
             splitContainerControl1.SplitterPosition = objProp.GetPropertyValueAsInteger("WeldPassGridWidth", splitContainerControl1.SplitterPosition);
-            _WeldPassGrid.SetColumnWidth("DistanceToRightFace", objProp.GetPropertyValueAsInteger("DistanceToRightFace", _WeldPassGrid.GetColumnWidth("DistanceToRightFace")));
-            _WeldPassGrid.SetColumnWidth("DistanceToLeftFace", objProp.GetPropertyValueAsInteger("DistanceToLeftFace", _WeldPassGrid.GetColumnWidth("DistanceToLeftFace")));
-            _WeldPassGrid.SetColumnWidth("StartDistance", objProp.GetPropertyValueAsInteger("StartDistance", _WeldPassGrid.GetColumnWidth("StartDistance")));
-            _WeldPassGrid.SetColumnWidth("EndDistance", objProp.GetPropertyValueAsInteger("EndDistance", _WeldPassGrid.GetColumnWidth("EndDistance")));
-            _WeldPassGrid.SetColumnWidth("Direction", objProp.GetPropertyValueAsInteger("Direction", _WeldPassGrid.GetColumnWidth("Direction")));
-            _WeldPassGrid.SetColumnWidth("TiltToLeftFace", objProp.GetPropertyValueAsInteger("TiltToLeftFace", _WeldPassGrid.GetColumnWidth("TiltToLeftFace")));
-            _WeldPassGrid.SetColumnWidth("TiltAngle", objProp.GetPropertyValueAsInteger("TiltAngle", _WeldPassGrid.GetColumnWidth("TiltAngle")));
-            _WeldPassGrid.SetColumnWidth("DistancePart", objProp.GetPropertyValueAsInteger("DistancePart", _WeldPassGrid.GetColumnWidth("DistancePart")));
-            _WeldPassGrid.SetColumnWidth("AreaSection", objProp.GetPropertyValueAsInteger("AreaSection", _WeldPassGrid.GetColumnWidth("AreaSection")));
-            _WeldPassGrid.SetColumnWidth("TorchId", objProp.GetPropertyValueAsInteger("TorchId", _WeldPassGrid.GetColumnWidth("TorchId")));
+            _WeldPassGrid.SetColumnWidth("DistanceToRightFace", objProp.GetPropertyValueAsInteger("DistanceToRightFace", _WeldPassGrid.GetColumnWidth("DistanceToRightFace")), false);
+            _WeldPassGrid.SetColumnWidth("DistanceToLeftFace", objProp.GetPropertyValueAsInteger("DistanceToLeftFace", _WeldPassGrid.GetColumnWidth("DistanceToLeftFace")), false);
+            _WeldPassGrid.SetColumnWidth("StartDistance", objProp.GetPropertyValueAsInteger("StartDistance", _WeldPassGrid.GetColumnWidth("StartDistance")), false);
+            _WeldPassGrid.SetColumnWidth("EndDistance", objProp.GetPropertyValueAsInteger("EndDistance", _WeldPassGrid.GetColumnWidth("EndDistance")), false);
+            _WeldPassGrid.SetColumnWidth("Direction", objProp.GetPropertyValueAsInteger("Direction", _WeldPassGrid.GetColumnWidth("Direction")), false);
+            _WeldPassGrid.SetColumnWidth("TiltToLeftFace", objProp.GetPropertyValueAsInteger("TiltToLeftFace", _WeldPassGrid.GetColumnWidth("TiltToLeftFace")), false);
+            _WeldPassGrid.SetColumnWidth("TiltAngle", objProp.GetPropertyValueAsInteger("TiltAngle", _WeldPassGrid.GetColumnWidth("TiltAngle")), false);
+            _WeldPassGrid.SetColumnWidth("DistancePart", objProp.GetPropertyValueAsInteger("DistancePart", _WeldPassGrid.GetColumnWidth("DistancePart")), false);
+            _WeldPassGrid.SetColumnWidth("AreaSection", objProp.GetPropertyValueAsInteger("AreaSection", _WeldPassGrid.GetColumnWidth("AreaSection")), false);
+            _WeldPassGrid.SetColumnWidth("TorchId", objProp.GetPropertyValueAsInteger("TorchId", _WeldPassGrid.GetColumnWidth("TorchId")), false);
                                          
         }
         catch { }

@@ -23,16 +23,6 @@ namespace ppcdebugger
             Controls.Add(textBox1);
         }
 
-        public string FileName
-        {
-            get { return _FileName; }
-        }
-
-        public override string Text
-        {
-            get { return textBox1.Text; }
-        }
-
         public void Clear()
         {
             _FileName = null;

@@ -99,7 +99,7 @@ static int ident(char *name) {
     name[n] = 0; return 1;
 }
 static Item *element(Item *v, int i) {
-    if (!dry && (i < 1 || i > count(v))) { fail("index %s out of range", ""); return NULL; }
+    if (!dry && (i < 1 || i > count(v))) { fail("index out of range%s", ""); return NULL; }
     while (v && --i > 0) v = v->next;
     if (!v) return NULL;
     return v->list ? v->sub : scalar(v->num, v->isnum ? NULL : v->text);
@@ -245,7 +245,8 @@ static int compilefile(int file, int toplevel) {
             inproc = 1;
             if (sweep == 1) {
                 if (findproc(name) >= 0) ERR("procedure %s already defined", name);
-                Proc *p = &procs[nprocs++]; snprintf(p->name, sizeof p->name, "%s", name);
+                if (nprocs == 256) ERR("too many procedures");
+                Proc *p = &procs[nprocs++]; memset(p, 0, sizeof *p); snprintf(p->name, sizeof p->name, "%s", name);
                 if (sym("(") && !sym(")")) {
                     do { if (!ident(p->params[p->nparams++])) ERR("bad parameter list"); } while (sym(",") && p->nparams < 8);
                     if (!sym(")")) ERR("missing )");
@@ -331,7 +332,7 @@ static int openout(const char *name) {
 
 static void reset(void) {
     closeout();
-    for (int i = 0; i < nfiles; i++) { for (int l = 0; l < files[i].nlines; l++) free(files[i].lines[l]); free(files[i].lines); }
+    for (int i = 0; i < nfiles; i++) { for (int l = 0; l < files[i].nlines; l++) free(files[i].lines[l]); free(files[i].lines); files[i].lines = NULL; files[i].nlines = 0; }
     for (int i = 0; i < narena; i++) free(arena[i]);
     narena = nfiles = ncode = nprocs = ndefines = depth = nouts = compiled = 0;
     globals = NULL; pc = ppcfile = -1;
@@ -572,5 +573,4 @@ void *getFirstItem(const char *name, char **val, int *type, int toEvaluate) {
 }
 void *getNextItem(void *item, char **val, int *type) { return give(item ? ((Item *)item)->next : NULL, val, type); }
 void *getFirstElementItem(void *item, char **val, int *type) { return give(item ? ((Item *)item)->sub : NULL, val, type); }
-void *getValueItem(void *item, char **val, int *type) { return give(item, val, type); }
 int freeItemList(void *item) { (void)item; return 0; }

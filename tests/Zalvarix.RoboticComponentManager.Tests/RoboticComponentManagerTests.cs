@@ -55,8 +55,7 @@ public class RoboticComponentManagerTests
                 Click(EditorPage(form, page), "Rendre le composant BuiltIn");
             Click(form, "Sauvegarder");
         });
-        Assert.True(manager.ShowEditor());
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(manager.ShowEditor));
         return Open(folder, true);
     }
 
@@ -157,8 +156,7 @@ public class RoboticComponentManagerTests
             Click(Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel"), "Ajouter"); // copies the selected tool
             Click(form, "Sauvegarder");
         });
-        Assert.True(manager.ShowEditor());
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(manager.ShowEditor));
 
         IRoboticComponentManager reloaded = Open(folder, false);
         Assert.Equal(new[] { "Torche MIG", "Torche MIG" }, reloaded.RoboticComponentLibrary.ToolList.Select(t => t.Name));
@@ -178,10 +176,44 @@ public class RoboticComponentManagerTests
             Click(Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel"), "Ajouter");
             Ui.Named<SimpleButton>(form, "BtnCancel").PerformClick();
         });
-        Assert.False(manager.ShowEditor());
-        Ui.Rethrow();
+        Assert.False(Ui.Shown(manager.ShowEditor));
         Assert.Equal(written, File.GetLastWriteTimeUtc(Path.Combine(folder, "RclData.rcl")));
         Assert.Single(Open(folder, false).RoboticComponentLibrary.ToolList);
+    }
+
+    [Fact]
+    public void OnlyTheBuiltInLibraryMayDeleteBuiltInComponents()
+    {
+        string folder = Ui.NewFolder();
+        BuiltInLibrary(folder);
+        foreach (bool builtIn in new[] { false, true })
+        {
+            IRoboticComponentManager manager = Open(folder, builtIn);
+            Ui.OnDialogs(form =>
+            {
+                Click(Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel"), "Supprimer");
+                Click(form, "Sauvegarder");
+            });
+            Assert.True(Ui.Shown(manager.ShowEditor));
+            Assert.Equal(builtIn ? 0 : 1, Open(folder, true).RoboticComponentLibrary.ToolList.Count);
+        }
+    }
+
+    [Fact]
+    public void BrandTabKeepsAUsedBrand()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, true);
+        manager.Init(true, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            Click(EditorPage(form, "RobotMarkPage"), "Supprimer"); // ABB has a controller and components
+            Click(form, "Sauvegarder");
+        });
+        Assert.True(Ui.Shown(manager.ShowEditor));
+
+        Assert.Equal("ABB", Open(folder, true).RoboticComponentLibrary.RobotMarkList.Single().Key);
     }
 
     [Fact]
@@ -200,8 +232,7 @@ public class RoboticComponentManagerTests
             Assert.Equal(new[] { "ToolPage" }, Ui.All<XtraTabPage>(form).Where(p => p.PageVisible).Select(p => p.Name));
             Click(form, "Importer"); // the first card, by name: Torche laser
         });
-        Assert.True(manager.ShowImporterReduced((int)ImportEventType.Tool));
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(() => manager.ShowImporterReduced((int)ImportEventType.Tool)));
 
         Assert.Equal("Torche laser", manager.ComponentToImport.Name);
         Assert.Equal((int)ImportEventType.Tool, manager.GetImportEventType());
@@ -221,8 +252,7 @@ public class RoboticComponentManagerTests
             Assert.Equal(6, Ui.All<XtraTabPage>(form).Count(p => p.PageVisible));
             Click(form, "Quitter");
         });
-        Assert.True(manager.ShowImporter());
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(manager.ShowImporter));
         Assert.Null(manager.ComponentToImport);
     }
 
@@ -235,8 +265,7 @@ public class RoboticComponentManagerTests
         string exported = Path.Combine(Ui.NewFolder(), "export.rcl");
         Ui.OnDialogs(form => { Click(form, "Exporter les composants utilisateurs "); Click(form, "Quitter"); },
                      dialog => Ui.ChooseFile(dialog, exported));
-        Assert.True(manager.ShowImporter());
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(manager.ShowImporter));
         Assert.True(File.Exists(exported));
 
         string target = Ui.NewFolder();
@@ -247,8 +276,7 @@ public class RoboticComponentManagerTests
         other.Init(false, target);
         Ui.OnDialogs(form => { Click(form, "Importer les composants builtIn "); Click(form, "Quitter"); },
                      dialog => Ui.ChooseFile(dialog, exported));
-        Assert.True(other.ShowImporter());
-        Ui.Rethrow();
+        Assert.True(Ui.Shown(other.ShowImporter));
 
         IRoboticComponentLibrary merged = Open(target, false).RoboticComponentLibrary;
         Assert.Equal("IRB 1600", merged.RobotModelList.Single().Name);

@@ -41,20 +41,26 @@ internal static class Ui
     }
 
     /// <summary>Runs the actions in turn, each on the next modal form that opens (from a timer that
-    /// ticks in the modal loop); a failure closes the form and is thrown again by Rethrow.</summary>
+    /// ticks in the modal loop; the next one gets its own timer, as a busy timer does not tick in a
+    /// nested loop); a failure closes the form and is thrown again by Shown.</summary>
     public static void OnDialogs(params Action<Form>[] actions)
     {
         error = null;
-        var queue = new Queue<Action<Form>>(actions);
-        var handled = new HashSet<Form>();
+        Watch(new Queue<Action<Form>>(actions), new HashSet<Form>());
+    }
+
+    static void Watch(Queue<Action<Form>> queue, HashSet<Form> handled)
+    {
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-            if (form == null || handled.Contains(form)) return;
+            var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !handled.Contains(f));
+            if (form == null) return;
+            timer.Stop();
+            timer.Dispose();
             handled.Add(form);
             var action = queue.Dequeue();
-            if (queue.Count == 0) { timer.Stop(); timer.Dispose(); }
+            if (queue.Count > 0) Watch(queue, handled);
             try { action(form); }
             catch (Exception ex) { error = ex; form.DialogResult = DialogResult.Abort; }
         };
@@ -70,8 +76,11 @@ internal static class Ui
 
     static Exception error;
 
-    public static void Rethrow()
+    /// <summary>Opens a screen and returns its result, after throwing again what failed in its dialogs.</summary>
+    public static bool Shown(Func<bool> show)
     {
+        bool result = show();
         if (error != null) throw new Exception("in the dialog", error);
+        return result;
     }
 }

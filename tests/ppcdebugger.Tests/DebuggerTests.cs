@@ -81,12 +81,17 @@ public class DebuggerTests
     {
         using (var d = new Debugger())
         {
-            d.Start();
+            d.OpenProject("/Argument", "-v", "/Spy Expression", "argv");
+            d.Click("barButtonCompile");
             Assert.Equal(DebugerStatus.ExecutedNotFinished, d.Status);
             Assert.Equal(2, d.Editor("post.ppc").CurrentLineCode);
             Assert.Contains("Compiling is successful.", d.Output);
-            var included = Debugger.Get<BindingList<IncludedFileName>>(d.Field<IncludedFilesEditor>("_IncludedFilesEditor"), "_IncludedFileNameList");
-            Assert.Equal(new[] { d["tools.inc"] }, included.Select(i => i.FileName));
+            Assert.Equal("-v", Debugger.Get<BindingList<SpyEditor.SpyExpression>>(d.Form.SpyEditor, "_SpyList").Single().Value);
+            var includedFiles = d.Field<IncludedFilesEditor>("_IncludedFilesEditor");
+            var included = Debugger.Get<BindingList<IncludedFileName>>(includedFiles, "_IncludedFileNameList");
+            Assert.Equal(new[] { d["tools.inc"] }, included.Select(i => i.FileName).ToArray());
+            d.Call(includedFiles, "_GridIncludedFiles_DoubleClick", null, new DoubleClickEventArgs(0));
+            Assert.NotNull(d.Editor("tools.inc"));
             var defines = Debugger.All<TreeList>(d.Field<VariableTreeEditor>("_DefineTreeEditor")).First();
             Assert.Equal("safe", defines.Nodes.FirstNode.GetDisplayText(defines.Columns[0]));
         }
@@ -97,16 +102,16 @@ public class DebuggerTests
     {
         using (var d = new Debugger())
         {
-            File.AppendAllText(d["tools.inc"], "count = \n");
+            File.WriteAllText(d["tools.inc"], File.ReadAllText(d["tools.inc"]).Replace("  count = count + 1", "  count = count +"));
             d.Start();
             Assert.Equal(DebugerStatus.LoadedNotCompiled, d.Status);
-            string message = "File " + d["tools.inc"] + ", line 17: syntax error near ''";
+            string message = "File " + d["tools.inc"] + ", line 8: syntax error near ''";
             Assert.Contains(message, d.Output);
             Assert.Contains("Compiling is failed.", d.Output);
             var output = d.Field<OutPutMessageEditor>("_OutPutMessageEditor");
             Debugger.Select(output, d.Output.Split('\n').ToList().IndexOf(message) + 1);
             d.Call(output, "richEditControl1_DoubleClick", output, System.EventArgs.Empty);
-            Assert.Equal(17, d.Editor("tools.inc").CurrentLineCode);
+            Assert.Equal(8, d.Editor("tools.inc").CurrentLineCode);
         }
     }
 
@@ -116,7 +121,7 @@ public class DebuggerTests
         using (var d = new Debugger())
         {
             d.Start();
-            for (int i = 0; i < 8; i++) d.Click("barButtonPrincipalStep");
+            for (int i = 0; i < 7; i++) d.Click("barButtonPrincipalStep");
             Assert.Equal(9, d.Editor("cut.z01").CurrentLineCode);
             d.Click("barButtonDetailedStep");
             Assert.Equal(3, d.Editor("tools.inc").CurrentLineCode);
@@ -197,8 +202,7 @@ public class DebuggerTests
     {
         using (var d = new Debugger())
         {
-            d.Start("/Variable Tree", "pts", "/Variable Tree", "argv");
-            d.Field<BarEditItem>("barEditArgument").EditValue = "-v";
+            d.Start("/Variable Tree", "pts");
             for (int i = 0; i < 5; i++) d.Click("barButtonPrincipalStep");
             var tree = Debugger.All<TreeList>(d.Form.VariableTreeEditor).First();
             var pts = tree.Nodes.FirstNode;
@@ -233,7 +237,7 @@ public class DebuggerTests
             d.Start();
             d.Pick("barButtonOpen", d["tools.inc"]);
             Debugger.Type(d.Editor("tools.inc"), "' edited\n");
-            d.Answer("barButtonContinue", "OK");
+            d.Click("barButtonContinue");
             Assert.Equal(DebugerStatus.LoadedAndModified, d.Status);
             d.Click("barButtonCompile");
             Assert.Equal(DebugerStatus.ExecutedNotFinished, d.Status);

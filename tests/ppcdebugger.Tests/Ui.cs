@@ -55,12 +55,12 @@ internal sealed class Debugger : IDisposable
         return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
     }
 
-    /// <summary>Selects a line of an editor (1-based), as a click in its text does.</summary>
+    /// <summary>Puts the caret at the start of a line of an editor (1-based), as a click in its text does.</summary>
     public static DevExpress.XtraRichEdit.API.Native.Paragraph Select(Control editor, int line)
     {
         var document = TextOf(editor).Document;
         var paragraph = document.Paragraphs[line - 1];
-        document.Selection = paragraph.Range;
+        document.CaretPosition = paragraph.Range.Start;
         return paragraph;
     }
 
@@ -97,14 +97,6 @@ internal sealed class Debugger : IDisposable
         Rethrow();
     }
 
-    /// <summary>Clicks an item that asks a question, and answers it with the button of that text.</summary>
-    public void Answer(string item, string button)
-    {
-        OnNextDialog(dialog => All<Button>(dialog).First(b => b.Text.Replace("&", "") == button).PerformClick());
-        Click(item);
-        Rethrow();
-    }
-
     public IEnumerable<DockPanel> Panels => Field<DockManager>("dockManager1").Panels;
 
     public PpcbasicFileEditor Editor(string name)
@@ -122,6 +114,7 @@ internal sealed class Debugger : IDisposable
             typeof(MainForm).GetMethod("FinishDebugging", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, null);
         Form.Close();
         Form.Dispose();
+        Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(@"Software\Solrozo\PPCDebugger", false); // the layout the window saved
         try { Directory.Delete(Dir, true); } catch (IOException) { }
     }
 
@@ -135,18 +128,19 @@ internal sealed class Debugger : IDisposable
     }
 
     static Exception error;
+    static Timer timer;
 
     /// <summary>Runs the action on the next modal form that opens (from a timer that ticks in its message loop).</summary>
     public static void OnNextDialog(Action<Form> action)
     {
         error = null;
-        var timer = new Timer { Interval = 50 };
+        timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
             var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
             if (form == null) return;
             timer.Stop();
-            timer.Dispose();
+            timer = null;
             try { action(form); }
             catch (Exception ex) { error = ex; }
             if (form.Visible && form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Abort;
@@ -154,8 +148,10 @@ internal sealed class Debugger : IDisposable
         timer.Start();
     }
 
+    /// <summary>Fails when the dialog did not open or its action failed.</summary>
     public static void Rethrow()
     {
+        if (timer != null) { timer.Stop(); timer = null; throw new Exception("no dialog opened"); }
         if (error != null) throw new Exception("in the dialog", error);
     }
 }
