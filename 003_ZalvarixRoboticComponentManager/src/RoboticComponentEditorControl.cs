@@ -463,12 +463,12 @@ namespace Zalvarix.RoboticComponentManager
                             }
                             if (string.IsNullOrEmpty(previousFile) || fileToImport.ToLower() == previousFile.ToLower())
                             {
-                                process.StartInfo.FileName = "\"" + iniFile.GetValueOrDefault("General", "Edition", "") + "\"";
+                                process.StartInfo.FileName = iniFile.GetValueOrDefault("General", "Edition", "");
                                 process.StartInfo.Arguments = "\"" + (_CurrentRoboticComponent as RoboticComponent).FileToImport + "\"";
                             }
                             else
                             {
-                                process.StartInfo.FileName = "\"" + iniFile.GetValueOrDefault("General", "Merge", "") + "\"";
+                                process.StartInfo.FileName = iniFile.GetValueOrDefault("General", "Merge", "");
                                 process.StartInfo.Arguments = "\"" + (_CurrentRoboticComponent as RoboticComponent).FileToImport + "\" \"" + previousFile + "\"";
                             }
                             process.StartInfo.CreateNoWindow = true;

@@ -97,9 +97,9 @@ namespace Zalvarix.RoboticComponentManager
         {
             _BuiltIn = builtIn;
             if (!string.IsNullOrEmpty(rclPath) && Directory.Exists(rclPath))
-                _RCLFileZip = Path.Combine(rclPath, _RCLFileZip);
+                _RCLFileZip = Path.Combine(rclPath, Path.GetFileName(_RCLFileZip));
             else
-                _RCLFileZip = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), _RCLFileZip);
+                _RCLFileZip = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), Path.GetFileName(_RCLFileZip));
             _RoboticComponentLibrary = new RoboticComponentLibrary(_RCLFileZip, _BuiltIn, _ApplicationVersion);
             if (!((RoboticComponentLibrary)_RoboticComponentLibrary).IsValidVersion())
                 MessageBoxEx.ShowWarning(TranslationManager.Translate.Format("Zalvarix.RoboticComponentManager", "75", "La version de l'application {0} est plus vieille que celle des donnees {1}",

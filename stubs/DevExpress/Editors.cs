@@ -335,7 +335,8 @@ namespace DevExpress.XtraEditors
         public int SplitterPosition
         {
             get { return split.SplitterDistance; }
-            set { try { split.SplitterDistance = value; } catch (InvalidOperationException) { } catch (ArgumentException) { } }
+            // The inner split takes this control's size first: under SuspendLayout (designer code) it is not docked yet.
+            set { split.Size = ClientSize; try { split.SplitterDistance = value; } catch (InvalidOperationException) { } catch (ArgumentException) { } }
         }
 
         public SplitFixedPanel FixedPanel

@@ -76,6 +76,10 @@ public class RoboticComponentManagerTests
         Assert.Same(robot, manager.GetRoboticComponent(robot.Key, (int)ImportEventType.RobotModel));
         Assert.Same(tool, manager.GetRoboticComponent(tool.Key, (int)ImportEventType.Tool));
         Assert.Null(manager.GetRoboticComponent(tool.Key, (int)ImportEventType.Sensor));
+
+        // Init again opens the library of the folder it is given.
+        manager.Init(true, Ui.NewFolder());
+        Assert.Equal(0, manager.RoboticComponentLibrary.ToolList.Count);
     }
 
     [Fact]
@@ -217,6 +221,34 @@ public class RoboticComponentManagerTests
     }
 
     [Fact]
+    public void EditActFileStartsTheEditorOfRclIniOnTheActionFile()
+    {
+        string folder = Ui.NewFolder();
+        string act = Path.Combine(folder, "torch.act"), opened = Path.Combine(folder, "opened.txt"), editor = Path.Combine(folder, "edit.sh");
+        File.WriteAllText(act, "ACTION");
+        File.WriteAllText(editor, "#!/bin/sh\ncp \"$1\" " + opened + "\n");
+        System.Diagnostics.Process.Start("chmod", "+x " + editor).WaitForExit();
+        string ini = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCL.ini");
+        File.WriteAllText(ini, "[General]\nEdition=" + editor + "\nMerge=" + editor + "\n");
+        try
+        {
+            IRoboticComponentManager manager = NewLibrary(folder, false);
+            Assert.True(manager.AddOtherObject("", "Table", "ABB", "fixe", null, act));
+            manager.Save();
+            manager.Init(false, folder);
+            Ui.OnDialogs(form =>
+            {
+                Click(EditorPage(form, "OtherObjectPage"), "Editer le fichier Act");
+                for (int i = 0; i < 50 && !File.Exists(opened); i++) System.Threading.Thread.Sleep(100);
+                Click(form, "Annuler");
+            });
+            Assert.False(Ui.Shown(manager.ShowEditor));
+            Assert.Equal("ACTION", File.ReadAllText(opened));
+        }
+        finally { File.Delete(ini); }
+    }
+
+    [Fact]
     public void ImporterHandsOverTheChosenComponentAndItsActionFile()
     {
         string folder = Ui.NewFolder();
@@ -281,5 +313,31 @@ public class RoboticComponentManagerTests
         IRoboticComponentLibrary merged = Open(target, false).RoboticComponentLibrary;
         Assert.Equal("IRB 1600", merged.RobotModelList.Single().Name);
         Assert.Equal("Torche MIG", merged.ToolList.Single().Name);
+    }
+
+    [Fact]
+    public void BuiltInExportTakesTheChosenCustomerBrands()
+    {
+        string source = Ui.NewFolder();
+        IRoboticComponentManager manager = BuiltInLibrary(source);
+        IRobotMark fanuc = manager.RoboticComponentLibrary.RobotMarkList.Add("FANUC", false, null);
+        Assert.True(manager.AddTool("", "Pince", fanuc.Key, ToolType.Clamp, 0, 120, null, null));
+        manager.Save();
+        manager.Init(true, source);
+        string exported = Path.Combine(Ui.NewFolder(), "builtin.rcl");
+        Ui.OnDialogs(form => { Click(form, "Exporter les composants builtIn"); Click(form, "Quitter"); },
+                     brands => Ui.Named<SimpleButton>(brands, "BtnOk").PerformClick(), // FANUC is chosen
+                     dialog => Ui.ChooseFile(dialog, exported));
+        Assert.True(Ui.Shown(manager.ShowImporter));
+
+        string target = Ui.NewFolder();
+        IRoboticComponentManager customer = Open(target, false);
+        Ui.OnDialogs(form => { Click(form, "Importer les composants builtIn "); Click(form, "Quitter"); },
+                     dialog => Ui.ChooseFile(dialog, exported));
+        Assert.True(Ui.Shown(customer.ShowImporter));
+
+        IRoboticComponentLibrary merged = Open(target, false).RoboticComponentLibrary;
+        Assert.Equal(new[] { "Pince", "Torche MIG" }, merged.ToolList.Select(t => t.Name).OrderBy(n => n));
+        Assert.True(merged.RobotModelList.Single().BuiltIn);
     }
 }

@@ -79,9 +79,11 @@ public class WeldJointEditorTests
         Assert.False(editor.ShowDialog()); // no torch: nothing to edit with
 
         editor.AddTorch(3, "Buse 3", 16, 10, 80, 20, 9);
+        long drawing = 0;
         Ui.OnNextDialog(form =>
         {
             Ui.Named<BaseEdit>(form, "JointSectionType").EditValue = JointSectionType.Lap;
+            drawing = new FileInfo(Ui.All<ZoomPictureBox>(form).First().ImageLocation).Length;
             Ui.All<DevExpress.XtraTab.XtraTabControl>(form).First().SelectedTabPageIndex = 0; // from the geometry to the passes
             Click(form, "Ajouter");
             Click(form, "Ajouter");
@@ -91,6 +93,7 @@ public class WeldJointEditorTests
         Ui.Rethrow();
 
         Assert.True(ok);
+        Assert.True(drawing > 0); // the drawing shown beside the grid
         Assert.IsType<LapGeometry>(editor.JointModel.SectionGeometry);
         Assert.Equal(new[] { 1L, 2L }, editor.JointModel.WeldPassList.Select(p => p.Rank));
         Assert.All(editor.JointModel.WeldPassList, p => { Assert.Equal(9.0, p.DistancePart); Assert.Equal(3L, p.TorchId); });
