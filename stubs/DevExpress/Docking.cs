@@ -276,7 +276,7 @@ namespace DevExpress.XtraBars.Docking
                 {
                     var p = Panels[i];
                     var host = p.Host;
-                    key.SetValue("Panel" + i, string.Join("\t", p.Text, p.TabText, p.DockStyle, p.Visibility, p.DockedAsTabbedDocument, host?.Width ?? 0, host?.Height ?? 0));
+                    key.SetValue("Panel" + i, string.Join("\t", p.Text, p.TabText, p.DockStyle, p.Visibility, p.DockedAsTabbedDocument, host?.Width ?? 0, host?.Height ?? 0, hosts.IndexOf(host)));
                 }
             }
         }
@@ -288,11 +288,15 @@ namespace DevExpress.XtraBars.Docking
             {
                 if (key == null) return;
                 int count = Convert.ToInt32(key.GetValue("Count", 0));
+                var tabs = new Dictionary<string, DockPanel>();
                 for (int i = 0; i < count; i++)
                 {
                     var f = Convert.ToString(key.GetValue("Panel" + i, "")).Split('\t');
                     if (f.Length < 7) continue;
-                    var p = AddPanel((DockingStyle)Enum.Parse(typeof(DockingStyle), f[2]));
+                    DockPanel besides = null;
+                    if (f.Length > 7 && f[7] != "-1") tabs.TryGetValue(f[7], out besides);
+                    var p = AddPanel((DockingStyle)Enum.Parse(typeof(DockingStyle), f[2]), besides);
+                    if (f.Length > 7 && f[7] != "-1" && besides == null) tabs[f[7]] = p;
                     p.Text = f[0];
                     p.TabText = f[1];
                     int w = int.Parse(f[5]), h = int.Parse(f[6]);

@@ -85,7 +85,7 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage SelectedTabPage
         {
-            get { return SelectedTab as XtraTabPage; }
+            get { return IsDisposed ? current : SelectedTab as XtraTabPage; }
             set { if (value != null && base.TabPages.Contains(value)) SelectedTab = value; }
         }
 
@@ -125,6 +125,12 @@ namespace DevExpress.XtraTab
             var args = new TabPageChangingEventArgs(current, page);
             SelectedPageChanging?.Invoke(this, args);
             e.Cancel = args.Cancel;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) current = SelectedTab as XtraTabPage;
+            base.Dispose(disposing);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

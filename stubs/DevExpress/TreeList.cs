@@ -103,7 +103,7 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName) ?? list.FirstOrDefault(c => c.Name == fieldName);
         public TreeListColumn ColumnByFieldName(string fieldName) { return list.FirstOrDefault(c => c.FieldName == fieldName); }
         public TreeListColumn ColumnByName(string name) { return list.FirstOrDefault(c => c.Name == name); }
-        public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
+        public TreeListColumn Add() { var c = new TreeListColumn { FieldName = "Column" + list.Count }; Add(c); return c; }
         public TreeListColumn AddVisible(string fieldName, string caption) { var c = AddField(fieldName); c.Caption = caption; return c; }
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName, Caption = fieldName }; Add(c); c.Visible = true; return c; }
         public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }

@@ -92,6 +92,12 @@ namespace DevExpress.Utils
         public Color BorderColor { get { return borderColor; } set { borderColor = value; OnChanged(); } }
         void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
+        public void DrawString(Drawing.GraphicsCache cache, string text, Rectangle bounds, Brush foreBrush)
+        {
+            var flags = System.Windows.Forms.TextFormatFlags.VerticalCenter | System.Windows.Forms.TextFormatFlags.EndEllipsis;
+            System.Windows.Forms.TextRenderer.DrawText(cache.Graphics, text, font ?? Control.DefaultFont, bounds, (foreBrush as SolidBrush)?.Color ?? SystemColors.ControlText, flags);
+        }
+
         public void DrawString(Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {
             Font f = font ?? Control.DefaultFont;
@@ -182,6 +188,7 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache(Graphics g) { Graphics = g; }
         public Graphics Graphics { get; }
         public void FillRectangle(Color color, Rectangle r) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, r); }
+        public void FillRectangle(Brush brush, Rectangle r) { Graphics.FillRectangle(brush, r); }
         public Pen GetPen(Color color, int width) { return new Pen(color, width); }
         public Pen GetPen(Color color) { return new Pen(color); }
         public void Dispose() { }
