@@ -10,7 +10,8 @@
  * licence, licence data or session object is ever created. What grants nothing is done for real:
  * strings, error objects, proxy settings, the machine imprint file, and the checks of the input
  * files. The ping answers that the server is reachable, so that the connected pages open and their
- * requests are refused cleanly.
+ * requests are refused cleanly; when a proxy is given, it first connects to the proxy (TCP, within the
+ * ping timeout) and reports the server unreachable when it can't.
  *
  * Conventions of the callers: strings are opaque UTF-16 handles (Solrozo_UString_*), every returned
  * object is owned by the caller, booleans are 4-byte ints, and success is a NULL error handle
@@ -21,7 +22,11 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <fcntl.h>
+#include <netdb.h>
+#include <poll.h>
 #include <unistd.h>
+#include <sys/socket.h>
 #include <sys/utsname.h>
 
 typedef struct { int length; uint16_t *data; } UString;
@@ -213,8 +218,40 @@ Error *Protection_GenerateMachineImprint(UString *out_path)
     return NULL;
 }
 
-/* The server answers a ping; every request made to it afterwards is refused. */
-Error *Protection_HttpPingServer_WithProxy(int timeout, ProxySettings *proxy) { return NULL; }
+/* True when a TCP connection to host:port opens within timeout seconds. */
+static int can_connect(const char *host, int port, int timeout)
+{
+    char service[16];
+    struct addrinfo hints = { 0 }, *list, *a;
+    hints.ai_socktype = SOCK_STREAM;
+    snprintf(service, sizeof service, "%d", port);
+    if (getaddrinfo(host, service, &hints, &list) != 0) return 0;
+    int connected = 0;
+    for (a = list; a && !connected; a = a->ai_next) {
+        int fd = socket(a->ai_family, a->ai_socktype, a->ai_protocol), error = 0;
+        socklen_t size = sizeof error;
+        if (fd < 0) continue;
+        fcntl(fd, F_SETFL, O_NONBLOCK);
+        if (connect(fd, a->ai_addr, a->ai_addrlen) == 0) connected = 1;
+        else if (errno == EINPROGRESS) {
+            struct pollfd p = { fd, POLLOUT, 0 };
+            connected = poll(&p, 1, timeout * 1000) == 1 && getsockopt(fd, SOL_SOCKET, SO_ERROR, &error, &size) == 0 && error == 0;
+        }
+        close(fd);
+    }
+    freeaddrinfo(list);
+    return connected;
+}
+
+/* The server answers a ping, through the proxy when one is given and answers; every request made to
+   it afterwards is refused. */
+Error *Protection_HttpPingServer_WithProxy(int timeout, ProxySettings *proxy)
+{
+    if (!proxy || !proxy->address[0] || can_connect(proxy->address, proxy->port, timeout)) return NULL;
+    char text[600];
+    snprintf(text, sizeof text, "%s:%d", proxy->address, proxy->port);
+    return error_new(ERROR_NO_SERVER, "Licence server unreachable: no connection to the proxy %s", text);
+}
 
 /* ---- licence operations: all refused ---- */
 

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
 using Solrozo.ProtectionManagerApi;
 using Xunit;
 
@@ -58,6 +60,26 @@ namespace Solrozo.ProtectionManagerApi.Tests
 			Assert.True(new ProtectionTools(false).Connected);
 			Assert.Equal(_Tools.RootPath, _Tools.NDVPath);
 			Assert.EndsWith(Path.DirectorySeparatorChar.ToString(), _Tools.RootPath);
+		}
+
+		[Fact]
+		public void PingGoesThroughTheProxyOfTheIniFile()
+		{
+			string ini = Path.Combine(Path.GetDirectoryName(typeof(ProtectionTools).Assembly.Location), "Solrozo.ProtectionManager.ini");
+			TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+			proxy.Start();
+			File.WriteAllText(ini, "[Proxy]\nServer=localhost\nServerPort=" + ((IPEndPoint)proxy.LocalEndpoint).Port + "\n");
+			try
+			{
+				Assert.True(new ProtectionTools(false).Connected);
+				proxy.Stop();
+				Assert.False(new ProtectionTools(false).Connected);
+			}
+			finally
+			{
+				proxy.Stop();
+				File.Delete(ini);
+			}
 		}
 
 		[Fact]
