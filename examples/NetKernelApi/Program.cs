@@ -3,21 +3,30 @@
 //   api <v1.cs> <v2.cs> <client.cs> <report folder>   API lists of two builds, their diff, the client's calls
 //   pipe <message>                                    a message through PipeClient/PipeServer and its answer
 //   identity <user name>                              Identity.CheckIdentity (prompts for another user)
-//   tasks <task name> <exe>                           TaskSchedulerManager: rights, create, delete
+//   tasks <task name> <exe> [days, e.g. Mon,Thu]      TaskSchedulerManager: rights, create (the stored task), delete
 //   web <name>...                                     WebHelper against the WebQuote stand-in on loopback
 //   basic <file.bas> <database name>                  BasicHelper.UpdateIncludeDirectives
+//   ini <file> <section.key=value>...                 IniHelper: the values into the file, then read back
+//   enum                                              EnumHelper: captions of Finish
+//   units <system> <converter key> <value>...         the host's converters (ZalvarixApi.Converters)
+//   formula <file.cs>                                 DynamicCodeHelper.GetFormulaType: IFormula evaluated on each value read
 using System;
+using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Threading;
+using Solrozo.NetKernel;
 using Solrozo.NetKernel.CommunicationPipe;
 using Solrozo.NetKernel.DllManager;
 using Solrozo.NetKernel.DynamicCode;
+using Solrozo.NetKernel.IniFile;
 using Solrozo.NetKernel.TaskSchedulerManager;
 using Solrozo.NetKernel.Tools;
+using Solrozo.NetKernel.UnitConverters.ZalvarixApi;
 using Solrozo.NetKernel.Web;
 
 public class ApiReader : MarshalByRefObject
@@ -40,6 +49,20 @@ public class Quote
     public string Name { get; set; }
 }
 
+public enum Finish
+{
+    [EnumDescription("NetKernelApi", "Raw", "Brut")] Raw,
+    [EnumDescription("NetKernelApi", "Painted", "Peint")] Painted,
+    [EnumDescriptionNoTranslate("Galvanized (hot-dip)")] Galvanized,
+    Anodized
+}
+
+// Formulas are compiled without this program: a formula file declares this interface again (same full name).
+public interface IFormula
+{
+    double Evaluate(double value);
+}
+
 static class Program
 {
     static void Main(string[] args)
@@ -49,9 +72,13 @@ static class Program
             case "api": Api(args[1], args[2], args[3], args[4]); break;
             case "pipe": Pipe(args[1]); break;
             case "identity": Console.WriteLine(Solrozo.NetKernel.Identity.Identity.CheckIdentity(args[1], IntPtr.Zero)); break;
-            case "tasks": Tasks(args[1], args[2]); break;
+            case "tasks": Tasks(args[1], args[2], args.Length > 3 ? args[3] : ""); break;
             case "web": Web(args.Skip(1)); break;
             case "basic": BasicHelper.UpdateIncludeDirectives(args[1], args[2]); Console.WriteLine(File.ReadAllText(args[1])); break;
+            case "ini": Ini(args[1], args.Skip(2)); break;
+            case "enum": Captions(); break;
+            case "units": Units(args[1], args[2], args.Skip(3)); break;
+            case "formula": Formula(args[1]); break;
         }
     }
 
@@ -97,13 +124,68 @@ static class Program
         answered.WaitOne(10000);
     }
 
-    static void Tasks(string taskName, string exe)
+    static void Tasks(string taskName, string exe, string days)
     {
         ITaskSchedulerManager manager = TaskSchedulerManager.Create();
         Console.WriteLine("CheckRight: " + manager.CheckRight(out string error) + " " + error);
-        var weekly = new TaskData { OnMonday = true, OnThursday = true, StartHour = DateTime.Today.AddHours(22) };
+        Func<string, bool> on = day => days.Split(',').Contains(day);
+        var weekly = new TaskData { OnMonday = on("Mon"), OnTuesday = on("Tue"), OnWednesday = on("Wed"), OnThursday = on("Thu"),
+                                    OnFriday = on("Fri"), OnSaturday = on("Sat"), OnSunday = on("Sun"), StartHour = DateTime.Today.AddHours(22) };
         Console.WriteLine("CreateTask: " + manager.CreateTask(taskName, weekly, exe, "", "weekly", out error) + " " + error);
+        // The Task Scheduler stand-in's folder (TASKSCHEDULER_PATH), subfolder SolrozoCAM
+        string stored = Path.Combine(Environment.GetEnvironmentVariable("TASKSCHEDULER_PATH") ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "TaskScheduler"), "SolrozoCAM", taskName);
+        if (File.Exists(stored))
+            Console.WriteLine(stored + ":" + Environment.NewLine + File.ReadAllText(stored));
         Console.WriteLine("DeleteTask: " + manager.DeleteTask(taskName, out error) + " " + error);
+    }
+
+    static void Ini(string file, IEnumerable<string> settings)
+    {
+        var ini = File.Exists(file) ? new IniFile(file) : new IniFile(file, true, false, false);
+        try
+        {
+            IniHelper.ConfigurationValuesToIni(settings.Select(s => s.Split(new[] { '=' }, 2)).Select(kv => new KeyValuePair<string, string>(kv[0], kv[1])), ini);
+        }
+        catch (ArgumentException e) { Console.WriteLine(e.Message); }
+        ini.Save();
+        foreach (var (key, value) in IniHelper.IniToConfigurationValues(new IniFile(file)))
+            Console.WriteLine(key + " = " + value);
+    }
+
+    static void Captions()
+    {
+        foreach (var item in EnumHelper.GetDescriptionList(typeof(Finish)))
+            Console.WriteLine(item.Key + " " + item.Value);
+        Console.WriteLine("GetDescription(Finish.Raw): " + EnumHelper.GetDescription(Finish.Raw));
+    }
+
+    static void Units(string system, string key, IEnumerable<string> values)
+    {
+        var converters = new Converters();
+        converters.Init(system);
+        IConverter converter = converters.GetConverter(key);
+        foreach (double value in values.Select(v => double.Parse(v, CultureInfo.InvariantCulture)))
+        {
+            string shown = converter.FormatUnit(value, false);
+            Console.WriteLine(converter.Name + ": " + value + " -> " + converter.FormatUnit(value, true) + " (Convert " + converter.Convert(value) + ", UnFormatUnit(\"" + shown + "\") " + converter.UnFormatUnit(shown) + ")");
+        }
+    }
+
+    static void Formula(string file)
+    {
+        Console.WriteLine("A value per line (the file is read again each time):");
+        for (string line; (line = Console.ReadLine()) != null;)
+        {
+            Type type = DynamicCodeHelper.GetFormulaType<IFormula>(null, file, file, null, false, false);
+            if (type == null)
+            {
+                CompilerResults results = DynamicCodeHelper.CompileFile(file, null, null, false, null, out string error);
+                Console.WriteLine(error + Environment.NewLine + string.Join(Environment.NewLine, results.Errors.Cast<CompilerError>()));
+                continue;
+            }
+            double value = double.Parse(line, CultureInfo.InvariantCulture);
+            Console.WriteLine(type.Name + ".Evaluate(" + value + ") = " + ((dynamic)Activator.CreateInstance(type)).Evaluate(value));
+        }
     }
 
     static void Web(IEnumerable<string> names)

@@ -75,18 +75,21 @@ namespace Solrozo.NetKernel.Tests
         }
 
         [Fact]
-        public void ScheduledTasksEndInFalseWithoutTheWindowsTaskScheduler()
+        public void WeeklyTaskIsStoredByTheTaskSchedulerAndDeletedOnce()
         {
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_PATH", Path.Combine(AphSetting.Root, "Tasks"));
+            string stored = Path.Combine(AphSetting.Root, "Tasks", "SolrozoCAM", "Backup");
             ITaskSchedulerManager manager = TaskSchedulerManager.TaskSchedulerManager.Create();
-            manager.CheckRight(out string rightMessage);
 
-            Assert.False(manager.CreateTask("Backup", new TaskData { OnMonday = true, OnFriday = true, StartHour = DateTime.Today.AddHours(22) }, "/bin/true", "", "weekly backup", out string error));
-            Assert.False(string.IsNullOrEmpty(error));
+            Assert.True(manager.CreateTask("Backup", new TaskData { OnTuesday = true, OnFriday = true, StartHour = new DateTime(2025, 3, 4, 22, 30, 0) }, "/bin/true", "-v", "weekly backup", out string error), error);
+            Assert.Equal(new[] { "Description=weekly backup", "LogonType=InteractiveToken", "WeeklyTrigger=Tuesday, Friday", "StartBoundary=2025-03-04T22:30:00", "Exec=/bin/true", "Arguments=-v", "WorkingDirectory=" },
+                         File.ReadAllLines(stored));
+            Assert.True(manager.DeleteTask("Backup", out error), error);
+            Assert.False(File.Exists(stored));
             Assert.False(manager.DeleteTask("Backup", out error));
             Assert.False(string.IsNullOrEmpty(error));
             Assert.False(manager.CreateTask("Never", new TaskData(), "/bin/true", "", "", out error));
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
+            Assert.False(File.Exists(Path.Combine(AphSetting.Root, "Tasks", "SolrozoCAM", "Never")));
         }
 
         [Fact]

@@ -42,7 +42,7 @@ namespace Solrozo.NetKernel.TaskSchedulerManager
             errorMessage = "";
             try
             {
-                Service.RootFolder.DeleteTask(FolderName + "\\" + taskName, false);
+                TaskService.Instance.RootFolder.DeleteTask(FolderName + "\\" + taskName, false);
                 return true;
             }
             catch (Exception ex)
@@ -57,7 +57,7 @@ namespace Solrozo.NetKernel.TaskSchedulerManager
             errorMessage = "";
             try
             {
-                TaskDefinition td = Service.NewTask();
+                TaskDefinition td = TaskService.Instance.NewTask();
                 td.RegistrationInfo.Description = comment;
                 td.Principal.LogonType = TaskLogonType.InteractiveToken;
                 DaysOfTheWeek firstDaySelected = taskData.OnMonday ? DaysOfTheWeek.Monday :
@@ -86,7 +86,7 @@ namespace Solrozo.NetKernel.TaskSchedulerManager
 
                 td.Actions.Add(exe, argument, null);
 
-                var folder = Service.RootFolder.CreateFolder(FolderName, null, false);
+                var folder = TaskService.Instance.RootFolder.CreateFolder(FolderName, null, false);
                 folder.RegisterTaskDefinition(taskName, td);
                 return true;
 
@@ -104,10 +104,6 @@ namespace Solrozo.NetKernel.TaskSchedulerManager
         #region Properties
 
         private string FolderName { get { return "SolrozoCAM"; } }
-
-        // Where there is no Windows Task Scheduler, TaskService's type initializer leaves a half-built
-        // instance whose finalizer throws and ends the process; it is not touched there.
-        private static TaskService Service => Environment.OSVersion.Platform == PlatformID.Win32NT ? TaskService.Instance : throw new PlatformNotSupportedException();
         #endregion
     }
 }
