@@ -208,6 +208,7 @@ static void ring_profile(ring *r, const t2profile *p)
 		if (r->n == 0) { r->xy[0] = e->x0; r->xy[1] = e->y0; r->n = 1; }
 		for (int j = 1; j <= k; j++, r->n++) t2_edge_point(e, (double)j / k, &r->xy[2 * r->n], &r->xy[2 * r->n + 1]);
 	}
+	if (r->n > 1) { r->xy[2 * r->n - 2] = r->xy[0]; r->xy[2 * r->n - 1] = r->xy[1]; } /* closed exactly on its first point */
 }
 
 static void shape_new(shape *sh, const t2part *g)

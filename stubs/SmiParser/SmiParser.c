@@ -1,21 +1,24 @@
 /*
  * Stand-in for the suite's native SMI parser (SmiParser.dll), written for this project so that
- * 002 Zalvarix.TopSolidAutomation runs under Mono. It does not know the real SMI or DPR formats;
- * it reads a plain text SMI file and writes a plain text DPR file:
+ * 002 Zalvarix.TopSolidAutomation runs under Mono. It does not know the real SMI format; it reads a
+ * plain text SMI file and writes the DPR of the suite's stand-ins (stubs/ctopo2d/DPR.md):
  *
  *   SMI input, one item a line:   CONTOUR x1 y1 x2 y2 ...   (a polyline of the unfolded part)
  *                                 BEND radius angle          (a bend line's radius and angle)
  *                                 anything else is ignored
  *   DPR output (<dir>/<name>.dpr): DPR 1
- *                                 SOURCE <smi file>
- *                                 OPTIONS <smoothing_epsilon> <font_name> <font_height>
- *                                 CONTOUR ...                (copied; points closer than
- *                                                             smoothing_epsilon to the last kept
- *                                                             one are dropped)
- *                                 TEXT <bend text>           (bend_info_format applied with the
+ *                                 VAR SOURCE <smi file>
+ *                                 VAR BEND<n> <bend text>    (bend_info_format applied with the
  *                                                             radius as argument 1 and the angle
  *                                                             as argument 2)
- * Returns 0 on success, -1 when a file can't be read or written.
+ *                                 FACE                       (one face: the first contour is its
+ *                                 PROFILE 1                   outer profile, the others its holes;
+ *                                 P x1 y1                     each contour is a cut profile of
+ *                                 L x2 y2 ...                 segments, closed on its first point;
+ *                                                             points closer than smoothing_epsilon
+ *                                                             to the last kept one are dropped)
+ * Returns 0 on success, -1 when the SMI holds no contour or a file can't be read or written; then
+ * no DPR is left at <dir>/<name>.dpr.
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -38,48 +41,64 @@ int SmiConvertDefaultOptions(SmiConvertOptions *options)
     return 0;
 }
 
-static void write_contour(FILE *out, char *values, double epsilon)
+/* one cut profile, closed on its first point */
+static void write_profile(FILE *out, char *values, double epsilon)
 {
-    double x, y, lx = 0, ly = 0;
+    double x, y, fx = 0, fy = 0, lx = 0, ly = 0;
     int n = 0, used;
-    fputs("CONTOUR", out);
     while (sscanf(values, "%lf %lf%n", &x, &y, &used) == 2) {
         values += used;
-        if (n == 0 || hypot(x - lx, y - ly) >= epsilon) {
-            fprintf(out, " %g %g", x, y);
-            lx = x; ly = y; n++;
-        }
+        if (n == 0) {
+            fprintf(out, "PROFILE 1\nP %.10g %.10g\n", x, y);
+            fx = x; fy = y;
+        } else if (hypot(x - lx, y - ly) < epsilon || hypot(x - fx, y - fy) < epsilon)
+            continue;
+        else
+            fprintf(out, "L %.10g %.10g\n", x, y);
+        lx = x; ly = y; n++;
     }
-    fputc('\n', out);
+    if (n > 1)
+        fprintf(out, "L %.10g %.10g\n", fx, fy);
 }
 
 int SmiConvertToDpr(const char *smiFile, const char *dprDirectory, const char *dprName, SmiConvertOptions *options)
 {
     char path[4096], line[4096];
+    int bends = 0, contours = 0;
     size_t len = strlen(dprDirectory);
     snprintf(path, sizeof path, "%s%s%s.dpr", dprDirectory,
              (len > 0 && (dprDirectory[len - 1] == '/' || dprDirectory[len - 1] == '\\')) ? "" : "/", dprName);
     FILE *in = fopen(smiFile, "r");
-    if (!in)
-        return -1;
-    FILE *out = fopen(path, "w");
+    FILE *out = in ? fopen(path, "w") : NULL;
     if (!out) {
-        fclose(in);
+        if (in)
+            fclose(in);
+        remove(path);
         return -1;
     }
-    fprintf(out, "DPR 1\nSOURCE %s\nOPTIONS %g %s %g\n", smiFile, options->smoothing_epsilon,
-            options->font_name ? options->font_name : "", options->font_height);
-    while (fgets(line, sizeof line, in)) {
+    fprintf(out, "DPR 1\nVAR SOURCE %s\n", smiFile);
+    while (fgets(line, sizeof line, in)) { /* the bends first, as named values of the header */
         double radius, angle;
-        if (strncmp(line, "CONTOUR", 7) == 0)
-            write_contour(out, line + 7, options->smoothing_epsilon);
-        else if (sscanf(line, "BEND %lf %lf", &radius, &angle) == 2) {
-            fputs("TEXT ", out);
+        if (sscanf(line, "BEND %lf %lf", &radius, &angle) == 2) {
+            fprintf(out, "VAR BEND%d ", ++bends);
             fprintf(out, options->bend_info_format, radius, angle);
             fputc('\n', out);
         }
     }
+    rewind(in);
+    while (fgets(line, sizeof line, in)) {
+        double x, y;
+        if (strncmp(line, "CONTOUR", 7) != 0 || sscanf(line + 7, "%lf %lf", &x, &y) != 2)
+            continue;
+        if (contours++ == 0)
+            fputs("FACE\n", out);
+        write_profile(out, line + 7, options->smoothing_epsilon);
+    }
     fclose(in);
     fclose(out);
+    if (contours == 0) {
+        remove(path);
+        return -1;
+    }
     return 0;
 }

@@ -24,6 +24,7 @@ EXPORT void SvgExporter_SetLineWidth(svg_exporter *e, double w) { e->line_width 
 /* cut profiles in black, the other machinings in one colour each; one SVG unit per model unit */
 EXPORT int SvgExporter_ExportCutPartView(svg_exporter *e, cpf_ustring *filename)
 {
+	if (!e->factory) return EXPORT_ERROR; /* no part factory: nothing to export */
 	char *name = cpf_utf8(filename);
 	FILE *f = fopen(name, "w");
 	free(name);

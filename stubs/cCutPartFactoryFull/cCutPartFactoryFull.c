@@ -200,7 +200,8 @@ EXPORT void CPF_DeletePartFactory(cpf_factory *fa)
 	free(fa->machinings.v); free(fa);
 }
 
-EXPORT int CPF_GetCutPartViewStatus(cpf_factory *fa) { return fa->status; }
+/* no factory (a failed import gives none): the view is not built */
+EXPORT int CPF_GetCutPartViewStatus(cpf_factory *fa) { return fa ? fa->status : VIEW_NOT_BUILT; }
 
 /* open ends of the cut profiles, "x;y" separated by spaces */
 EXPORT cpf_ustring *CPF_GetCutPartViewErrorPoints(cpf_factory *fa)

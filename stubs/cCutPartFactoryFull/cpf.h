@@ -6,7 +6,7 @@
 #include "ctopo2d.h"
 
 enum { CPF_UNKNOWN = -2, CPF_IGNORED = -1, CPF_CUT = 0 };            /* CutPartFactory.Machining */
-enum { VIEW_OK = 2, VIEW_INVALID = 3 };                              /* CutPartFactory.ViewStatus */
+enum { VIEW_NOT_BUILT = 1, VIEW_OK = 2, VIEW_INVALID = 3 };          /* CutPartFactory.ViewStatus */
 enum { EXPORT_OK = 0, EXPORT_FILE_ERROR = 1, EXPORT_ERROR = 2 };     /* CutPartFactory.ExportStatus */
 
 typedef struct cpf_ustring { int n; uint16_t *s; } cpf_ustring;      /* UTF-16 text */

@@ -3,7 +3,8 @@
    Segments are shifted along their normal, arcs change radius; where offset edges part, a round join
    about the original vertex fills the gap, where they cross, both are cut at their intersection.
    The modes and thresholds are not told apart, and loops that a large offset would make cross
-   themselves are not removed. Returns 0, or 1 for an open profile. Built as libctopo2d_bool_offset.so. */
+   themselves are not removed. Returns 0, or 1 for an open profile. Built as libctopo2d_bool_offset.so, with the
+   booleans of ctopo2d_bool_binary.cpp. */
 #include <math.h>
 #include <stdlib.h>
 #include "ctopo2d.h"

@@ -93,6 +93,24 @@ namespace OfflineUnloadingMgr.Tests
         }
 
         [Fact]
+        public void NoSuctionCupIsActivatedOverAHole()
+        {
+            // cups 1, 2, 3 at (0, 0), (0, 120), (0, -120) of the gripper; ring.dpr: radius 150 with a hole of radius 60
+            Directory.CreateDirectory(_Dir);
+            File.WriteAllText(Path.Combine(_Dir, "Machine.xml"), "<machine><gripper name=\"DISC\"><sucker id=\"1\" x=\"0\" y=\"0\" radius=\"10\" />"
+                + "<sucker id=\"2\" x=\"0\" y=\"120\" radius=\"10\" /><sucker id=\"3\" x=\"0\" y=\"-120\" radius=\"10\" /></gripper></machine>");
+            XElement gripper = Run("RIN|other.agi").Descendants("part").Single(p => (string)p.Attribute("dpr") == "parts/ring.dpr").Descendants("gripper").Single();
+            XElement at = gripper.Element("relative_position");
+            double x = Number(at, "x"), y = Number(at, "y"), a = Number(at, "rotation") * Math.PI / 180;
+            Assert.Equal("Ok", (string)gripper.Attribute("status"));
+            foreach (XElement cup in gripper.Descendants("sucker"))
+            {
+                int k = new[] { 0, 0, 1, -1 }[(int)cup.Attribute("id")];
+                Assert.True(Math.Sqrt(Math.Pow(x - 120 * k * Math.Sin(a), 2) + Math.Pow(y + 120 * k * Math.Cos(a), 2)) >= 60 + 10);
+            }
+        }
+
+        [Fact]
         public void MissingNestingFileWritesNoOutput()
         {
             Assert.Null(Run("NESTING|missing.agi"));

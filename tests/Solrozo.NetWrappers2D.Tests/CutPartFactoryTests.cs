@@ -53,7 +53,9 @@ namespace Solrozo.NetWrappers2D.Tests
 			CutPartFactory.DprImporterPtr importer = CutPartFactory.DprImporter_New(Path.Combine(Path.GetTempPath(), "no-such-part.dpr"));
 			CutPartFactory.DprImporter_Import(importer);
 			Assert.Equal(CutPartFactory.ImportStatus.FileNotFound, CutPartFactory.DprImporter_GetStatus(importer));
-			Assert.Equal(IntPtr.Zero, CutPartFactory.DprImporter_NewPartFactory(importer).Ptr);
+			CutPartFactory.PartFactoryPtr factory = CutPartFactory.DprImporter_NewPartFactory(importer);
+			Assert.Equal(IntPtr.Zero, factory.Ptr);
+			Assert.Equal(CutPartFactory.ViewStatus.ViewNotBuilt, CutPartFactory.GetCutPartViewStatus(factory));
 		}
 	}
 }

@@ -52,6 +52,28 @@ namespace Solrozo.NetWrappers2D.Tests
 		}
 
 		[Fact]
+		public void BooleansOfOverlappingPartsGiveTheirAreas()
+		{
+			// two 10 x 10 squares, the second shifted by (5, 5): they share a 5 x 5 square
+			Topo2d.PartPtr shifted = Rectangle(10, 10), union, intersection, difference, holed, round;
+			Topo2d.TranslatePart(shifted, 5, 5);
+			Assert.Equal(0, Topo2dBool.OffsetBinaryUnion(Rectangle(10, 10), shifted, out union, true, 0.01));
+			Assert.Equal(0, Topo2dBool.OffsetBinaryIntersection(Rectangle(10, 10), shifted, out intersection, true, 0.01));
+			Assert.Equal(0, Topo2dBool.OffsetBinarySubstraction(Rectangle(10, 10), shifted, out difference, true, 0.01));
+			Assert.Equal(175, Topo2d.GetPartPtrArea(union), 6);
+			Assert.Equal(25, Topo2d.GetPartPtrArea(intersection), 6);
+			Assert.Equal(75, Topo2d.GetPartPtrArea(difference), 6);
+
+			// a 4 x 4 square taken from the middle leaves a hole; arcs are flattened to the precision
+			Topo2d.PartPtr middle = Rectangle(4, 4);
+			Topo2d.TranslatePart(middle, 3, 3);
+			Topo2dBool.OffsetBinarySubstraction(Rectangle(10, 10), middle, out holed, true, 0.01);
+			Assert.Equal(84, Topo2d.GetPartPtrArea(holed), 6);
+			Topo2dBool.OffsetBinaryIntersection(Topo2dTests.Plate(), Topo2dTests.Plate(), out round, true, 0.001);
+			Assert.InRange(Topo2d.GetPartPtrArea(round), Topo2dTests.PlateArea - 0.1, Topo2dTests.PlateArea + 0.1);
+		}
+
+		[Fact]
 		public void DeduplicateFindsTurnedCopies()
 		{
 			Topo2dDeduplicate.DeduplicatorPtr dedup = Topo2dDeduplicate.CreateDeduplicator();
