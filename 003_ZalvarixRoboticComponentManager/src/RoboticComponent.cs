@@ -283,9 +283,10 @@ namespace Zalvarix.RoboticComponentManager
             SetImageToNull();
 
             string targetImageFile = GetImageFile();
-            if( !string.IsNullOrEmpty( targetImageFile ) && File.Exists( targetImageFile ) )
+            if( !string.IsNullOrEmpty( imageFile ) && File.Exists( imageFile ) )
             {
-                File.Delete( targetImageFile );
+                if( File.Exists( targetImageFile ) )
+                    File.Delete( targetImageFile );
                 File.Copy( imageFile, targetImageFile );
 
                 _Image = Image.FromFile( targetImageFile );

@@ -1,5 +1,5 @@
 // The host's part for 007: it creates the COM class WeldJointEditor, hands it the torches and a
-// joint (or loads them from a joint file), opens the editor, saves the joint and draws it.
+// joint (or loads them from a joint file), opens the editor, and unless it was cancelled saves the joint and draws it.
 // Usage: mono WeldJointEditorHost.exe <joint.xml> <picture.emf> [--dialog]
 using System;
 using System.IO;
@@ -27,7 +27,10 @@ static class Program
         }
         if (args.Contains("--dialog"))
         {
-            Console.WriteLine(editor.ShowDialog() ? "OK" : "Cancel");
+            bool confirmed = editor.ShowDialog();
+            Console.WriteLine(confirmed ? "OK" : "Cancel");
+            if (!confirmed)
+                return; // the component edits the joint in place: a cancelled edit is neither saved nor drawn
         }
         editor.Save(args[0]);
         editor.GenerateEmf(args[1]);

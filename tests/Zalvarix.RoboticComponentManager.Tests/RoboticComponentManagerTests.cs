@@ -168,6 +168,25 @@ public class RoboticComponentManagerTests
     }
 
     [Fact]
+    public void PictureChosenInTheEditorForAToolIsInTheArchive()
+    {
+        string folder = Ui.NewFolder();
+        string picture = Path.Combine(folder, "tool.png");
+        using (var bitmap = new System.Drawing.Bitmap(8, 8)) bitmap.Save(picture);
+        IRoboticComponentManager manager = NewLibrary(folder, false); // its tool has no picture yet
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form => { Click(EditorPage(form, "ToolPage"), "Editer l'image"); Click(form, "Sauvegarder"); },
+                     dialog => Ui.ChooseFile(dialog, picture));
+        Assert.True(Ui.Shown(manager.ShowEditor));
+
+        // Opening the library extracts the archive's pictures again.
+        ITool tool = Open(folder, false).RoboticComponentLibrary.ToolList.Single();
+        string extracted = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCLData", "Customized", "Tool", tool.Key + ".png");
+        Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(extracted));
+    }
+
+    [Fact]
     public void EditorCancelKeepsTheArchive()
     {
         string folder = Ui.NewFolder();
