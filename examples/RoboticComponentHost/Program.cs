@@ -37,6 +37,8 @@ static class Program
             case "get":
                 IRoboticComponent found = manager.GetRoboticComponent(command[1], (int)Enum.Parse(typeof(ImportEventType), command[2], true));
                 Console.WriteLine(found != null ? found.Key + " " + found.Name + " " + found.MarkKey + " version " + found.Version : "Unknown");
+                IRoboticComponent modified = manager.GetVersionRoboticComponent(command[1]);
+                Console.WriteLine("Modified built-in version: " + (modified != null ? modified.Key + " version " + modified.Version : "none"));
                 break;
             case "editor":
                 Console.WriteLine(manager.ShowEditor() ? "Saved" : "Cancelled");
