@@ -79,7 +79,7 @@ namespace DevExpress.XtraBars.Alerter
             layout.MouseMove += (s, e) => OnMouseMove(e);
             ClientSize = new Size(width, Math.Max(80, layout.PreferredSize.Height));
             var area = Screen.PrimaryScreen.WorkingArea;
-            Location = new Point(area.Right - Width - 8, area.Bottom - Height - 8 - control.OpenForms.Count * (Height + 4));
+            Location = new Point(area.Right - Width - 8, area.Bottom - Height - 8 - Application.OpenForms.OfType<AlertForm>().Count() * (Height + 4));
             if (control.AutoFormDelay > 0) { timer.Interval = control.AutoFormDelay; timer.Tick += (s, e) => { timer.Stop(); Close(); }; }
             Shown += (s, e) => { if (control.AutoFormDelay > 0) timer.Start(); };
         }

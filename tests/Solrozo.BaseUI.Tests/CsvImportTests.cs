@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Xml;
 using DevExpress.XtraEditors;
 using Solrozo.BaseUI.Component;
 using Solrozo.BaseUI.Import;
@@ -44,5 +45,45 @@ public class CsvImportTests
         {
             File.Delete(file);
         }
+    }
+
+    static ICsvConfigurationList Load(XmlDocument document)
+    {
+        var list = new CsvConfigurationList();
+        list.Load(document, document.DocumentElement);
+        return list;
+    }
+
+    [Fact]
+    public void CsvImporterSavesANamedConfigurationThroughTheHostsHandler()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllLines(file, new[] { "name", "A" });
+        var stored = new XmlDocument();
+        stored.AppendChild(stored.CreateElement("Host"));
+        var importer = new CsvImporter(true, file);
+        importer.AddField(new CsvImporterField("name", "Name") { ColumnIndex = 0 });
+        importer.ConfigurationListRequiredEventHandler = () => Load(stored);
+        importer.ConfigurationListSaveEventHandler = list =>
+        {
+            stored.DocumentElement.RemoveAll();
+            list.Save(stored, stored.DocumentElement);
+        };
+        UiActions.Answer(() => importer.Import(row => ""), form =>
+        {
+            UiActions.All<SpinEdit>(form).First(e => e.Name == "BeginLine").EditValue = 2m;
+            UiActions.OnNextDialog(nameForm =>
+            {
+                UiActions.All<TextEdit>(nameForm).First().Text = "Skip header";
+                UiActions.Click(nameForm, "Ok");
+            });
+            UiActions.Click(form, "Sauver ...");
+            UiActions.Click(form, "Annuler");
+        });
+        File.Delete(file);
+
+        var saved = Load(stored).Single();
+        Assert.Equal("Skip header", saved.Name);
+        Assert.Equal(2, saved.Description.BeginLine);
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using DevExpress.XtraEditors;
 using Solrozo.BaseUI.Component;
 using Solrozo.NetKernel.UnitConverters;
 using Xunit;
@@ -8,8 +10,34 @@ public class Bar
     public bool Active { get; set; }
 }
 
+public class Choice
+{
+    public long Material { get; set; }
+    public long Grade { get; set; }
+}
+
 public class FactoryTests
 {
+    static KeyValuePair<long, KeyValuePair<string, string>> Entry(long key, string name) =>
+        new KeyValuePair<long, KeyValuePair<string, string>>(key, new KeyValuePair<string, string>(name, ""));
+
+    [Fact]
+    public void LinkedEnumSelectorOffersTheChoicesOfTheMainValue()
+    {
+        var choice = new Choice();
+        var grades = new Dictionary<long, IEnumerable<KeyValuePair<long, KeyValuePair<string, string>>>> { [0] = new[] { Entry(10, "S235") }, [1] = new[] { Entry(20, "Al5083"), Entry(21, "Al6082") } };
+        var panel = new FieldPanelEx();
+        panel.Init(choice, null, null);
+        var items = panel.AddCustomLabeledLinkedEnumSelector(new[] { Entry(0, "Steel"), Entry(1, "Aluminium") }, false, grades, false, "m", "Material", "Material", "g", "Grade", "Grade");
+        using (Ui.Host(panel))
+        {
+            ((LookUpEdit)items.Item1.Control).EditValue = 1L;
+            Assert.Equal(1L, choice.Material);
+            Assert.Equal(20L, choice.Grade);
+            Assert.Equal(2, ((System.Data.DataTable)((LookUpEdit)items.Item2.Control).Properties.DataSource).Rows.Count);
+        }
+    }
+
     [Fact]
     public void FieldPanelExBindsEditorsWithUnitConversion()
     {

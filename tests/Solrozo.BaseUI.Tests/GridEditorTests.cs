@@ -1,8 +1,11 @@
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using Solrozo.BaseUI.Component;
+using Solrozo.NetKernel.CustomField;
 using Solrozo.NetKernel.UnitConverters;
 using Xunit;
 
@@ -39,6 +42,33 @@ public class Cut
 
     [GridEditor("LENGTH", EditorFieldType.Textbox, "Test", "3", "Length", null)]
     public double Length { get; set; }
+}
+
+/// <summary>A host with one custom field, the length at double position 0, keeping the value of one row.</summary>
+class ThicknessField : ICustomField, ICustomFieldManager, ICustomFieldMap, ICustomFieldSource
+{
+    public object Value;
+    public CustomFieldType CustomFieldType => CustomFieldType.Double;
+    public string Key => "THICKNESS";
+    public string Name => Key;
+    public string Caption => "Thickness";
+    public IUnitSystemConverter UnitSystemConverter => null;
+    public string UnitSystemConverterKey => "LENGTH";
+    public object DefaultValue => null;
+    public int Position => 0;
+    public int Width => 90;
+    public ICustomFieldMap CustomFieldMap => this;
+    public IEnumerable<Tuple<long, string>> GetLookupDisplayData(ICustomField field) => new Tuple<long, string>[0];
+    public long CustomFieldCount => 1;
+    public bool ExistCustomField => true;
+    public bool IsVisible(string data) => data == "DOUBLE|0";
+    public string GetCaption(string data, string caption) => IsVisible(data) ? Caption : caption;
+    public string GetUnitSystemConverterKey(string data) => IsVisible(data) ? UnitSystemConverterKey : null;
+    public ICustomField GetFieldByPropertyName(string name) => name == "Double0" ? this : null;
+    public ICustomField GetFieldByKey(string key) => key == Key ? this : null;
+    public ICustomField GetFieldByPosition(CustomFieldType type, int position) => type == CustomFieldType && position == 0 ? this : null;
+    public object GetCustomFieldValue(ICustomField field) => Value;
+    public void SetCustomFieldValue(ICustomField field, object value) { Value = value; }
 }
 
 public class GridEditorTests
@@ -100,6 +130,26 @@ public class GridEditorTests
         Assert.True(Solrozo.BaseUI.Utils.ClipboardHelper.PasteFromClipboard(editor, view));
         Assert.Equal("c", cuts[1].Name);
         Assert.Equal(76.2, cuts[1].Length, 6);
+    }
+}
+
+public class CustomFieldTests
+{
+    [Fact]
+    public void CustomFieldsBecomeColumnsWhoseValuesTheHostKeeps()
+    {
+        var host = new ThicknessField();
+        var editor = new GridListEditor();
+        new GridListEditorCustomFieldEventSetter<GridListEditorCustomizableFieldObject>(editor, host, true);
+        editor.SetDataSource(new BindingList<GridListEditorCustomizableFieldObject> { new GridListEditorCustomizableFieldObject(host, host) }, GridEditorTests.UnitSystem("IMPERIAL"));
+
+        Assert.Equal("Thickness (in)", editor.GetColumn("Double0").Caption);
+        Assert.True(editor.GetColumn("Double0").Visible);
+        Assert.False(editor.GetColumn("Double1").Visible);
+        Assert.False(editor.GetColumn("String0").Visible);
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)editor.ImplementComponent.MainView;
+        view.SetRowCellValue(0, view.Columns["Double0"], 25.4);
+        Assert.Equal(25.4, host.Value);
     }
 }
 
