@@ -183,7 +183,8 @@ namespace Zalvarix.DstvTubeLauncher
             dstvTubeProcess.Start();
             dstvTubeProcess.WaitForExit();
 
-            if(dstvTubeProcess.ExitCode == -1)
+            // -1 on Windows; where exit codes are one byte it arrives as 255
+            if(dstvTubeProcess.ExitCode == -1 || dstvTubeProcess.ExitCode == 255)
             {
                 Solrozo.BaseUI.Utils.MessageBoxEx.ShowError(TranslationManager.Translate.Format("Zalvarix.DstvTubeLauncher", "7", "An error occured during dstv tube import"));
             }

@@ -4,7 +4,7 @@
 // length) and writes <output folder>/<piece>.tube.xml with the piece, its profile, length and the
 // configuration files used; with -m/-f it writes the manufacturing order <output folder>/<order>.csv
 // (piece;quantity x multiplicity). Every step goes to the log (-l). Exit code -1 when a file can't
-// be read, else 0.
+// be read or the output folder can't be created (e.g. an empty -o), else 0.
 // Usage: DstvTube.exe -p -w <n> -c <cfg> [-c <cfg>] -l <log> [-m <multiplicity> -f <order>] -o <folder> <files...>
 using System;
 using System.Collections.Generic;
@@ -38,7 +38,17 @@ static class Program
         var logLines = new List<string> { "DstvTube: " + files.Count + " file(s), configuration " + string.Join(", ", configs) };
         var orderLines = new List<string>();
         int exitCode = 0;
-        Directory.CreateDirectory(output);
+        try
+        {
+            Directory.CreateDirectory(output);
+        }
+        catch (Exception e)
+        {
+            logLines.Add("ERROR: cannot create the output folder \"" + output + "\": " + e.Message);
+            if (log != null)
+                File.AppendAllLines(log, logLines);
+            return -1;
+        }
         foreach (string file in files)
         {
             if (!File.Exists(file))

@@ -90,6 +90,28 @@ public class DstvTubeLauncherTests
     }
 
     [Fact]
+    public void AFailedConversionShowsTheErrorBox()
+    {
+        File.WriteAllText(_Root + "a.nc", "ST\nORD1\nDRW1\nP101\nS235\n1\nCHS60x3\nRO\n4000\nEN\n");
+        SetFiles(_Root + "a.nc", _Root + "missing.nc");
+        typeof(DstvTubeLauncher).GetField("_DstvTubeParameters", BindingFlags.Instance | BindingFlags.NonPublic)
+            .SetValue(_Launcher, new DstvTubeParameters { AdditionalConfigFile = "", OutputFolder = _Root + "Tubes" });
+        bool shown = false;
+        Environment.SetEnvironmentVariable("SOLROZO_NONINTERACTIVE", null);   // the box shows, as to a user
+        try
+        {
+            WithDialog(form =>
+            {
+                shown |= form.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Any(c => c.Text == "An error occured during dstv tube import");
+                form.Close();
+            }, () => Call("RunDstvTube"));
+        }
+        finally { Environment.SetEnvironmentVariable("SOLROZO_NONINTERACTIVE", "1"); }
+        Assert.True(shown);
+        Assert.True(File.Exists(_Root + "Tubes/P101.tube.xml"));
+    }
+
+    [Fact]
     public void AFileThatIsNotNcIsRefused()
     {
         SetFiles(_Root + "a.nc", _Root + "part.dxf");
