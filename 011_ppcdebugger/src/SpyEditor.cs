@@ -141,6 +141,8 @@ namespace ppcdebugger
             this.btnClear.Size = new Size(60, 20);
             this.btnClear.Text = "Clear";
             this.btnClear.Click += new EventHandler(this.btnClear_Click);
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.btnClear);
             this.Controls.Add(this.btnRemove);
             this.Controls.Add(this.panel1);

@@ -171,7 +171,9 @@ namespace DevExpress.XtraBars.Alerter
             form.FormClosed += (s, e) => { OpenForms.Remove(form); form.Dispose(); };
             BeforeFormShow?.Invoke(this, new AlertFormEventArgs(form));
             OpenForms.Add(form);
-            form.Show();
+            // Mono disables the forms already shown when a modal loop starts, after the owner's Shown event: a modal owner shows the alert from its loop.
+            if (owner != null && owner.Modal && owner.IsHandleCreated) owner.BeginInvoke((Action)(() => form.Show(owner)));
+            else form.Show(owner);
         }
 
         internal void RaiseButtonClick(AlertForm form, AlertButton button) { ButtonClick?.Invoke(this, new AlertButtonClickEventArgs(button, form.Info, form)); }

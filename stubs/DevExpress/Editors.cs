@@ -49,7 +49,21 @@ namespace DevExpress.XtraEditors
         /// <summary>True while the value comes from the user's typing: the text is then left as typed.</summary>
         protected bool userEditing;
 
-        public BaseEdit() { }
+        /// <summary>Mono's bindings don't follow the bound object's PropertyChanged: the editor reads its value again when the object reports a change of it.</summary>
+        public BaseEdit()
+        {
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.DataSource is INotifyPropertyChanged source)
+                    source.PropertyChanged += (o, a) =>
+                    {
+                        if (DataBindings[b.PropertyName] != b || !string.IsNullOrEmpty(a.PropertyName) && a.PropertyName != b.BindingMemberInfo.BindingField) return;
+                        var mode = b.DataSourceUpdateMode;
+                        b.DataSourceUpdateMode = DataSourceUpdateMode.Never; // the value read is not written back
+                        try { b.ReadValue(); } finally { b.DataSourceUpdateMode = mode; }
+                    };
+            };
+        }
 
         protected virtual RepositoryItem CreateRepositoryItem() { return new RepositoryItem(); }
 
@@ -86,7 +100,7 @@ namespace DevExpress.XtraEditors
             inner = control;
             control.Dock = DockStyle.Fill;
             Controls.Add(control);
-            control.KeyDown += (s, e) => OnKeyDown(e);
+            control.KeyDown += (s, e) => { OnKeyDown(e); if (e.Handled) e.SuppressKeyPress = true; };
             control.KeyUp += (s, e) => OnKeyUp(e);
             control.KeyPress += (s, e) => OnKeyPress(e);
             control.MouseDown += (s, e) => { Properties.RaiseMouseDown(e); OnMouseDown(e); };

@@ -238,7 +238,7 @@ namespace DevExpress.XtraEditors.Repository
             {
                 try { return Convert.ToDecimal(a) == Convert.ToDecimal(b); } catch { }
             }
-            return a.ToString() == b.ToString();
+            return (a is string || b is string) && a.ToString() == b.ToString();
         }
 
         /// <summary>Display text of the record whose value member equals the value; NullText if none.</summary>

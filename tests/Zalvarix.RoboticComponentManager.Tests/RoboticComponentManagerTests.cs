@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using Xunit;
 using Zalvarix.RoboticComponentManager;
@@ -289,6 +291,22 @@ public class RoboticComponentManagerTests
         Assert.Equal((int)ImportEventType.Tool, manager.GetImportEventType());
         string extracted = ((RoboticComponent)manager.ComponentToImport).FileToImport;
         Assert.Equal("ACTION", File.ReadAllText(extracted));
+    }
+
+    [Fact]
+    public void ImporterCardsAreCaptionedWithTheComponentName()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, false);
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            var cards = Ui.All<GridControl>(form).Select(g => g.MainView).OfType<LayoutView>().Single();
+            Assert.Equal("Torche MIG", cards.GetCardCaption(0));
+            Click(form, "Quitter");
+        });
+        Assert.True(Ui.Shown(() => manager.ShowImporterReduced((int)ImportEventType.Tool)));
     }
 
     [Fact]

@@ -64,6 +64,20 @@ public class DebuggerTests
     }
 
     [Fact]
+    public void TwoCharacterEditThenStart_SavesAndRunsTheNewText()
+    {
+        using (var d = new Debugger())
+        {
+            d.Pick("barButtonOpen", d["cut.z01"]);
+            Debugger.Type(d.Editor("cut.z01"), "'\n");
+            d.Click("barButtonCompile");
+            d.Click("barButtonContinue");
+            Assert.StartsWith("'\n' ppcbasic", File.ReadAllText(d["cut.z01"]));
+            Assert.Contains("File " + d["cut.z01"] + ", line 9: variable 'unit' is not defined", d.Output);
+        }
+    }
+
+    [Fact]
     public void FileChangedOnDisk_IsReloadedWhenTheWindowIsActivated()
     {
         using (var d = new Debugger())

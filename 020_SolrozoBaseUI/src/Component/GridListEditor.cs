@@ -60,6 +60,8 @@ namespace Solrozo.BaseUI.Component
         /// suffix from that key.
         /// </summary>
         private Solrozo.NetKernel.UnitConverters.IUnitSystem UnitSystem { get; set; } = null;
+        /// <summary>Visibility that FormatGrid computed for each column, before asking the host.</summary>
+        private readonly Dictionary<GridColumn, bool> DefaultVisibility = new Dictionary<GridColumn, bool>();
 
         /// <summary>Indique si la grille a déjà été mise en forme</summary>
         public bool AlreadyFormated { get; set; } = false;
@@ -557,8 +559,9 @@ namespace Solrozo.BaseUI.Component
         /// <summary>Déclenche l'événement IisFieldVisibleRequired</summary>
         protected void OnIsFieldVisibleRequired(IsFieldVisibleRequiredArgs e)
         {
-            // Called from ManageColumnVisibility once per column during FormatGrid, except for
-            // columns whose attribute is NotVisibleEverytime in the new mode.
+            // Called from ManageColumnVisibility once per column during FormatGrid and again at each
+            // later SetDataSource, except for columns whose attribute is NotVisibleEverytime in the
+            // new mode.
             IsFieldVisibleRequired?.Invoke(this, e);
         }
 
@@ -873,6 +876,7 @@ namespace Solrozo.BaseUI.Component
                 // Visibility is settled last, after caption and editor. AlreadyFormated is set
                 // inside the loop, so a grid with no columns stays unformatted and is formatted
                 // again on the next bind.
+                DefaultVisibility[col] = gridEditorVisible;
                 ManageColumnVisibility(gridFieldEditor, gridEditorVisible, col, colOpt);
                 AlreadyFormated = true;
             }
@@ -1134,7 +1138,8 @@ namespace Solrozo.BaseUI.Component
         {
             // A new BindingSource wraps the list on each call, and the grid's source is cleared
             // before the new one is assigned. The item type is recorded after binding. FormatGrid
-            // runs only on the first bind, so later binds keep the editors and captions set then.
+            // runs only on the first bind, so later binds keep the editors and captions set then;
+            // they ask the host again for each column's visibility.
             BindingSource = new BindingSource();
             BindingSource.DataSource = bindingList;
             UnitSystem = unitSystem;
@@ -1142,6 +1147,7 @@ namespace Solrozo.BaseUI.Component
             Grid.DataSource = BindingSource;
             ItemType = typeof(D); //null if abstract
             if (!AlreadyFormated) FormatGrid();
+            else foreach (var v in DefaultVisibility) ManageColumnVisibility(GetGridFieldEditor(v.Key.FieldName), v.Value, v.Key, v.Key.OptionsColumn);
         }
 
         /// <summary>Gestionnaire de la liste de donnée</summary>

@@ -92,7 +92,7 @@ namespace Solrozo.BaseUI.ErrorMessage
             BtnCancel.Name = "BtnCancel";
 
             PanelButtons.Dock = DockStyle.Bottom;
-            PanelButtons.Height = 40;
+            PanelButtons.Size = new Size(473, 40);
             PanelButtons.Controls.Add(BtnOK);
             PanelButtons.Controls.Add(BtnCancel);
 

@@ -128,12 +128,12 @@ namespace DevExpress.XtraGrid.Views.Card
         public event RowCellCustomDrawEventHandler CustomDrawCardFieldCaption;
         public event RowCellCustomDrawEventHandler CustomDrawCardFieldValue;
 
-        /// <summary>The caption of a card: CardCaptionFormat with {0} "Card", {1} its number, {2}... the texts of the columns.</summary>
+        /// <summary>The caption of a card: CardCaptionFormat with {0} its number, {1}... the texts of the columns.</summary>
         public string GetCardCaption(int rowHandle)
         {
-            var args = new List<object> { "Card", rowHandle + 1 };
+            var args = new List<object> { rowHandle + 1 };
             args.AddRange(Columns.Select(c => GetRowCellDisplayText(rowHandle, c)));
-            return CardCaption.Format(CardCaptionFormat, "{0} {1}", args);
+            return CardCaption.Format(CardCaptionFormat, "Card {0}", args);
         }
 
         public CardHitInfo CalcHitInfo(Point pt)
@@ -278,12 +278,12 @@ namespace DevExpress.XtraGrid.Views.Layout
             return field;
         }
 
-        /// <summary>The caption of a card: CardCaptionFormat with {0} "Record", {1} its number, {2} the count, {3}... the texts of the columns.</summary>
+        /// <summary>The caption of a card: CardCaptionFormat with {0} its number, {1} the count, {2}... the texts of the columns.</summary>
         public string GetCardCaption(int rowHandle)
         {
-            var args = new List<object> { "Record", rowHandle + 1, RowCount };
+            var args = new List<object> { rowHandle + 1, RowCount };
             args.AddRange(Columns.Select(c => GetRowCellDisplayText(rowHandle, c)));
-            return Card.CardCaption.Format(CardCaptionFormat, "{0} {1}", args);
+            return Card.CardCaption.Format(CardCaptionFormat, "Record {0}", args);
         }
 
         public LayoutViewHitInfo CalcHitInfo(Point pt)
