@@ -3,6 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -46,6 +48,11 @@ namespace DevExpress.XtraEditors
         object editValue;
         RepositoryItem properties;
         Control inner;
+        static readonly ToolTip errorTips = new ToolTip { ShowAlways = true };
+        PictureBox errorIcon;
+        string errorText = "";
+        /// <summary>True while the value typed is refused (it can't be converted, or the bound object refused it).</summary>
+        bool refused;
         /// <summary>True while the value comes from the user's typing: the text is then left as typed.</summary>
         protected bool userEditing;
 
@@ -141,30 +148,108 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
 
         /// <summary>Stores a value entered by the user, converted by Properties.ParseEditValue. A value that can't be
-        /// converted yet (partly typed) leaves EditValue as it was.</summary>
+        /// converted yet (partly typed) leaves EditValue as it was. A value that the bound field can't take, or that the
+        /// bound object refuses (Mono's binding throws ArgumentException or the setter's own exception, .NET wraps it),
+        /// is not written: EditValue keeps the old value and the error is shown until the user corrects the text.</summary>
         protected void SetValueFromUser(object raw)
         {
+            object value, old = editValue;
+            try { value = Properties.ParseText(raw); }
+            catch (FormatException) { return; }
+            catch (InvalidCastException) { return; }
+            catch (OverflowException) { return; }
             userEditing = true;
-            try { EditValue = Properties.ParseText(raw); IsModified = true; }
-            catch (FormatException) { }
-            catch (InvalidCastException) { }
-            catch (OverflowException) { }
+            try
+            {
+                var b = DataBindings["EditValue"];
+                var field = b?.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                if (field != null) ConvertTo(value, field.PropertyType, false, true);
+                EditValue = value;
+                IsModified = true;
+                if (refused) { refused = false; ErrorText = ""; }
+            }
+            catch (Exception e)
+            {
+                editValue = old;
+                refused = true;
+                ErrorText = ErrorMessage(e);
+            }
             finally { userEditing = false; }
+        }
+
+        /// <summary>The error shown inside the editor: an icon at its right, with the text as its tooltip; empty hides it.</summary>
+        public string ErrorText
+        {
+            get { return errorText; }
+            set
+            {
+                errorText = value ?? "";
+                if (errorIcon == null)
+                    errorIcon = new PictureBox { Dock = DockStyle.Right, Width = 18, SizeMode = PictureBoxSizeMode.Zoom, Image = SystemIcons.Error.ToBitmap(), BackColor = inner?.BackColor ?? SystemColors.Window };
+                // Added and removed rather than hidden: Mono would give the focus back to a hidden icon.
+                if (errorText.Length == 0) Controls.Remove(errorIcon);
+                else if (errorIcon.Parent != this) { Controls.Add(errorIcon); inner?.BringToFront(); }
+                errorTips.SetToolTip(errorIcon, errorText);
+            }
+        }
+
+        /// <summary>The message of an error for the user: a setter's own exception rather than its wrapper, first line only.</summary>
+        internal static string ErrorMessage(Exception e)
+        {
+            while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
+            return e.Message.Split('\n')[0].Trim();
+        }
+
+        /// <summary>A value converted to a field's type (a null to DBNull for a data row). A value that can't be converted
+        /// is given back as it is, or with strict refused by an ArgumentException.</summary>
+        internal static object ConvertTo(object value, Type type, bool dataRow, bool strict = false)
+        {
+            if (value == null || value is DBNull)
+                return dataRow ? DBNull.Value : (type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null);
+            if (type.IsInstanceOfType(value)) return value;
+            var t = Nullable.GetUnderlyingType(type) ?? type;
+            try
+            {
+                if (t.IsEnum) return value is string s ? Enum.Parse(t, s) : Enum.ToObject(t, value);
+                var converter = TypeDescriptor.GetConverter(t);
+                if (converter.CanConvertFrom(value.GetType())) return converter.ConvertFrom(null, CultureInfo.CurrentCulture, value);
+                return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
+            }
+            catch (Exception e) when (strict) { throw new ArgumentException(ErrorMessage(e), e); }
+            catch { return value; }
         }
 
         /// <summary>Text shown for the value, through Properties.FormatEditValue and the display format.</summary>
         public virtual string GetDisplayText(object value) { return Properties.GetDisplayText(value); }
 
+        /// <summary>A refused value keeps the focus in the editor; a value that the bound object refuses when it is
+        /// written here (bindings updated on validation) is refused the same way.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
+            if (refused) { e.Cancel = true; return; }
             Properties.RaiseValidating(e);
-            base.OnValidating(e);
+            try { base.OnValidating(e); }
+            catch (Exception x)
+            {
+                refused = true;
+                ErrorText = ErrorMessage(x);
+                e.Cancel = true;
+            }
         }
 
         protected override void OnLeave(EventArgs e)
         {
             base.OnLeave(e);
-            UpdateDisplay();
+            if (!refused) UpdateDisplay(); // a refused text stays for the user to correct
+        }
+
+        /// <summary>After a cancelled validation Mono may leave the editor that kept the focus as this one's active
+        /// control; the focus that comes here then goes to the inner control.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_SETFOCUS = 7;
+            if (m.Msg == WM_SETFOCUS && ActiveControl != null && !Contains(ActiveControl)) { ActiveControl = null; inner?.Focus(); return; }
+            base.WndProc(ref m);
         }
 
         public virtual void SelectAll() { (inner as TextBoxBase)?.SelectAll(); }
@@ -488,7 +573,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
 
-    /// <summary>Shows an error icon with its text beside a control.</summary>
+    /// <summary>Shows an error icon with its text: inside an editor, beside another control.</summary>
     public class DXErrorProvider : ErrorProvider
     {
         readonly HashSet<Control> withError = new HashSet<Control>();
@@ -499,17 +584,20 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         public new void SetError(Control control, string errorText) { SetError(control, errorText, ErrorType.Default); }
 
+        /// <summary>An editor shows the error inside itself (visible where it fills its panel); another control beside it.</summary>
         public void SetError(Control control, string errorText, ErrorType errorType)
         {
-            base.SetError(control, errorText ?? "");
+            if (control is BaseEdit edit) edit.ErrorText = errorText; else base.SetError(control, errorText ?? "");
             if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) withError.Remove(control); else withError.Add(control);
         }
+
+        public new string GetError(Control control) { return control is BaseEdit edit ? edit.ErrorText : base.GetError(control); }
 
         public bool HasErrors { get { return withError.Count > 0; } }
 
         public void ClearErrors()
         {
-            foreach (var c in new List<Control>(withError)) base.SetError(c, "");
+            foreach (var c in new List<Control>(withError)) SetError(c, "", ErrorType.None);
             withError.Clear();
         }
     }

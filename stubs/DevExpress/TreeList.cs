@@ -453,11 +453,7 @@ namespace DevExpress.XtraTreeList
         {
             var p = Property(record, field);
             if (p == null || p.IsReadOnly) return;
-            if (value is DBNull) value = null;
-            var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-            if (value != null && !type.IsInstanceOfType(value))
-                value = type.IsEnum ? Enum.ToObject(type, value is string s ? Enum.Parse(type, s) : value) : Convert.ChangeType(value, type);
-            p.SetValue(record, value);
+            p.SetValue(record, BaseEdit.ConvertTo(value, p.PropertyType, false, true));
             base.Invalidate();
         }
 
@@ -566,7 +562,7 @@ namespace DevExpress.XtraTreeList
         {
             EnsureNodes();
             if (node == focusedNode) return;
-            CloseEditor();
+            EndEditing();
             var old = focusedNode;
             focusedNode = node;
             for (var p = node?.ParentNode; p != null; p = p.ParentNode) p.Expanded = true;
@@ -584,7 +580,7 @@ namespace DevExpress.XtraTreeList
         public TreeListColumn FocusedColumn
         {
             get { return focusedColumn ?? VisibleColumns.FirstOrDefault(); }
-            set { if (focusedColumn == value) return; CloseEditor(); focusedColumn = value; base.Invalidate(); FocusedColumnChanged?.Invoke(this, EventArgs.Empty); }
+            set { if (focusedColumn == value) return; EndEditing(); focusedColumn = value; base.Invalidate(); FocusedColumnChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         public void SelectNode(TreeListNode node)
@@ -691,29 +687,34 @@ namespace DevExpress.XtraTreeList
             editor.IsModified = false;
             if (column.OptionsColumn.ReadOnly) editor.Properties.ReadOnly = true;
             editor.Bounds = CellBounds(node, column);
-            editor.KeyDown += (s, k) => { if (k.KeyCode == Keys.Enter) { CloseEditor(); Focus(); } else if (k.KeyCode == Keys.Escape) { HideEditor(); Focus(); } };
-            editor.Leave += (s, a) => CloseEditor();
+            editor.KeyDown += (s, k) => { if (k.KeyCode == Keys.Enter) { CloseEditor(); if (ActiveEditor == null) Focus(); } else if (k.KeyCode == Keys.Escape) { HideEditor(); Focus(); } };
+            editor.Leave += (s, a) => EndEditing();
             ActiveEditor = editor;
             Controls.Add(editor);
             editor.Focus();
             ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Writes the editor's value to the record.</summary>
-        public void PostEditor()
+        /// <summary>Writes the editor's value to the record, converted to the field's type. A value that can't be converted
+        /// or that the record refuses is not written: the error is shown in the editor.</summary>
+        public bool PostEditor()
         {
             var editor = ActiveEditor;
-            if (editor == null || !editor.IsModified || focusedNode == null || FocusedColumn == null || FocusedColumn.OptionsColumn.ReadOnly) return;
-            focusedNode.SetValue(FocusedColumn, editor.EditValue);
+            if (editor == null || !editor.IsModified || focusedNode == null || FocusedColumn == null || FocusedColumn.OptionsColumn.ReadOnly) return true;
+            try { focusedNode.SetValue(FocusedColumn, editor.EditValue); }
+            catch (Exception e) { editor.ErrorText = BaseEdit.ErrorMessage(e); return false; }
             editor.IsModified = false;
+            return true;
         }
 
+        /// <summary>Writes the editor's value and closes it; a refused value keeps it open.</summary>
         public void CloseEditor()
         {
-            if (ActiveEditor == null) return;
-            PostEditor();
-            HideEditor();
+            if (ActiveEditor != null && PostEditor()) HideEditor();
         }
+
+        /// <summary>Writes the editor's value when it is taken, and closes the editor in any case (focus moved elsewhere).</summary>
+        void EndEditing() { PostEditor(); HideEditor(); }
 
         public void HideEditor()
         {

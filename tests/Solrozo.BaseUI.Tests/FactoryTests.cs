@@ -58,4 +58,22 @@ public class FactoryTests
             Assert.True(bar.Active);
         }
     }
+
+    [Fact]
+    public void AnEmptiedNumberFieldIsRefusedInPlace()
+    {
+        var bar = new Bar { Length = 25.4 };
+        var panel = new FieldPanelEx();
+        panel.Init(bar, null, null);
+        var edit = (TextEdit)panel.AddCustomLabeledTextBox("len", "Length", "Length", null).Control;
+        using (Ui.Host(panel))
+        {
+            edit.Text = "";
+            Assert.Equal(25.4, bar.Length);
+            Assert.NotEmpty(edit.ErrorText);
+            edit.Text = "3";
+            Assert.Equal(3, bar.Length);
+            Assert.Empty(edit.ErrorText);
+        }
+    }
 }

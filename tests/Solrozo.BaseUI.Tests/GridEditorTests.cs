@@ -116,6 +116,28 @@ public class GridEditorTests
     }
 
     [Fact]
+    public void GridListEditorRefusesATextInANumberCellAndLetsTheUserCorrectIt()
+    {
+        var parts = Parts();
+        var editor = new GridListEditor();
+        editor.SetDataSource(parts, UnitSystem("METRIC"));
+        using (Ui.Host(editor))
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)editor.ImplementComponent.MainView;
+            view.FocusedColumn = view.Columns["Length"];
+            view.ShowEditor();
+            view.ActiveEditor.Text = "abc";
+            view.CloseEditor();
+            Assert.Equal(25.4, parts[0].Length);
+            Assert.NotEmpty(view.ActiveEditor.ErrorText);
+            view.ActiveEditor.Text = "30";
+            view.CloseEditor();
+            Assert.Null(view.ActiveEditor);
+            Assert.Equal(30, parts[0].Length, 6);
+        }
+    }
+
+    [Fact]
     public void GridListEditorCopiesAndPastesRowsInDisplayUnits()
     {
         var cuts = new BindingList<Cut> { new Cut { Name = "a", Length = 25.4 }, new Cut { Name = "b", Length = 50.8 } };

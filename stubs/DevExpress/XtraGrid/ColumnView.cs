@@ -459,28 +459,12 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = GetRow(rowHandle);
             var pd = column == null ? null : GetProperty(column.FieldName);
             if (row == null || pd == null || pd.IsReadOnly) return;
-            pd.SetValue(row, ConvertTo(value, pd.PropertyType, row is DataRowView));
+            pd.SetValue(row, BaseEdit.ConvertTo(value, pd.PropertyType, row is DataRowView));
             if (OptionsView.RowAutoHeight || OptionsBehavior.FieldAutoHeight) Inner?.AutoResizeRow(rowHandle);
             Inner?.InvalidateRow(rowHandle);
         }
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-
-        static object ConvertTo(object value, Type type, bool dataRow)
-        {
-            if (value == null || value is DBNull)
-                return dataRow ? DBNull.Value : (type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null);
-            if (type.IsInstanceOfType(value)) return value;
-            var t = Nullable.GetUnderlyingType(type) ?? type;
-            try
-            {
-                if (t.IsEnum) return value is string s ? Enum.Parse(t, s) : Enum.ToObject(t, value);
-                var converter = TypeDescriptor.GetConverter(t);
-                if (converter.CanConvertFrom(value.GetType())) return converter.ConvertFrom(null, CultureInfo.CurrentCulture, value);
-                return Convert.ChangeType(value, t, CultureInfo.CurrentCulture);
-            }
-            catch { return value; }
-        }
 
         /// <summary>Removes the selected rows (the focused row when none is selected) from the list.</summary>
         public void DeleteSelectedRows()
@@ -699,6 +683,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Stores the editor's value (after ValidatingEditor) and closes it; an invalid value keeps it open.</summary>
         public override void CloseEditor() { if (PostEditor()) HideEditor(); }
 
+        /// <summary>Stores the editor's value converted to the field's type, after ValidatingEditor. A value that can't be
+        /// converted, that ValidatingEditor refuses or that the row's setter refuses is not stored: the error is shown in the
+        /// editor, which stays open.</summary>
         public bool PostEditor()
         {
             if (editor == null || editorOpening || posting) return editor == null;
@@ -706,8 +693,14 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 editor.DoValidate();
-                if (!Validate(editorRow, editorColumn, editor.EditValue, out object value)) return false;
-                SetRowCellValue(editorRow, editorColumn, value);
+                var pd = GetProperty(editorColumn.FieldName);
+                object value = editor.EditValue;
+                try { if (pd != null && !pd.IsReadOnly) value = BaseEdit.ConvertTo(value, pd.PropertyType, GetRow(editorRow) is DataRowView, true); }
+                catch (ArgumentException e) { return ShowError(editorRow, editorColumn, e.Message); }
+                if (!Validate(editorRow, editorColumn, value, out value)) return false;
+                try { SetRowCellValue(editorRow, editorColumn, value); }
+                catch (Exception e) { return ShowError(editorRow, editorColumn, BaseEdit.ErrorMessage(e)); }
+                if (Inner != null) errorTip.Hide(Inner);
                 return true;
             }
             finally { posting = false; }
@@ -718,12 +711,19 @@ namespace DevExpress.XtraGrid.Views.Base
             var e = new BaseContainerValidateEditorEventArgs(value);
             ValidatingEditor?.Invoke(this, e);
             result = e.Value;
-            if (e.Valid) return true;
+            return e.Valid || ShowError(rowHandle, column, e.ErrorText);
+        }
+
+        /// <summary>Shows why a cell's value is refused: in the open editor, and as a tip under the cell. Returns false.</summary>
+        bool ShowError(int rowHandle, GridColumn column, string text)
+        {
+            if (string.IsNullOrEmpty(text)) text = "Invalid value";
+            if (editor != null) editor.ErrorText = text;
             var g = Inner;
             try
             {
                 var r = g.GetCellDisplayRectangle(ColumnIndexOf(column), rowHandle, false);
-                errorTip.Show(string.IsNullOrEmpty(e.ErrorText) ? "Invalid value" : e.ErrorText, g, r.Left, r.Bottom, 3000);
+                errorTip.Show(text, g, r.Left, r.Bottom, 3000);
             }
             catch (Exception) { }
             return false;
