@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using ppcdebugger;
@@ -139,6 +140,10 @@ public class DebuggerTests
             Assert.Equal(9, d.Editor("cut.z01").CurrentLineCode);
             d.Click("barButtonDetailedStep");
             Assert.Equal(3, d.Editor("tools.inc").CurrentLineCode);
+            Application.DoEvents();
+            var box = Debugger.TextOf(d.Editor("tools.inc")).Controls.OfType<RichTextBox>().Single();
+            box.Select(box.GetFirstCharIndexFromLine(2), 1);
+            Assert.True(box.SelectionFont.Bold); // the current line is marked in the tab the step opened
             var stack = Debugger.Get<BindingList<CallFunctionName>>(d.Field<CallStackEditor>("_CallStackEditor"), "_CallStackList");
             Assert.Equal(new[] { "header", "Main" }, stack.Select(c => c.Name));
             Assert.Equal(new[] { 3, 9 }, stack.Select(c => c.LineNb));
