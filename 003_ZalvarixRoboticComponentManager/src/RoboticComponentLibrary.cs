@@ -305,16 +305,16 @@ namespace Zalvarix.RoboticComponentManager
 			// Stored even when the file is missing, so a later Save takes its new-archive branch
 			// and writes to the name it is given.
 			_RclFileName = fileName;
+            // The scratch folder is wiped first so files from an earlier archive cannot be
+            // read or saved back with this one, nor with a new one.
+            if (Directory.Exists(RCLDataDirectory))
+            {
+                EmptyDirectory(RCLDataDirectory);
+                Directory.Delete(RCLDataDirectory,true);
+            }
+            Directory.CreateDirectory(RCLDataDirectory);
             if (!string.IsNullOrEmpty(fileName) && File.Exists(fileName))
 			{
-                // The scratch folder is wiped first so files from an earlier archive cannot be
-                // read or saved back with this one.
-                if (Directory.Exists(RCLDataDirectory))
-                {
-                    EmptyDirectory(RCLDataDirectory);
-                    Directory.Delete(RCLDataDirectory,true);
-                }
-                Directory.CreateDirectory(RCLDataDirectory);
                 try
                 {
                     // Normal loading asks only for the two XML files and "png" entries, leaving

@@ -15,12 +15,12 @@ static class Program
         IRoboticComponentManager manager = new RoboticComponentManager();
         manager.Init(args.Contains("--builtin"), args[0]);
         string[] command = args.Skip(1).Where(a => a != "--builtin").ToArray();
+        manager.RoboticComponentLibrary.SetControllerVisible("ABB", "ABB", "IRC5", "IRC5");
         switch (command[0])
         {
             case "add":
                 string act = command.ElementAtOrDefault(1), picture = command.ElementAtOrDefault(2);
                 IRoboticComponentLibrary library = manager.RoboticComponentLibrary;
-                library.SetControllerVisible("ABB", "ABB", "IRC5", "IRC5");
                 manager.AddRobotModel("", "IRB 1600", "IRC5", 6, 10, 1450, AttachStatus.Floor, picture, act);
                 manager.AddTool("", "Torche MIG", "ABB", ToolType.MIG, 22, 350, picture, act);
                 manager.AddPositionner("", "IRBP A", "ABB", 2, 1, 500, 1200, picture, act);

@@ -82,6 +82,8 @@ public class RoboticComponentManagerTests
         // Init again opens the library of the folder it is given.
         manager.Init(true, Ui.NewFolder());
         Assert.Equal(0, manager.RoboticComponentLibrary.ToolList.Count);
+        string scratch = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCLData");
+        Assert.Empty(Directory.EnumerateFiles(scratch, "*", SearchOption.AllDirectories)); // none of the earlier archive's files go into the new one
     }
 
     [Fact]
