@@ -476,6 +476,15 @@ namespace DevExpress.XtraEditors
                 EditValue = spin.Value;
                 IsModified = true;
             };
+            // Mono's NumericUpDown does not apply every typed number: the typed text is taken when the box is left.
+            spin.Leave += (s, e) =>
+            {
+                if (!showing && decimal.TryParse(spin.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal typed))
+                {
+                    typed = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
+                    if (typed != spin.Value) spin.Value = typed;
+                }
+            };
             ApplyProperties();
         }
 

@@ -515,7 +515,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = Inner;
             if (g == null || g.ColumnCount == 0 || rowHandle >= g.RowCount) return;
             int ci = ColumnIndexOf(column);
-            if (ci < 0) ci = g.CurrentCell?.ColumnIndex ?? g.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index;
+            if (ci < 0) ci = g.CurrentCell?.ColumnIndex ?? g.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? -1;
+            if (ci < 0) return; // no visible column to put the focus in
             if (g.CurrentCell != null && g.CurrentCell.RowIndex == rowHandle && g.CurrentCell.ColumnIndex == ci) return;
             var selection = IsMultiSelect ? g.SelectedCells.Cast<DataGridViewCell>().ToList() : null;
             g.CurrentCell = g[ci, rowHandle];
