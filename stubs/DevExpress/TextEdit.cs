@@ -481,7 +481,7 @@ namespace DevExpress.XtraEditors
             {
                 if (!showing && decimal.TryParse(spin.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal typed))
                 {
-                    typed = Math.Max(spin.Minimum, Math.Min(spin.Maximum, typed));
+                    typed = Clamped(typed);
                     if (typed != spin.Value) spin.Value = typed;
                 }
             };
@@ -508,10 +508,13 @@ namespace DevExpress.XtraEditors
             base.ApplyProperties();
         }
 
+        /// <summary>A number brought within the box's limits.</summary>
+        decimal Clamped(decimal value) { return Math.Max(spin.Minimum, Math.Min(spin.Maximum, value)); }
+
         protected override void UpdateDisplay()
         {
             showing = true;
-            try { spin.Value = Math.Max(spin.Minimum, Math.Min(spin.Maximum, Value)); }
+            try { spin.Value = Clamped(Value); }
             finally { showing = false; }
         }
     }

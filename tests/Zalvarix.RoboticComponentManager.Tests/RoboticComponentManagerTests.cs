@@ -25,6 +25,9 @@ public class RoboticComponentManagerTests
         return manager;
     }
 
+    /// <summary>The library's scratch folder, beside its assembly.</summary>
+    static readonly string Scratch = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCLData");
+
     static IRoboticComponentManager Open(string folder, bool builtIn)
     {
         IRoboticComponentManager manager = new RoboticComponentManager();
@@ -82,8 +85,7 @@ public class RoboticComponentManagerTests
         // Init again opens the library of the folder it is given.
         manager.Init(true, Ui.NewFolder());
         Assert.Equal(0, manager.RoboticComponentLibrary.ToolList.Count);
-        string scratch = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCLData");
-        Assert.Empty(Directory.EnumerateFiles(scratch, "*", SearchOption.AllDirectories)); // none of the earlier archive's files go into the new one
+        Assert.Empty(Directory.EnumerateFiles(Scratch, "*", SearchOption.AllDirectories)); // none of the earlier archive's files go into the new one
     }
 
     [Fact]
@@ -186,7 +188,7 @@ public class RoboticComponentManagerTests
 
         // Opening the library extracts the archive's pictures again.
         ITool tool = Open(folder, false).RoboticComponentLibrary.ToolList.Single();
-        string extracted = Path.Combine(Path.GetDirectoryName(typeof(RoboticComponentManager).Assembly.Location), "RCLData", "Customized", "Tool", tool.Key + ".png");
+        string extracted = Path.Combine(Scratch, "Customized", "Tool", tool.Key + ".png");
         Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(extracted));
     }
 
