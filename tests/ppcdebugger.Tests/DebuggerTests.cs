@@ -186,6 +186,24 @@ public class DebuggerTests
     }
 
     [Fact]
+    public void LineInsertedAboveABreakPoint_MovesItDownAndStartStopsOnIt()
+    {
+        using (var d = new Debugger())
+        {
+            d.Start("/Breakpoint", d["tools.inc"], "", "10");
+            d.Click("barButtonContinue");
+            Assert.Equal(10, d.Editor("tools.inc").CurrentLineCode);
+            d.Click("barButtonEnd");
+            Debugger.Type(d.Editor("tools.inc"), "'\n");
+            Assert.Equal(new[] { 11 }, d.Form.BreakPointEditor.GetBreakPointList());
+            d.Click("barButtonSaveAll");
+            d.Click("barButtonCompile");
+            d.Click("barButtonContinue");
+            Assert.Equal(11, d.Editor("tools.inc").CurrentLineCode);
+        }
+    }
+
+    [Fact]
     public void DefineNextInstruction_SkipsTheLinesBetween()
     {
         using (var d = new Debugger())
