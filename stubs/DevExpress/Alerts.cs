@@ -80,7 +80,7 @@ namespace DevExpress.XtraBars.Alerter
             ClientSize = new Size(width, Math.Max(80, layout.PreferredSize.Height));
             var area = Screen.PrimaryScreen.WorkingArea;
             Location = new Point(area.Right - Width - 8, area.Bottom - Height - 8 - Application.OpenForms.OfType<AlertForm>().Count() * (Height + 4));
-            if (control.AutoFormDelay > 0) { timer.Interval = control.AutoFormDelay; timer.Tick += (s, e) => { timer.Stop(); Close(); }; }
+            if (control.AutoFormDelay > 0) { timer.Interval = control.AutoFormDelay; timer.Tick += (s, e) => { if (Enabled) { timer.Stop(); Close(); } else timer.Interval = 200; }; } // Mono ignores Close while a modal form disables this one: closes once it is enabled again
             Shown += (s, e) => { if (control.AutoFormDelay > 0) timer.Start(); };
         }
 
