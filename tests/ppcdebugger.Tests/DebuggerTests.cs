@@ -186,7 +186,7 @@ public class DebuggerTests
     }
 
     [Fact]
-    public void LineInsertedAboveABreakPoint_MovesItDownAndStartStopsOnIt()
+    public void LineInsertedAboveABreakPoint_MovesItDownInThePanelAndStartStopsOnIt()
     {
         using (var d = new Debugger())
         {
@@ -194,8 +194,12 @@ public class DebuggerTests
             d.Click("barButtonContinue");
             Assert.Equal(10, d.Editor("tools.inc").CurrentLineCode);
             d.Click("barButtonEnd");
+            var shown = new System.Collections.Generic.Dictionary<string, string>();
+            var panel = Debugger.Get<GridListEditor>(d.Form.BreakPointEditor, "_GridBreakPoint");
+            Debugger.Get<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "GridView").CustomDrawCell += (s, e) => shown[e.Column.FieldName] = e.DisplayText;
             Debugger.Type(d.Editor("tools.inc"), "'\n");
             Assert.Equal(new[] { 11 }, d.Form.BreakPointEditor.GetBreakPointList());
+            Assert.Equal("11", shown["LineNb"]);
             d.Click("barButtonSaveAll");
             d.Click("barButtonCompile");
             d.Click("barButtonContinue");

@@ -70,6 +70,13 @@ namespace DevExpress.XtraGrid
         public void BeginUpdate() { updateCount++; }
         public void EndUpdate() { if (updateCount > 0 && --updateCount == 0) (mainView as ColumnView)?.OnColumnChanged(null, true); }
         public void RefreshDataSource() { (mainView as ColumnView)?.RefreshData(); }
+
+        /// <summary>A repaint of the grid draws its cells again from the current values of the bound objects (Mono's Refresh of a parent does not reach this inner grid).</summary>
+        protected override void OnInvalidated(InvalidateEventArgs e)
+        {
+            base.OnInvalidated(e);
+            Inner.Invalidate();
+        }
         public void BeginInit() { }
         public void EndInit() { }
 
