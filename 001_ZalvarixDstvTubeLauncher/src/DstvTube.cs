@@ -101,7 +101,7 @@ namespace Zalvarix.DstvTubeLauncher
         {
             foreach (string file in this._Files)
             {
-                if(!file.ToLower().Contains(".nc"))
+                if(!System.IO.Path.GetExtension(file.Trim('\"', ' ')).ToLower().StartsWith(".nc"))
                 {
                     MessageBox.Show
                     (
@@ -173,7 +173,8 @@ namespace Zalvarix.DstvTubeLauncher
                         + " -o \"" + _DstvTubeParameters.OutputFolder + "\""
                         + " "
                         + filesListString;
-            Process dstvTubeProcess = new Process();
+            using (Process dstvTubeProcess = new Process())
+            {
             dstvTubeProcess.StartInfo.FileName = binPath.ToString() + "DstvTube.exe";
             
             dstvTubeProcess.StartInfo.Arguments = arguments;
@@ -188,10 +189,11 @@ namespace Zalvarix.DstvTubeLauncher
             {
                 Solrozo.BaseUI.Utils.MessageBoxEx.ShowError(TranslationManager.Translate.Format("Zalvarix.DstvTubeLauncher", "7", "An error occured during dstv tube import"));
             }
+            }
 
             if (System.IO.File.Exists(logPath.ToString()))
             {
-                Process.Start(new ProcessStartInfo("notepad.exe", logPath.ToString()));
+                using (Process.Start(new ProcessStartInfo("notepad.exe", logPath.ToString()))) { }
             }
         }
 
@@ -270,7 +272,7 @@ namespace Zalvarix.DstvTubeLauncher
             }
             else
             {
-                DstvTubeParameters.OutputFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyComputer);
+                DstvTubeParameters.OutputFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments);
             }
 
 
