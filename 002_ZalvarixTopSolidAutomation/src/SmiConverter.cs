@@ -36,11 +36,18 @@ namespace Zalvarix.TopSolidAutomation
             SmiParser.SmiConvertDefaultOptions(ref options);
             IntPtr fmt = Marshal.StringToHGlobalAnsi("%2$-0.1f°/%1$0.2fmm");
             options.bend_info_format = fmt;
-            SmiParser.SmiConvertToDpr(
-                smiFile, 
-                dprDirectory, 
-                dprName,
-                ref options);
+            try
+            {
+                SmiParser.SmiConvertToDpr(
+                    smiFile, 
+                    dprDirectory, 
+                    dprName,
+                    ref options);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(fmt);
+            }
 
         }
     }
