@@ -57,7 +57,13 @@ namespace Zalvarix.RoboticComponentManager
             gridEditor.Dock = DockStyle.Fill;
             gridEditor.LookupDataRequired += new EventHandler<LookupDataRequiredArgs>(ParameterEditor_LookupDataRequired);
 
+            Control[] oldControls = new Control[this.ParameterPanel.Controls.Count];
+            this.ParameterPanel.Controls.CopyTo(oldControls, 0);
             this.ParameterPanel.Controls.Clear();
+            foreach (Control oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
             ParameterPanel.Controls.Add(gridEditor);
 
             if (_ParameterList != null)
