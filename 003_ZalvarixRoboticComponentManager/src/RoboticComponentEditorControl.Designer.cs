@@ -16,6 +16,10 @@ namespace Zalvarix.RoboticComponentManager
             {
                 components.Dispose();
             }
+            if (disposing && (_OpenImageDialog != null))
+            {
+                _OpenImageDialog.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.IO;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Solrozo.NetKernel.Tools;
@@ -450,8 +451,13 @@ namespace Zalvarix.RoboticComponentManager
             {
                 if (this._OpenImageDialog.ShowDialog() == DialogResult.OK)
                 {
-                    robotMark.Image = Image.FromFile(this._OpenImageDialog.FileName);
+                    Image oldImage = robotMark.Image;
+                    robotMark.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(this._OpenImageDialog.FileName)));
                     this.MarkLogo.Image = robotMark.Image;
+                    if (oldImage != null)
+                    {
+                        oldImage.Dispose();
+                    }
                     return;
                 }
             }
@@ -665,6 +671,10 @@ namespace Zalvarix.RoboticComponentManager
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing && (this._OpenImageDialog != null))
+            {
+                this._OpenImageDialog.Dispose();
             }
             base.Dispose(disposing);
         }
