@@ -561,6 +561,7 @@ namespace Zalvarix.RoboticComponentManager
                 {
                     if (((RoboticComponentLibrary)_RoboticComponentLibrary).Import(dlg.FileName, _BuiltIn))
                     {
+                        DisposeCurrentImporter(RoboticComponentTab.SelectedTabPage);
                         BuildCurrentImporter(RoboticComponentTab.SelectedTabPage);
                     }
                 }
@@ -578,6 +579,12 @@ namespace Zalvarix.RoboticComponentManager
 
         private void RoboticComponentForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (_RobotModelImporter != null) _RobotModelCardWidth = _RobotModelImporter.CardWidth;
+            if (_PositionnerImporter != null) _PositionnerCardWidth = _PositionnerImporter.CardWidth;
+            if (_TrackImporter != null) _TrackCardWidth = _TrackImporter.CardWidth;
+            if (_ToolImporter != null) _ToolCardWidth = _ToolImporter.CardWidth;
+            if (_SensorImporter != null) _SensorCardWidth = _SensorImporter.CardWidth;
+            if (_OtherObjectImporter != null) _OtherObjectCardWidth = _OtherObjectImporter.CardWidth;
             SaveState();
         }
 
