@@ -538,7 +538,7 @@ namespace Zalvarix.RoboticComponentManager
                 {
                     if (builtIn)
                     {
-                        ZipHelper.ExtractWithExclude(_RclFileName, RCLDataDirectory, _Password, new List<string> { "BuiltIn.xml", "Customer.xml" });
+                        ZipHelper.ExtractWithInclude(_RclFileName, RCLDataDirectory, _Password, new List<string> { "BuiltIn" });
                     }
                     else
                     {
