@@ -15,6 +15,7 @@ namespace Solrozo.NetKernel.BaseObject
 
         public BaseEnumerable()
         {
+            _Data = new object[0];
         }
 
         public BaseEnumerable(IEnumerable data)
