@@ -48,16 +48,20 @@ namespace Solrozo.NetKernel.CommunicationPipe
                 {
                     string data = reader.ReadLine();
 
+                    string message;
+
                     try
                     {
-                        OnReceivedMessage?.Invoke(Encoding.Default.GetString(Convert.FromBase64String(data)));
+                        message = Encoding.Default.GetString(Convert.FromBase64String(data));
                     }
                     catch(Exception ex)
                     {
                         DebugHelper.DumpException(ex);
 
-                        OnReceivedMessage?.Invoke(data);
+                        message = data;
                     }
+
+                    OnReceivedMessage?.Invoke(message);
                 }
                   
                 pipe.Close();
@@ -66,8 +70,11 @@ namespace Solrozo.NetKernel.CommunicationPipe
                 pipe = new NamedPipeServerStream(_PipeName, PipeDirection.In, 10, PipeTransmissionMode.Byte, PipeOptions.Asynchronous, 1048576, 1048576);
                 pipe.BeginWaitForConnection(new AsyncCallback(WaitForConnectionCallback), pipe);
             }
-            catch
+            catch (Exception ex)
             {
+                DebugHelper.DumpException(ex);
+                ((NamedPipeServerStream)iar.AsyncState).Dispose();
+                Listen();
             }
         }
     }
