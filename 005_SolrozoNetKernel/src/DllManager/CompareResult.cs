@@ -39,7 +39,8 @@ namespace Solrozo.NetKernel.DllManager
             }
             catch
             {
-                // 続行
+                // 呼び出し元へ通知
+                throw;
             }
         }
 
