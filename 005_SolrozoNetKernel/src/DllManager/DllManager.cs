@@ -42,7 +42,7 @@ namespace Solrozo.NetKernel.DllManager
             {
                 GetAPIList(path, publicAPIOnly, ref result);
 
-                string path64 = path.ToLower().Replace("bin", "bin_x64");
+                string path64 = ToX64Path(path);
                 GetAPIList(path64, publicAPIOnly, ref result);
             }
             catch
@@ -177,6 +177,21 @@ namespace Solrozo.NetKernel.DllManager
         #region Privates
 
         /// <summary>
+        /// x64用のパスを取得する(最後のbinフォルダのみ置換)
+        /// </summary>
+        /// <param name="path">DLL格納フォルダ(x86) or DLLのフルパス</param>
+        /// <returns>x64用のパス</returns>
+        private static string ToX64Path(string path)
+        {
+            string lower = path.ToLower();
+            string sep = Path.DirectorySeparatorChar.ToString();
+            int idx = (sep + lower + sep).LastIndexOf(sep + "bin" + sep);
+            if (idx < 0)
+                return lower;
+            return lower.Substring(0, idx) + "bin_x64" + lower.Substring(idx + 3);
+        }
+
+        /// <summary>
         /// APIリスト取得
         /// </summary>
         /// <param name="path">DLL格納フォルダ(x86) or DLLのフルパス</param>
@@ -231,7 +246,7 @@ namespace Solrozo.NetKernel.DllManager
                                 }
                                 catch (ReflectionTypeLoadException e)
                                 {
-                                    typeList = e.Types.Where(p => p != null && p.IsPublic && (p.IsInterface || p.IsClass));
+                                    typeList = e.Types.Where(p => p != null && p.IsPublic && (p.IsInterface || p.IsClass || p.IsEnum));
                                 }
                             }
                             else
@@ -386,7 +401,7 @@ namespace Solrozo.NetKernel.DllManager
                                         bool isTarget = true;
                                         if (isSolrozoDll)
                                         {
-                                            if (type.BaseType.GetMethod(calledFunction.Name) != null)
+                                            if (type.BaseType.GetMethods().Any(m => m.Name == calledFunction.Name))
                                             {
                                                 isTarget = false;
                                             }
