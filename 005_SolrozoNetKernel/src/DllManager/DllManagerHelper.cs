@@ -11,6 +11,9 @@ namespace Solrozo.NetKernel.DllManager
         {
             var signature = "";
 
+            if (type.HasElementType)
+                return GetTypeSignature(type.GetElementType()) + type.Name.Substring(type.GetElementType().Name.Length);
+
             String typeName = type.Name;
             if (type.FullName != null)
                 typeName = type.FullName
@@ -50,12 +53,12 @@ namespace Solrozo.NetKernel.DllManager
                 signature = typeName;
             }
 
-            signature = signature.Replace("Void", "void");
-            signature = signature.Replace("String", "string");
-            signature = signature.Replace("Boolean", "bool");
-            signature = signature.Replace("Int32", "int");
-            signature = signature.Replace("Int64", "long");
-            signature = signature.Replace("Double", "double");
+            signature = Regex.Replace(signature, @"\bVoid\b", "void");
+            signature = Regex.Replace(signature, @"\bString\b", "string");
+            signature = Regex.Replace(signature, @"\bBoolean\b", "bool");
+            signature = Regex.Replace(signature, @"\bInt32\b", "int");
+            signature = Regex.Replace(signature, @"\bInt64\b", "long");
+            signature = Regex.Replace(signature, @"\bDouble\b", "double");
 
             return signature;
         }
@@ -255,7 +258,7 @@ namespace Solrozo.NetKernel.DllManager
             var methodName = methodInfo.Name;
             if (methodInfo.IsGenericMethod)
             {
-                var regex = new Regex(methodInfo.Name + @"\[\w\]");
+                var regex = new Regex(methodInfo.Name + @"\[\w+(,\s*\w+)*\]");
                 var match = regex.Match(methodInfo.ToString());
 
                 if (match.Success)
