@@ -332,6 +332,8 @@ namespace Solrozo.NetKernel.DynamicCode
                                 break;
                             }
                         }
+                        if (conversionFormulaType != null)
+                            break;
                     }
                 }
                 else   // if formula not valid (compile error or warning)
