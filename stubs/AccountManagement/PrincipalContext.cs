@@ -10,7 +10,7 @@ namespace System.DirectoryServices.AccountManagement
         Machine = 0
     }
 
-    public class PrincipalContext
+    public class PrincipalContext : IDisposable
     {
         public PrincipalContext(ContextType contextType)
         {
@@ -19,6 +19,10 @@ namespace System.DirectoryServices.AccountManagement
         public bool ValidateCredentials(string userName, string password)
         {
             return false;
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

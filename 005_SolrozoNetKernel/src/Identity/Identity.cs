@@ -34,12 +34,13 @@ namespace Solrozo.NetKernel.Identity
                 (((result.UserName.ToInsecureString().Split('\\')[result.UserName.ToInsecureString().Split('\\').Length - 1]).ToLowerInvariant() == userName.ToLowerInvariant())
                 || (result.UserName.ToInsecureString().ToLowerInvariant() == userName.ToLowerInvariant())))
             {
-                PrincipalContext domainContext = new PrincipalContext(ContextType.Machine);
+                using (PrincipalContext domainContext = new PrincipalContext(ContextType.Machine))
+                {
+                    bool valid = domainContext.ValidateCredentials(result.UserName.ToInsecureString(),
+                        result.Password.ToInsecureString());
 
-                bool valid = domainContext.ValidateCredentials(result.UserName.ToInsecureString(),
-                    result.Password.ToInsecureString());
-
-                return !valid ? CheckIdentityReturnValue.BadCredentials : CheckIdentityReturnValue.Ok;
+                    return !valid ? CheckIdentityReturnValue.BadCredentials : CheckIdentityReturnValue.Ok;
+                }
             }
 
             return CheckIdentityReturnValue.Cancel;
