@@ -172,7 +172,10 @@ namespace Solrozo.NetKernel.IniFile
 				
                 else
 					// key / value pair
-					DecodeKeyValuePairLine(rawLine, currentSection);
+					if (currentSection == null)
+						InvalidKeyValueLineException(rawLine);
+					else
+						DecodeKeyValuePairLine(rawLine, currentSection);
 			}
 
 			// A section joins the list only when the next header starts, so the last one must be
