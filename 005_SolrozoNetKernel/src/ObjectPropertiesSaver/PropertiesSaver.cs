@@ -64,7 +64,7 @@ namespace Solrozo.NetKernel.ObjectPropertiesSaver
             {
                 //Gets key
                 IObjectProperty objectProperty = new ObjectProperty(values, objectNode);
-                _ObjectPropertyList.Add(objectProperty.Key, objectProperty);
+                _ObjectPropertyList[objectProperty.Key] = objectProperty;
             }
 
         }
