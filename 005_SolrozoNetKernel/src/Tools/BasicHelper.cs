@@ -29,7 +29,7 @@ namespace Solrozo.NetKernel.Tools
 			// placeholder, so it is not processed again.
 			for (int i = 0; i < basicLines.Length - 1; ++i)
 				UpdateNextLine(basicLines, i, databaseName);
-			File.WriteAllLines(basicFile, basicLines);
+			File.WriteAllLines(basicFile, basicLines, Encoding.Default);
 		}
 
 		/// <summary>
