@@ -70,7 +70,7 @@ namespace Solrozo.NetKernel.Tools
 
         public static string GetLastModelCustomFileFolder()
         {
-            var key = Registry.CurrentUser.OpenSubKey(RegistryPath);
+            using (var key = Registry.CurrentUser.OpenSubKey(RegistryPath))
             if (key != null)
             {
                 var customFilePath = key.GetValue("LastModelDatabaseName") as string;
@@ -196,7 +196,7 @@ namespace Solrozo.NetKernel.Tools
 			}
 
 			if (withAllFile)
-				result += "|" + GetAllFileFilter();
+				result += (result == "" ? "" : "|") + GetAllFileFilter();
 
 			return result;
 		}
