@@ -32,7 +32,7 @@ namespace Solrozo.NetKernel.Tools
             //Calculate the numeric value of the processor number
             if (Environment.Is64BitProcess)
             {
-                Int64 dwaffinityMask = (Int64)(Math.Pow(2, numberOfProcessor) - 1);
+                Int64 dwaffinityMask = numberOfProcessor >= 64 ? -1L : unchecked((1L << numberOfProcessor) - 1);
                 return (IntPtr)dwaffinityMask;
             }
             else
