@@ -66,8 +66,9 @@ namespace Solrozo.NetKernel.Tools
                 }
                 return exeFullname;
             }
-            catch
+            catch (System.Exception ex)
             {
+                System.Diagnostics.Trace.TraceWarning("Unable to resolve path of '{0}': {1}", exe, ex);
             }
 
             return null;
