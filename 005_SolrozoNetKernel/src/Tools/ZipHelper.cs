@@ -18,11 +18,12 @@ namespace Solrozo.NetKernel.Tools
             if (!Directory.Exists(directoryPath))
                 return false;
 
-            var zip = new ZipFile();
-            zip.AddDirectory(directoryPath);
-            zip.Comment = comment;
-            zip.Save(zipFileName);
-            zip.Dispose();
+            using (var zip = new ZipFile())
+            {
+                zip.AddDirectory(directoryPath);
+                zip.Comment = comment;
+                zip.Save(zipFileName);
+            }
             return File.Exists(zipFileName);
         }
 
@@ -52,14 +53,15 @@ namespace Solrozo.NetKernel.Tools
            
                 return false;
 
-            var zip = new ZipFile();
-            if (!string.IsNullOrEmpty(password))
-                zip.Password = password;
-            zip.UseZip64WhenSaving = Zip64Option.Always; // To support big zip file (file avoe 4 GB or with more than 65535 entries.
-            zip.AddDirectory(directoryPath);
-            zip.Comment = comment;
-            zip.Save(zipFileName);
-            zip.Dispose();
+            using (var zip = new ZipFile())
+            {
+                if (!string.IsNullOrEmpty(password))
+                    zip.Password = password;
+                zip.UseZip64WhenSaving = Zip64Option.Always; // To support big zip file (file avoe 4 GB or with more than 65535 entries.
+                zip.AddDirectory(directoryPath);
+                zip.Comment = comment;
+                zip.Save(zipFileName);
+            }
             return File.Exists(zipFileName);
         }
 
@@ -206,7 +208,7 @@ namespace Solrozo.NetKernel.Tools
 
                     if (Directory.Exists(f))
                     {
-                        zipFile.AddDirectory(f, directoryInFile);
+                        zipFile.AddDirectory(f, Path.Combine(directoryInFile, Path.GetFileName(f)));
                     }
                     else if (File.Exists(f))
                     {
