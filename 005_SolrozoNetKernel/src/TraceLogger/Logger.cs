@@ -59,7 +59,7 @@ namespace Solrozo.NetKernel.TraceLogger
                 }
                 else
                 {
-                    long days = (DateTime.Today - modificationDateTime).Days;
+                    long days = (DateTime.Today - modificationDateTime.Date).Days;
                     if (days > remainingDay)
                         File.Delete(LogFile);
                 }
@@ -170,14 +170,20 @@ namespace Solrozo.NetKernel.TraceLogger
 
         public void AddLevel()
         {
-            Level++;
+            lock (Lock)
+            {
+                Level++;
+            }
         }
 
         public void RemoveLevel()
         {
-            Level--;
-            if (Level < 0)
-                Level = 0;
+            lock (Lock)
+            {
+                Level--;
+                if (Level < 0)
+                    Level = 0;
+            }
         }
     }
 }
