@@ -133,6 +133,10 @@ namespace Solrozo.NetKernel.TraceLogger
                 trace.Message = InsertDuration + trace.Message;
             }
             TraceList.AddLast(trace);
+            if (TraceList.Count > 2)
+            {
+                TraceList.Remove(TraceList.First.Next);
+            }
 
             TraceArgs args = new TraceArgs(trace);
 
