@@ -12,6 +12,7 @@ namespace Solrozo.NetKernel.TranslationManager
     public class Translate
     {
         private static IDictionary<string, IDictionary<string, string>> _TranslateDictionaryList = new Dictionary<string, IDictionary<string, string>>();
+        private static readonly object _TranslateDictionaryLock = new object();
 
         public static string TempFormat(string defaultString, params object[] param)
         {
@@ -37,9 +38,13 @@ namespace Solrozo.NetKernel.TranslationManager
         {
             try
             {
-                if (!_TranslateDictionaryList.TryGetValue(dictonaryName, out IDictionary<string, string> translationInfo))
+                IDictionary<string, string> translationInfo;
+                lock (_TranslateDictionaryLock)
                 {
-                    translationInfo = LoadDictionary(dictonaryName);
+                    if (!_TranslateDictionaryList.TryGetValue(dictonaryName, out translationInfo))
+                    {
+                        translationInfo = LoadDictionary(dictonaryName);
+                    }
                 }
 
                 if (!translationInfo.TryGetValue(key, out string translatedString))
@@ -165,7 +170,7 @@ namespace Solrozo.NetKernel.TranslationManager
                 StreamReader _FichierLangue = null;
 
 
-                Regex regex = new Regex(@"\\u(?<Value>[a-zA-Z0-9]{4})", RegexOptions.Compiled);
+                Regex regex = new Regex(@"\\u(?<Value>[a-fA-F0-9]{4})", RegexOptions.Compiled);
 
                 try
                 {
