@@ -46,6 +46,7 @@ namespace Solrozo.NetKernel.UnitConverters.ZalvarixApi
 
         private void Init(IUnitSystem unitSystem)
         {
+            ConverterList.Clear();
             AddConverter(unitSystem, "LENGTH", "LENGTH");
             AddConverter(unitSystem, "LENGTH_DIMENTION", "LENGTH");
             AddConverter(unitSystem, "LENGTH_M", "LENGTH_3D");
