@@ -40,12 +40,14 @@ namespace Solrozo.NetKernel.Web
             {
                 try
                 {
-                    var pinger = new System.Net.NetworkInformation.Ping();
-                    var pingServer = "google.com";  // something using DNS resource records seems a bit better
-                    var pingBuffer = new byte[32];
-                    var pingTimeoutInMilliseconds = 1000; // 1000ms=1s
-                    var pingResponse = pinger.Send(pingServer, pingTimeoutInMilliseconds, pingBuffer, new PingOptions());
-                    connected = pingResponse.Status == IPStatus.Success;
+                    using (var pinger = new System.Net.NetworkInformation.Ping())
+                    {
+                        var pingServer = "google.com";  // something using DNS resource records seems a bit better
+                        var pingBuffer = new byte[32];
+                        var pingTimeoutInMilliseconds = 1000; // 1000ms=1s
+                        var pingResponse = pinger.Send(pingServer, pingTimeoutInMilliseconds, pingBuffer, new PingOptions());
+                        connected = pingResponse.Status == IPStatus.Success;
+                    }
                 }
                 catch (Exception)
                 {
@@ -328,11 +330,12 @@ namespace Solrozo.NetKernel.Web
 
             try
             {
-                var responseObject = PostUploadRequest(postUrl, postParameterList);
-                var responseStream = new StreamReader(responseObject.GetResponseStream());
-
-                responseString = responseStream.ReadToEnd();
-                responseObject.Close();
+                using (var responseObject = PostUploadRequest(postUrl, postParameterList))
+                using (var responseStream = new StreamReader(responseObject.GetResponseStream()))
+                {
+                    responseString = responseStream.ReadToEnd();
+                    responseObject.Close();
+                }
             }
             catch (Exception ex)
             {
