@@ -260,7 +260,17 @@ namespace Solrozo.NetKernel.XmlTools
             var attribute = node?.Attributes[propertyName];
 
             if (attribute != null )
-                value = (T)Enum.Parse(typeof(T), attribute.Value , true);    // ignore case
+            {
+                try
+                {
+                    value = (T)Enum.Parse(typeof(T), attribute.Value , true);    // ignore case
+                }
+                catch (Exception e)
+                {
+                    GetLogger().LogException(e);
+                    return false;
+                }
+            }
 
             return attribute != null;
         }
