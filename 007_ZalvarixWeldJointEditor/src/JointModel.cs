@@ -46,7 +46,7 @@ namespace Zalvarix.WeldJointEditor
         {
             foreach (IWeldPass weldPass in _WeldPassList)
             {
-                (weldPass as WeldPass).SetRotationAngle(JointSectionType, _JointReferenceType, SectionGeometry.BetaAngle);
+                (weldPass as WeldPass).SetRotationAngle(JointSectionType, _JointReferenceType, SectionGeometry == null ? 90 : SectionGeometry.BetaAngle);
             }
         }
         #endregion
