@@ -820,7 +820,7 @@ namespace Solrozo.ProtectionManager
 
 		void ProtectionManagerForm_HelpButtonClicked(object sender, CancelEventArgs e)
 		{
-			String fileName = "License_manager.chm";
+			String fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "License_manager.chm");
 			if (File.Exists(fileName))
 				Help.ShowHelp(null, fileName);
 			else

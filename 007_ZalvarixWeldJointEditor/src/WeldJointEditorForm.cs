@@ -433,7 +433,7 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
 
     private void DrawSheet(IWSheet wSheet, float y0, float z0, double rot, Brush brush)
     {
-        GraphicsPath gp = new GraphicsPath();
+        using GraphicsPath gp = new GraphicsPath();
         int i = 0;
         PointF[] pt = new PointF[wSheet.SegmentList.Count];
         foreach (ISegment wSegment in wSheet.SegmentList)
@@ -815,7 +815,7 @@ public partial class WeldJointEditorForm : DevExpress.XtraEditors.XtraForm
 
     private void WeldJointEditorForm_HelpButtonClicked(object sender, CancelEventArgs e)
     {
-        string fileName = "WeldJointEditor.chm";
+        string fileName = Path.Combine(Path.GetDirectoryName(typeof(WeldJointEditorForm).Assembly.Location), "WeldJointEditor.chm");
         if (File.Exists(fileName))
         {
             Help.ShowHelp(null, fileName);
