@@ -123,7 +123,7 @@ namespace Zalvarix.WeldJointEditor
 			set
 			{
 				_DistancePart = value;
-				NotifyPropertyChanged( "Z" );
+				NotifyPropertyChanged( "DistancePart" );
 			}
 			get => _DistancePart;
 		}
