@@ -82,7 +82,7 @@ namespace ppcdebugger
             if (item != null)
             {
                 item.FileName = newFileName;
-                if(item1 != null) _IncludedFileNameList.Remove(item1);
+                if(item1 != null && item1 != item) _IncludedFileNameList.Remove(item1);
             }
             else
             {
