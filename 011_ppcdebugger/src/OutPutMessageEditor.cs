@@ -102,13 +102,13 @@ namespace ppcdebugger
             if (s.StartsWith("File") == true)
             {
                 int pos = s.IndexOf(',');
-                if (pos == -1) return;
+                if (pos < 5 || pos + 7 > s.Length) return;
                 fileName = s.Substring(5, pos - 5);
                 s = s.Substring(pos + 7);
                 pos = s.IndexOf(':');
                 if (pos == -1) return;
                 s = s.Substring(0, pos);
-                line = Convert.ToInt32(s);
+                if (!int.TryParse(s, out line)) return;
                 _Form.TryAddPpcBasicFile(fileName, line);
             }
         }
