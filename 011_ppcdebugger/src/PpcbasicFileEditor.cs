@@ -265,6 +265,7 @@ namespace ppcdebugger
                 }
 
                 DoInterface();
+                _BreakPointParagraphList.Clear();
 
                 // remettre les points d'arrèt
                 foreach (KeyValuePair<int, string> breakPoint in breakPointList)
@@ -416,7 +417,7 @@ namespace ppcdebugger
                         characterPropetie.BackColor = _BreakPointColor;
                     }
                     result = true;
-                    _BreakPointParagraphList.Add(paragraph.Index, paragraph);
+                    _BreakPointParagraphList[paragraph.Index] = paragraph;
                 }
             }
             richEditControl1.Document.EndUpdateCharacters(characterPropetie);
@@ -494,7 +495,10 @@ namespace ppcdebugger
 
         private Boolean IsBreakPointColor(Paragraph paragraph)
         {
-            return _BreakPointParagraphList.ContainsKey(paragraph.Index);
+            CharacterProperties characterPropetie = richEditControl1.Document.BeginUpdateCharacters(paragraph.Range);
+            Boolean result = characterPropetie.BackColor == _BreakPointColor || characterPropetie.BackColor == _RunBreakPointColor;
+            richEditControl1.Document.EndUpdateCharacters(characterPropetie);
+            return result;
         }
 
         public bool IsParagraphNotColored(Paragraph paragraph)
