@@ -426,7 +426,7 @@ namespace ppcdebugger
             {
                 if (_IsDefineList == true)
                 {
-                    if (node.Tag != null)
+                    if (node.Tag != null && node.ParentNode == null)
                     {
                         freeItemList((ItemPtr)node.Tag);
                     }
