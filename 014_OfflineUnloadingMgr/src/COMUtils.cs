@@ -9,8 +9,15 @@ namespace OfflineUnloadingMgr
             string path = "";
             try
             {
-                string regKey = (string)(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(comName + "\\CLSID").GetValue(""));
-                path = (string)(Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("CLSID\\" + regKey + "\\InprocServer32").GetValue(""));
+                string regKey;
+                using (RegistryKey clsidKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(comName + "\\CLSID"))
+                {
+                    regKey = (string)(clsidKey.GetValue(""));
+                }
+                using (RegistryKey serverKey = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey("CLSID\\" + regKey + "\\InprocServer32"))
+                {
+                    path = (string)(serverKey.GetValue(""));
+                }
             }
             catch { } //Can't start COM, no reaction
             return path;
