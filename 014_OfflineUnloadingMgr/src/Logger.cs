@@ -48,9 +48,10 @@ namespace OfflineUnloadingMgr
 
         public void Add(string[] lines, bool logInFile = true)
         {
+            StreamWriter wr = null;
             try
             {
-                StreamWriter wr = logInFile && !string.IsNullOrEmpty(GetFile()) ? new StreamWriter(GetFile(), true) : null;
+                wr = logInFile && !string.IsNullOrEmpty(GetFile()) ? new StreamWriter(GetFile(), true) : null;
 
                 foreach (string line in lines)
                 {
@@ -61,6 +62,14 @@ namespace OfflineUnloadingMgr
                 if (wr != null) { wr.Close(); wr = null; }
             }
             catch { }
+            finally
+            {
+                if (wr != null)
+                {
+                    try { wr.Close(); }
+                    catch { }
+                }
+            }
         }
     }
 }
