@@ -96,8 +96,8 @@ namespace Zalvarix.TubeBendTable
 
         public void DeleteEntry(IBendTableKey key, IBendEntry entry)
         {
-            if (key != null)
-                _BendTables[key]?.RemoveEntry(entry);
+            if (key != null && _BendTables.TryGetValue(key, out IBendTable table))
+                table?.RemoveEntry(entry);
         }
 
 
@@ -126,12 +126,14 @@ namespace Zalvarix.TubeBendTable
         
         public void SetBendFactor(IBendTableKey key, double angle, double radius, double bendFactor)
         {
-            _BendTables[key]?.SetBendFactor(angle, radius, bendFactor);
+            if (_BendTables.TryGetValue(key, out IBendTable table))
+                table?.SetBendFactor(angle, radius, bendFactor);
         }
         
         public void SetBendFactor(IBendTableKey key, double angle, double radius, double bendFactorLong, double bendFactorShort)
         {
-            _BendTables[key]?.SetBendFactor(angle, radius, bendFactorLong, bendFactorShort);
+            if (_BendTables.TryGetValue(key, out IBendTable table))
+                table?.SetBendFactor(angle, radius, bendFactorLong, bendFactorShort);
         }
 
         public void SaveTables()
