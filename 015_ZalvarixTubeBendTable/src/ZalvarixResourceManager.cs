@@ -150,6 +150,14 @@ namespace Zalvarix.TubeBendTable
                     {
                         return null;
                     }
+                    catch (SerializationException)
+                    {
+                        return null;
+                    }
+                    catch (System.Xml.XmlException)
+                    {
+                        return null;
+                    }
                 }
             }
             return null;
