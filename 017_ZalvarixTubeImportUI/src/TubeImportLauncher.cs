@@ -155,12 +155,12 @@ namespace Zalvarix.TubeImportUI
                 // The booleans below come out as True or False through their ToString. String
                 // values are wrapped in double quotes so they become script literals.
                 writer.WriteLine(".InputFileNb = " + _Files.Count);
-                writer.WriteLine(".DefaultMaterial = \"" + parameters.Material + "\"");
-                writer.WriteLine(".OutputFolder = \"" + parameters.OutputFolder + "\"");
+                writer.WriteLine(".DefaultMaterial = \"" + EscapeQuotes(parameters.Material) + "\"");
+                writer.WriteLine(".OutputFolder = \"" + EscapeQuotes(parameters.OutputFolder) + "\"");
                 writer.WriteLine(".RecomputeATDTasks = " + _RecomputeATDTasks);
                 writer.WriteLine(".SaveAssembly = " + parameters.SaveAssembly);
                 writer.WriteLine(".GenerateOF = " + parameters.GenerateOrder);
-                writer.WriteLine(".OutputOFName = \"" + parameters.OrderName + "\"");
+                writer.WriteLine(".OutputOFName = \"" + EscapeQuotes(parameters.OrderName) + "\"");
                 writer.WriteLine(".Multiplicity = " + parameters.Multiplicity);
                 writer.WriteLine(".MachiningType = " + parameters.MachiningType);
                 // Without a separate extremity setting the main machining type is repeated, so the
@@ -173,7 +173,7 @@ namespace Zalvarix.TubeImportUI
                 writer.WriteLine(".CADExportEnabled = " + cadExportMandatory);
                 writer.WriteLine(".CADFileExtension = \"" + cadExtension + "\"");
                 writer.WriteLine(".CreateWorkDoc = " + parameters.CreateWorkDoc);
-                writer.WriteLine(".WorkDocOutputFolder = \"" + parameters.WorkDocOutputFolder + "\"");
+                writer.WriteLine(".WorkDocOutputFolder = \"" + EscapeQuotes(parameters.WorkDocOutputFolder) + "\"");
                 writer.WriteLine("End With");
                 // The array is sized from InputFileNb, which equals the count of the loop that
                 // fills it, so every index from 0 to Count-1 is set.
@@ -198,7 +198,7 @@ namespace Zalvarix.TubeImportUI
                 writer.WriteLine(".ZPosition = " + autoMarking.ZPosition.ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture));
                 writer.WriteLine(".XRotation = " + autoMarking.XRotation.ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture));
                 writer.WriteLine(".MarkingMethod = " + autoMarking.MarkingMethod);
-                writer.WriteLine(".TextContent = \"" + autoMarking.TextContent + "\"");
+                writer.WriteLine(".TextContent = \"" + EscapeQuotes(autoMarking.TextContent) + "\"");
                 writer.WriteLine("End With");
                 writer.WriteLine("End Sub");
                 writer.WriteLine("Sub Main");
@@ -228,6 +228,11 @@ namespace Zalvarix.TubeImportUI
             if (correctCADExt.Contains(lowerExt))
                 return extension;
             return "";
+        }
+
+        private static string EscapeQuotes(string value)
+        {
+            return value == null ? value : value.Replace("\"", "\"\"");
         }
 
         /// <summary>
@@ -281,7 +286,7 @@ namespace Zalvarix.TubeImportUI
         {
             foreach (string file in _Files)
             {
-                if (file.EndsWith(".atd\""))
+                if (file.ToLower().EndsWith(".atd\""))
                 {
                     MessageBoxEx.DefaultTitle = "Zalvarix";
                     DialogResult result = MessageBoxEx.ShowQuestion(Translate.Format("Zalvarix.TubeImport", "9", "Do you want to recompute all the tasks for ATD files ?"), MessageBoxButtons.YesNo);
@@ -309,7 +314,7 @@ namespace Zalvarix.TubeImportUI
                 {
                     // The closing quote in the match means the extension must be the last thing in
                     // the path. For example, "C:\p\a.STP" matches stp after lowercasing.
-                    if (file.ToLower().EndsWith("." + ext + "\""))
+                    if (file.ToLower().EndsWith("." + ext.ToLower() + "\""))
                     {
                         supported = true;
                         break;
@@ -379,7 +384,11 @@ namespace Zalvarix.TubeImportUI
                 // Disposes the form whether or not Start threw, for example when acttubes.exe is
                 // missing.
                 if (_ProgressBar != null)
+                {
                     _ProgressBar.Dispose();
+                    _ProgressBar = null;
+                }
+                importProcess.Dispose();
             }
         }
     }

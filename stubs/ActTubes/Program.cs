@@ -103,9 +103,10 @@ static class Program
         return exitCode;
     }
 
+    /// <summary>A BASIC string literal: the quotes around it dropped, a doubled quote inside it read as one.</summary>
     static string Unquote(string value)
     {
-        return value.Length >= 2 && value[0] == '"' && value[value.Length - 1] == '"' ? value.Substring(1, value.Length - 2) : value;
+        return value.Length >= 2 && value[0] == '"' && value[value.Length - 1] == '"' ? value.Substring(1, value.Length - 2).Replace("\"\"", "\"") : value;
     }
 
     /// <summary>The host keeps its orders in the Aph key folder "OF"; without Aph beside it, the output folder.</summary>
