@@ -186,7 +186,7 @@ namespace Zalvarix.TubeFoldTable
 				{
 					BinaryFormatter formatter = new BinaryFormatter();
 					formatter.Serialize(ms, this);
-					buffer = ms.GetBuffer();
+					buffer = ms.ToArray();
 				}
 				string directoryName = Path.GetDirectoryName(Material.DumpFileName);
 				if (!Directory.Exists(directoryName))
