@@ -106,9 +106,10 @@ namespace Solrozo.ProtectionManagerApi
             if (name.Length > 2)
             {
                 int index = name.LastIndexOf('.');
+                int suffix;
                 if (index != -1)
                 {
-                    if (Convert.ToInt32(name.Substring(index + 1)) > 0)
+                    if (int.TryParse(name.Substring(index + 1), out suffix) && suffix > 0)
                     {
                         name = name.Substring(0, index);
                     }
