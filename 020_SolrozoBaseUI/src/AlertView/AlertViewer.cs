@@ -28,8 +28,6 @@ namespace Solrozo.BaseUI.AlertView
 		private AlertButton AlertButton { get; set; } = null;
 		private AlertViewerForm AlertViewerForm { get; set; } = null;
 
-		private AlertNotificationData AlertNotificationData { get; set; } = null;
-
 		public event Action<bool> OnErrors = null;
 		public event Action<string, string> OnStartWork = null;
 		public event Action<string> OnStopWork = null;
@@ -224,11 +222,9 @@ namespace Solrozo.BaseUI.AlertView
 				this.OnErrors?.Invoke(true);
 			}
 
-			this.AlertNotificationData = alertNotificationData;
-
 			AlertButton.Visible = bHasErrors;
 
-			AlertControl.Show(this.MainForm, caption + Environment.NewLine + " ", description + Environment.NewLine + " ", null, EOMCustomisation.EOMCustomisation.GetApplicationBitmap(), _AlertViewerErrorList);
+			AlertControl.Show(this.MainForm, caption + Environment.NewLine + " ", description + Environment.NewLine + " ", null, EOMCustomisation.EOMCustomisation.GetApplicationBitmap(), Tuple.Create(_AlertViewerErrorList, alertNotificationData));
 		}
 
 		private void AlertControl_BeforeFormShow(object sender, AlertFormEventArgs e)
@@ -250,7 +246,7 @@ namespace Solrozo.BaseUI.AlertView
 		{
 			if (e.ButtonName == "DisplayErrorsButton")
 			{
-				BindingList<AlertViewerError> detailList = e.Info.Tag as BindingList<AlertViewerError>;
+				BindingList<AlertViewerError> detailList = (e.Info.Tag as Tuple<BindingList<AlertViewerError>, AlertNotificationData>)?.Item1;
 				if (detailList != null && detailList.Count > 0)
 				{
 					AlertViewerForm.ShowDetail(detailList);
@@ -260,8 +256,9 @@ namespace Solrozo.BaseUI.AlertView
 
 		private void AlertControl_AlertClick(object sender, AlertClickEventArgs e)
 		{
+			AlertNotificationData clickedData = (e.Info?.Tag as Tuple<BindingList<AlertViewerError>, AlertNotificationData>)?.Item2;
 			e.AlertForm.Close();
-			this.AlertNotificationData?.RaiseOnClick();
+			clickedData?.RaiseOnClick();
 		}
 
 		private void AlertForm_MouseMove(object sender, MouseEventArgs e)
