@@ -19,8 +19,8 @@ namespace Solrozo.BaseUI.BaseListEditor
     public class ListEditor : IListEditor
     {
         /// <summary>
-        /// Set by Init. Each Init call replaces it with a new form, so a Grid reference taken
-        /// earlier still points at the previous dialog's grid.
+        /// Set by Init. Each Init call disposes the previous form and replaces it with a new one,
+        /// so a Grid reference taken earlier points at the previous, disposed dialog's grid.
         /// </summary>
         private ListEditorForm _ListEditorForm;
 
@@ -30,6 +30,8 @@ namespace Solrozo.BaseUI.BaseListEditor
         /// <param name="caption"></param>
         public void Init(string caption)
         {
+            if (_ListEditorForm != null)
+                _ListEditorForm.Dispose();
             _ListEditorForm = new ListEditorForm(caption);
         }
 

@@ -42,6 +42,7 @@ namespace Solrozo.BaseUI.DescriptionEditor
 
 		private IEnumKeyValueList _EditedEnumKeyValueList = null;
 		private GridListEditor _EnumEditorControl = null;
+		private IListEditor _EnumListEditor = new ListEditor();
 
 		/// <summary> 
 		/// Required designer variable.
@@ -401,7 +402,7 @@ namespace Solrozo.BaseUI.DescriptionEditor
 			_CurrentFieldDescription = selectedItemList.FirstOrDefault();
 			if (_CurrentFieldDescription != null && _CurrentFieldDescription.FieldDescriptionType == FieldDescriptionType.Enum)
 			{ 
-				IListEditor listEditor = new ListEditor();
+				IListEditor listEditor = _EnumListEditor;
 				// A copy of the list is created
 				_EditedEnumKeyValueList = new EnumKeyValueList();
 				foreach (IEnumKeyValue item in _CurrentFieldDescription.EnumKeyValueList)
