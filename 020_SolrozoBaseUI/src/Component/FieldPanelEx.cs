@@ -39,6 +39,7 @@ namespace Solrozo.BaseUI.Component
         public void Init(CancelEventHandler controlValidating, DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider)
         {
             this.layoutProperty.Clear();
+            this.GroupList.Clear();
             this.control_Validating = controlValidating;
             this.dxErrorProvider = dxErrorProvider;
         }
