@@ -767,7 +767,7 @@ namespace Solrozo.BaseUI.Component
                 _ShowErrorMessage)
             {
                 if (_ShowAllSelectButton && _SelectionColumn != null ||
-                    AddItem != null)
+                    AddItem != null || _ShowErrorMessage)
                 {
                     Panel[] panels = new Panel[] { Panel1, Panel2, Panel3, Panel4, ErrorMessagePanel };
                     int i = 0;
@@ -1040,7 +1040,7 @@ namespace Solrozo.BaseUI.Component
             var args = new DrawColumnHeaderRequiredArgs(fieldName);
             OnDrawColumnHeaderRequired(args);
             if (args.Bold)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
         }
 
         private void CardView_CustomDrawCardFieldValue(object sender, RowCellCustomDrawEventArgs e)
@@ -1051,13 +1051,13 @@ namespace Solrozo.BaseUI.Component
             OnDrawCellInfoRequired(args);
 
             if (args.Bold && args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
             if (args.Bold && !args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
             if (!args.Bold && args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Italic);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Italic);
             if (!args.Bold && !args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Regular);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Regular);
 
             if (args.Color != Color.Empty)
                 e.Appearance.ForeColor = args.Color;

@@ -913,7 +913,7 @@ namespace Solrozo.BaseUI.Component
                 this._ShowErrorMessage)
             {
                 #region Ajout de la zone des boutons
-                if ((this._ShowAllSelectButton && _SelectionColumn != null) || this.AddItem != null)
+                if ((this._ShowAllSelectButton && _SelectionColumn != null) || this.AddItem != null || this._ShowErrorMessage)
                 {
                     // Buttons are placed in panel slots from left to right, and currentPanel
                     // counts the slots used. With only an AddItem handler, Add and Delete take
@@ -1158,7 +1158,7 @@ namespace Solrozo.BaseUI.Component
 
         /// <summary>
         /// Lets a handler style one field value from its row data. The four checks pick exactly one
-        /// font style, so a new font is always built, and Regular is used when neither flag is set.
+        /// font style, so a font is always taken from the cache, and Regular is used when neither flag is set.
         /// Colours left as Color.Empty keep the view's own colours.
         /// </summary>
         void LayoutView_CustomDrawCardFieldValue(object sender, RowCellCustomDrawEventArgs e)
@@ -1168,10 +1168,10 @@ namespace Solrozo.BaseUI.Component
             drawCellInfoRequiredArgs.Data = layoutView.GetRow(e.RowHandle);
             this.OnDrawCellInfoRequired(drawCellInfoRequiredArgs);
 
-            if (drawCellInfoRequiredArgs.Bold && drawCellInfoRequiredArgs.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
-            if (drawCellInfoRequiredArgs.Bold && !drawCellInfoRequiredArgs.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
-            if (!drawCellInfoRequiredArgs.Bold && drawCellInfoRequiredArgs.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Italic);
-            if (!drawCellInfoRequiredArgs.Bold && !drawCellInfoRequiredArgs.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Regular);
+            if (drawCellInfoRequiredArgs.Bold && drawCellInfoRequiredArgs.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
+            if (drawCellInfoRequiredArgs.Bold && !drawCellInfoRequiredArgs.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
+            if (!drawCellInfoRequiredArgs.Bold && drawCellInfoRequiredArgs.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Italic);
+            if (!drawCellInfoRequiredArgs.Bold && !drawCellInfoRequiredArgs.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Regular);
 
             if (drawCellInfoRequiredArgs.Color != Color.Empty) e.Appearance.ForeColor = drawCellInfoRequiredArgs.Color;
             if (drawCellInfoRequiredArgs.BackColor != Color.Empty) e.Appearance.BackColor = drawCellInfoRequiredArgs.BackColor;
@@ -1184,7 +1184,7 @@ namespace Solrozo.BaseUI.Component
             DrawColumnHeaderRequiredArgs drawColumnHeaderRequiredArgs = new DrawColumnHeaderRequiredArgs(fieldName);
             this.OnDrawColumnHeaderRequired(drawColumnHeaderRequiredArgs);
 
-            if (drawColumnHeaderRequiredArgs.Bold) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+            if (drawColumnHeaderRequiredArgs.Bold) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
         }
 
 

@@ -163,7 +163,8 @@ namespace DevExpress.XtraGrid.Views.Card
             int h = e.RowIndex;
             var image = new CardCaptionImageEventArgs(h);
             CustomCardCaptionImage?.Invoke(this, image);
-            var args = new CardCaptionCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, CardCaption.Appearance(Inner), h);
+            var cache = new GraphicsCache(e.Graphics);
+            var args = new CardCaptionCustomDrawEventArgs(cache, e.CellBounds, CardCaption.Appearance(Inner, cache), h);
             CustomDrawCardCaption?.Invoke(this, args);
             if (!args.Handled) CardCaption.Draw(e, args.Appearance, GetCardCaption(h), image.Image);
             e.Handled = true;
@@ -194,9 +195,9 @@ namespace DevExpress.XtraGrid.Views.Card
             catch (FormatException) { return string.Format(fallback, args.ToArray()); }
         }
 
-        public static AppearanceObject Appearance(DataGridView g)
+        public static AppearanceObject Appearance(DataGridView g, GraphicsCache cache)
         {
-            return new AppearanceObject { Font = new Font(g.Font, FontStyle.Bold), ForeColor = SystemColors.ControlText, BackColor = SystemColors.Control };
+            return new AppearanceObject { Font = cache.GetFont(g.Font, FontStyle.Bold), ForeColor = SystemColors.ControlText, BackColor = SystemColors.Control };
         }
 
         public static void Draw(DataGridViewCellPaintingEventArgs e, AppearanceObject appearance, string text, Image image)
@@ -342,7 +343,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         {
             int h = e.RowIndex;
             string caption = GetCardCaption(h);
-            var args = new LayoutViewCustomDrawCardCaptionEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, Card.CardCaption.Appearance(Inner), h, caption, h == FocusedRowHandle);
+            var cache = new GraphicsCache(e.Graphics);
+            var args = new LayoutViewCustomDrawCardCaptionEventArgs(cache, e.CellBounds, Card.CardCaption.Appearance(Inner, cache), h, caption, h == FocusedRowHandle);
             args.DefaultDrawAction = () => Card.CardCaption.Draw(e, args.Appearance, caption, null);
             CustomDrawCardCaption?.Invoke(this, args);
             if (!args.Handled) Card.CardCaption.Draw(e, args.Appearance, caption, null);
