@@ -66,6 +66,9 @@ namespace Solrozo.BaseUI.Component
         /// <summary>Indique si la grille a déjà été mise en forme</summary>
         public bool AlreadyFormated { get; set; } = false;
 
+        /// <summary>True when BindingSource was created by SetDataSource and is released with the control.</summary>
+        private bool OwnsBindingSource { get; set; } = false;
+
         #endregion // INTERNALS DATAS
 
         #region PUBLIC PROPERTY
@@ -220,7 +223,7 @@ namespace Solrozo.BaseUI.Component
         private void GridListEditor_Disposed(object sender, EventArgs e)
         {
             // Releases the list wrapper held in BindingSource, when SetDataSource created one.
-            if (BindingSource != null) BindingSource.Dispose();
+            if (BindingSource != null && OwnsBindingSource) BindingSource.Dispose();
         }
 
         private void GridListEditor_CheckedChanged(object sender, EventArgs e)
@@ -382,17 +385,17 @@ namespace Solrozo.BaseUI.Component
             args.Data = gridView.GetRow(e.RowHandle);
             OnDrawCellInfoRequired(args);
 
-            // Exactly one of the four branches matches, so the font is always rebuilt from the
+            // Exactly one of the four branches matches, so the font is always derived from the
             // current appearance font, even as Regular when the host asks for nothing. For
             // example, Bold true and Italic false gives a bold copy.
             if (args.Bold && args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
             if (args.Bold && !args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
             if (!args.Bold && args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Italic);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Italic);
             if (!args.Bold && !args.Italic)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Regular);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Regular);
             // Color.Empty means keep the existing colour. Any other value overrides the text
             // colour, and the background check below works the same way.
             if (args.Color != Color.Empty)
@@ -411,7 +414,7 @@ namespace Solrozo.BaseUI.Component
             // Only bold is supported for headers. When it is false, the header keeps its default
             // font.
             if (args.Bold)
-                e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
+                e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
         }
 
         private void GridView_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
@@ -893,12 +896,12 @@ namespace Solrozo.BaseUI.Component
             // error display is wanted; otherwise the grid simply fills the control.
             if (ShowAllSelectButton && SelectionColumn != null || ShowRankingButton && RankColumn != null || AddItem != null || ShowErrorMessage)
             {
-                // The bottom row is built only for check-all or add/delete; error display alone
-                // does not show it. Buttons fill the fixed slots from the left: check-all and
+                // The bottom row is built for check-all, add/delete or error display. Buttons
+                // fill the fixed slots from the left: check-all and
                 // uncheck-all take the first two when shown, and add/delete take the next two. For
                 // example, with only AddItem subscribed, add and delete land in the first two
                 // slots.
-                if (ShowAllSelectButton && SelectionColumn != null || AddItem != null)
+                if (ShowAllSelectButton && SelectionColumn != null || AddItem != null || ShowErrorMessage)
                 {
                     Panel[] panels = { PanelBtn1, PanelBtn2, PanelBtn3, PanelBtn4, ErrorMessagePanel };
                     int indexPanel = 0;
@@ -1141,6 +1144,7 @@ namespace Solrozo.BaseUI.Component
             // runs only on the first bind, so later binds keep the editors and captions set then;
             // they ask the host again for each column's visibility.
             BindingSource = new BindingSource();
+            OwnsBindingSource = true;
             BindingSource.DataSource = bindingList;
             UnitSystem = unitSystem;
             Grid.DataSource = null;
@@ -1156,8 +1160,10 @@ namespace Solrozo.BaseUI.Component
         /// <param name="unitSystem">Unité utilisée pour ce binding et en cas d'utilisation du reflexion pour attribute a générique</param>
         public void SetBindingSource<D>(BindingSource bindingSource, IUnitSystem unitSystem)
         {
-            // Binds the caller's BindingSource directly and does not store it in the BindingSource
-            // property. Like SetDataSource, it formats the grid only on the first bind.
+            // Binds the caller's BindingSource directly and stores it in the BindingSource
+            // property without taking ownership. Like SetDataSource, it formats the grid only on the first bind.
+            BindingSource = bindingSource;
+            OwnsBindingSource = false;
             UnitSystem = unitSystem;
             Grid.DataSource = null;
             Grid.DataSource = bindingSource;
