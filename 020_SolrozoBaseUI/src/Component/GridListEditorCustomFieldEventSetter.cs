@@ -20,7 +20,7 @@ namespace Solrozo.BaseUI.Component
             _Editable = editable;
             _GridListEditor = gridListEditor;
 
-            if (_GridListEditor.ColumnAutoWidth && customFieldManager.CustomFieldMap.CustomFieldCount > 5)
+            if (_GridListEditor.ColumnAutoWidth && customFieldManager != null && customFieldManager.CustomFieldMap.CustomFieldCount > 5)
                     _GridListEditor.ColumnAutoWidth = false;
 
             _GridListEditor.OnCustomData += GridListEditor_OnCustomData;
