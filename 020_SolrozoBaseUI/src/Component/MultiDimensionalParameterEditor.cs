@@ -265,7 +265,7 @@ namespace Solrozo.BaseUI.Component
                         contD4.SetBounds(graphLeft, graphTop, contD4.Width, contD4.Height);
                         graphTop = graphTop + contD4.Height;
                     }
-                    else
+                    else if (_ForthGraphicDimensionType != GraphicDimensionType.Line)
                     {
                         XtraTabControl contD4 = SetDimensionAsTabbedPage<D4>("D4", _List4, _AllValuesD4);
                         contD4.SetBounds(graphLeft, graphTop, Width - graphLeft - margin * marginWith, Height - graphTop - margin * marginHeigth);
@@ -274,7 +274,8 @@ namespace Solrozo.BaseUI.Component
                         marginWith++;
                         marginHeigth++;
                     }
-                    _ValueD4 = _List4.FirstOrDefault();
+                    if (_ForthGraphicDimensionType != GraphicDimensionType.Line)
+                        _ValueD4 = _List4.FirstOrDefault();
                 }
                 //Contrôle de la 3e dimension.
                 if (_DimensionNumber >= 3)
@@ -285,7 +286,7 @@ namespace Solrozo.BaseUI.Component
                         contD3.SetBounds(graphLeft, graphTop, contD3.Width, contD3.Height);
                         graphTop = graphTop + contD3.Height;
                     }
-                    else
+                    else if (_ThirdGraphicDimensionType != GraphicDimensionType.Line)
                     {
                         XtraTabControl contD3 = SetDimensionAsTabbedPage<D3>("D3", _List3, _AllValuesD3);
                         contD3.SetBounds(graphLeft, graphTop, Width - graphLeft - margin * marginWith, Height - graphTop - margin * marginHeigth);
@@ -294,7 +295,8 @@ namespace Solrozo.BaseUI.Component
                         marginWith++;
                         marginHeigth++;
                     }
-                    _ValueD3 = _List3.FirstOrDefault();
+                    if (_ThirdGraphicDimensionType != GraphicDimensionType.Line)
+                        _ValueD3 = _List3.FirstOrDefault();
                     
                 }
 
@@ -307,7 +309,17 @@ namespace Solrozo.BaseUI.Component
                         contD2.SetBounds(graphLeft, graphTop, contD2.Width, contD2.Height);
                         graphTop = graphTop + 24;
                     }
-                    _ValueD2 = _List2.FirstOrDefault();                    
+                    else if (_SecondGraphicDimensionType != GraphicDimensionType.Line)
+                    {
+                        XtraTabControl contD2 = SetDimensionAsTabbedPage<D2>("D2", _List2, _AllValuesD2);
+                        contD2.SetBounds(graphLeft, graphTop, Width - graphLeft - margin * marginWith, Height - graphTop - margin * marginHeigth);
+                        graphTop = graphTop + 32;
+                        graphLeft = graphLeft + margin;
+                        marginWith++;
+                        marginHeigth++;
+                    }
+                    if (_SecondGraphicDimensionType != GraphicDimensionType.Line)
+                        _ValueD2 = _List2.FirstOrDefault();
                 }
 
                 
@@ -830,13 +842,13 @@ namespace Solrozo.BaseUI.Component
                     DrawParameterInfoRequiredArgs args = new DrawParameterInfoRequiredArgs(key);
                     parameter.OnDrawParameterInfoRequired(v1, v2, v3, v4, args);
                     if (args.Bold && args.Italic)
-                        e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+                        e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
                     if (args.Bold && !args.Italic)
-                        e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Bold);
+                        e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, System.Drawing.FontStyle.Bold);
                     if (!args.Bold && args.Italic)
-                        e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Italic);
+                        e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, System.Drawing.FontStyle.Italic);
                     if (!args.Bold && !args.Italic)
-                        e.Appearance.Font = new System.Drawing.Font(e.Appearance.Font, System.Drawing.FontStyle.Regular);
+                        e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, System.Drawing.FontStyle.Regular);
                     if (args.Color != System.Drawing.Color.Empty)
                         e.Appearance.ForeColor = args.Color;
                     if (args.BackColor != System.Drawing.Color.Empty)
@@ -925,11 +937,11 @@ namespace Solrozo.BaseUI.Component
             D2 valD2 = _ValueD2;
             D3 valD3 = _ValueD3;
             D4 valD4 = _ValueD4;
-            if ((_DimensionNumber >= 2) && _ValueD2 == null)
+            if ((_DimensionNumber >= 2) && (_SecondGraphicDimensionType == GraphicDimensionType.Line || _ValueD2 == null))
                 valD2 = (D2)viewRow["D2"];
-            if ((_DimensionNumber >= 3) && _ValueD3 == null)
+            if ((_DimensionNumber >= 3) && (_ThirdGraphicDimensionType == GraphicDimensionType.Line || _ValueD3 == null))
                 valD3 = (D3)viewRow["D3"];
-            if ((_DimensionNumber >= 4) && _ValueD4 == null)
+            if ((_DimensionNumber >= 4) && (_ForthGraphicDimensionType == GraphicDimensionType.Line || _ValueD4 == null))
                 valD4 = (D4)viewRow["D4"];
 
             Tuple<MultiDimensionalParameter<D1, D2, D3, D4>, D1, D2, D3, D4> res = new Tuple<MultiDimensionalParameter<D1, D2, D3, D4>, D1, D2, D3, D4>(multiDimensionalParameter,
@@ -949,11 +961,11 @@ namespace Solrozo.BaseUI.Component
             D2 valD2 = _ValueD2;
             D3 valD3 = _ValueD3;
             D4 valD4 = _ValueD4;
-            if ((_DimensionNumber >= 2) && _ValueD2 == null)
+            if ((_DimensionNumber >= 2) && (_SecondGraphicDimensionType == GraphicDimensionType.Line || _ValueD2 == null))
                 valD2 = (D2)viewRow["D2"];
-            if ((_DimensionNumber >= 3) && _ValueD3 == null)
+            if ((_DimensionNumber >= 3) && (_ThirdGraphicDimensionType == GraphicDimensionType.Line || _ValueD3 == null))
                 valD3 = (D3)viewRow["D3"];
-            if ((_DimensionNumber >= 4) && _ValueD4 == null)
+            if ((_DimensionNumber >= 4) && (_ForthGraphicDimensionType == GraphicDimensionType.Line || _ValueD4 == null))
                 valD4 = (D4)viewRow["D4"];
 
             args.ValueD1 = (D1)viewRow["D1"];
