@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.Utils, LookAndFeel, Skins, Data), written for this project on plain WinForms.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 
 namespace DevExpress.Utils
@@ -189,8 +190,17 @@ namespace DevExpress.Utils.Drawing
         public Graphics Graphics { get; }
         public void FillRectangle(Color color, Rectangle r) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, r); }
         public void FillRectangle(Brush brush, Rectangle r) { Graphics.FillRectangle(brush, r); }
-        public Pen GetPen(Color color, int width) { return new Pen(color, width); }
-        public Pen GetPen(Color color) { return new Pen(color); }
+        private static readonly Dictionary<Tuple<Font, FontStyle>, Font> Fonts = new Dictionary<Tuple<Font, FontStyle>, Font>();
+        /// <summary>A font of the given style, made once for each font and style and kept.</summary>
+        public Font GetFont(Font font, FontStyle style)
+        {
+            var key = Tuple.Create(font, style);
+            lock (Fonts)
+            {
+                if (!Fonts.TryGetValue(key, out Font styled)) Fonts[key] = styled = new Font(font, style);
+                return styled;
+            }
+        }
         public void Dispose() { }
     }
 }

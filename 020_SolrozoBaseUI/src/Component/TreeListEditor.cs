@@ -117,6 +117,7 @@ namespace Solrozo.BaseUI.Component
 
             private bool IsNodeFitSearch(TreeListNode node)
             {
+                if (string.IsNullOrEmpty(node.TreeList.FindFilterText)) return false;
                 for (int i = 0; i < node.TreeList.VisibleColumns.Count; i++)
                 {
                     string val = node.GetValue(node.TreeList.VisibleColumns[i])?.ToString();
@@ -197,7 +198,7 @@ namespace Solrozo.BaseUI.Component
                             TreeListNode focusedNode = Grid.FindNodeByKeyID(FocusedNodeId);
                             Grid.SetFocusedNode(focusedNode);
                         }
-                        foreach (long nodeId in SelectedNodeList)
+                        foreach (object nodeId in SelectedNodeList)
                         {
                             TreeListNode selectedNode = Grid.FindNodeByKeyID(nodeId);
                             Grid.SelectNode(selectedNode);
@@ -270,6 +271,8 @@ namespace Solrozo.BaseUI.Component
             UnitSystem = unitSystem;
             ItemType = typeof(D);
             Grid.DataSource = null;
+            foreach (TreeListColumn col in Grid.Columns)
+                if (col.ColumnEdit != null) Grid.RepositoryItems.Remove(col.ColumnEdit);
             Grid.Columns.Clear();
             Grid.DataSource = BindingSource;
             Grid.KeyFieldName = keyFieldName;
@@ -698,12 +701,18 @@ namespace Solrozo.BaseUI.Component
                         catch
                         {
                             string tempFile = Path.GetTempFileName();
-                            using (FileStream file = new FileStream(tempFile, FileMode.Create, System.IO.FileAccess.Write))
+                            try
                             {
-                                file.Write(data, 0, Convert.ToInt32(data.Length));
+                                using (FileStream file = new FileStream(tempFile, FileMode.Create, System.IO.FileAccess.Write))
+                                {
+                                    file.Write(data, 0, Convert.ToInt32(data.Length));
+                                }
+                                Grid.RestoreLayoutFromXml(tempFile);
                             }
-                            Grid.RestoreLayoutFromXml(tempFile);
-                            File.Delete(tempFile);
+                            finally
+                            {
+                                File.Delete(tempFile);
+                            }
                         }
                     }
                     foreach (TreeListColumn col in Grid.Columns)
@@ -998,6 +1007,7 @@ namespace Solrozo.BaseUI.Component
 
                     if (editor != null)
                     {
+                        if (col.ColumnEdit != null) Grid.RepositoryItems.Remove(col.ColumnEdit);
                         Grid.RepositoryItems.Add(editor);
                         col.ColumnEdit = editor;
                     }
@@ -1163,10 +1173,10 @@ namespace Solrozo.BaseUI.Component
             args.Data = Grid.GetDataRecordByNode(e.Node);
             OnDrawCellInfoRequired(args);
 
-            if (args.Bold && args.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
-            if (args.Bold && !args.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Bold);
-            if (!args.Bold && args.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Italic);
-            if (!args.Bold && !args.Italic) e.Appearance.Font = new Font(e.Appearance.Font, FontStyle.Regular);
+            if (args.Bold && args.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold | FontStyle.Italic);
+            if (args.Bold && !args.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Bold);
+            if (!args.Bold && args.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Italic);
+            if (!args.Bold && !args.Italic) e.Appearance.Font = e.Cache.GetFont(e.Appearance.Font, FontStyle.Regular);
 
             if (!(e.Node == HotTrackNode))
             {
@@ -1197,34 +1207,38 @@ namespace Solrozo.BaseUI.Component
             // Draw borders
             if (args.DrawTopBorder)
             {
-                Pen borderTop = e.Cache.GetPen(args.TopBorderColor, args.TopBorderWidth);
-                borderTop.DashStyle = args.TopBorderDashStyle;
-                borderTop.Color = args.TopBorderColor;
-                e.Graphics.DrawLine(borderTop, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Top);
+                using (Pen borderTop = new Pen(args.TopBorderColor, args.TopBorderWidth))
+                {
+                    borderTop.DashStyle = args.TopBorderDashStyle;
+                    e.Graphics.DrawLine(borderTop, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Top);
+                }
             }
 
             if (args.DrawBottomBorder)
             {
-                Pen borderBottom = e.Cache.GetPen(args.BottomBorderColor, args.BottomBorderWidth);
-                borderBottom.DashStyle = args.BottomBorderDashStyle;
-                borderBottom.Color = args.BottomBorderColor;
-                e.Graphics.DrawLine(borderBottom, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Bottom, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Bottom);
+                using (Pen borderBottom = new Pen(args.BottomBorderColor, args.BottomBorderWidth))
+                {
+                    borderBottom.DashStyle = args.BottomBorderDashStyle;
+                    e.Graphics.DrawLine(borderBottom, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Bottom, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Bottom);
+                }
             }
 
             if (args.DrawLeftBorder)
             {
-                Pen borderLeft = e.Cache.GetPen(args.LeftBorderColor, args.LeftBorderWidth);
-                borderLeft.DashStyle = args.LeftBorderDashStyle;
-                borderLeft.Color = args.LeftBorderColor;
-                e.Graphics.DrawLine(borderLeft, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Bottom);
+                using (Pen borderLeft = new Pen(args.LeftBorderColor, args.LeftBorderWidth))
+                {
+                    borderLeft.DashStyle = args.LeftBorderDashStyle;
+                    e.Graphics.DrawLine(borderLeft, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Left, e.EditViewInfo.ContentRect.Bottom);
+                }
             }
 
             if (args.DrawRightBorder)
             {
-                Pen borderRight = e.Cache.GetPen(args.RightBorderColor, args.RightBorderWidth);
-                borderRight.DashStyle = args.RightBorderDashStyle;
-                borderRight.Color = args.RightBorderColor;
-                e.Graphics.DrawLine(borderRight, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Bottom);
+                using (Pen borderRight = new Pen(args.RightBorderColor, args.RightBorderWidth))
+                {
+                    borderRight.DashStyle = args.RightBorderDashStyle;
+                    e.Graphics.DrawLine(borderRight, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Top, e.EditViewInfo.ContentRect.Right, e.EditViewInfo.ContentRect.Bottom);
+                }
             }
 
             e.Handled = true;
@@ -1417,7 +1431,7 @@ namespace Solrozo.BaseUI.Component
         {
             foreach (TreeListNode node in Grid.GetNodeList())
             {
-                if (!node.Expanded)
+                if (node.HasChildren && !node.Expanded)
                 {
                     return true;
                 }
