@@ -517,7 +517,7 @@ namespace Solrozo.BaseUI.EOMCustomisation
 					}
 				}
 				Random random = new Random();
-				return colours[random.Next(0, colours.Count - 1)];
+				return colours[random.Next(0, colours.Count)];
 			}
 		}
 
