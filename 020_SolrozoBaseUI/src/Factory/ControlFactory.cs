@@ -218,7 +218,7 @@ namespace Solrozo.BaseUI.Factory
             }
 
             BuildEdit(result, "Text", data, propertyName, unitSystemConverter, null, null, DataSourceUpdateMode.OnPropertyChanged, false);
-            panel.AutoSize = true;
+            if (panel != null) panel.AutoSize = true;
             return result;
         }
         #endregion GetLabeledTextBox
@@ -476,7 +476,7 @@ namespace Solrozo.BaseUI.Factory
             result.Dock = DockStyle.Top;
             result.Properties.OnText = onText;
             result.Properties.OffText = offText;
-            result.Size = panel.Size;
+            if (panel != null) result.Size = panel.Size;
             result.EditValueChanged += new EventHandler(ToggleSwitch_EditValueChanged);
             if (panel != null)
             {
@@ -1058,7 +1058,7 @@ namespace Solrozo.BaseUI.Factory
         {
             SeparatorControl result = new SeparatorControl();
             result.Dock = DockStyle.Fill;
-            result.Size = new Size(panel.Size.Width, 24);
+            if (panel != null) result.Size = new Size(panel.Size.Width, 24);
             if (panel != null)
             {
                 panel.Controls.Clear();
@@ -1519,7 +1519,8 @@ namespace Solrozo.BaseUI.Factory
 
             BuildEdit(linkedResult, "EditValue", data, linkedPropertyName, null, validatingMethod, errorProvider, DataSourceUpdateMode.OnPropertyChanged, readOnly);
 
-            GraphicFieldTools.DoLookup(linkedResult.Properties, linkedDataList.First().Value, showLinkedDataListDescription, propertiesSaver);
+            GraphicFieldTools.DoLookup(linkedResult.Properties,
+                linkedDataList.Count > 0 ? linkedDataList.First().Value : new List<KeyValuePair<S, KeyValuePair<string, string>>>(), showLinkedDataListDescription, propertiesSaver);
             if (refreshEvent != null) AddRefreshButton(linkedResult, refreshEvent);
             LookUpEdit linkedResult2 = new LookUpEdit();
             linkedResult2.Name = linkedName2;
@@ -1534,7 +1535,8 @@ namespace Solrozo.BaseUI.Factory
 
             BuildEdit(linkedResult2, "EditValue", data, linkedPropertyName2, null, validatingMethod, errorProvider, DataSourceUpdateMode.OnPropertyChanged, readOnly);
 
-            GraphicFieldTools.DoLookup(linkedResult2.Properties, linkedDataList2.First().Value, showLinkedDataListDescription2, propertiesSaver);
+            GraphicFieldTools.DoLookup(linkedResult2.Properties,
+                linkedDataList2.Count > 0 ? linkedDataList2.First().Value : new List<KeyValuePair<S, KeyValuePair<string, string>>>(), showLinkedDataListDescription2, propertiesSaver);
             if (refreshEvent != null) AddRefreshButton(linkedResult2, refreshEvent);
             LinkedEnumSelectorManager<T, S> manager = new LinkedEnumSelectorManager<T, S>(data, propertyName, linkedPropertyName, linkedPropertyName2,
                 result, linkedResult, linkedResult2, dataList, showDataListDescription, linkedDataList, showLinkedDataListDescription, linkedDataList2, showLinkedDataListDescription2);
@@ -1876,8 +1878,10 @@ namespace Solrozo.BaseUI.Factory
             where S : IComparable
         {
             GraphicFieldTools.DoLookup(linkedEnumSelectorManager.MainLookUpEdit.Properties, dataList, true);
-            GraphicFieldTools.DoLookup(linkedEnumSelectorManager.LinkedLookUpEdit1.Properties, linkedDataList.First().Value, true);
-            GraphicFieldTools.DoLookup(linkedEnumSelectorManager.LinkedLookUpEdit2.Properties, linkedDataList2.First().Value, true);
+            GraphicFieldTools.DoLookup(linkedEnumSelectorManager.LinkedLookUpEdit1.Properties,
+                (linkedDataList.Count > 0 ? linkedDataList.First().Value : new List<KeyValuePair<S, KeyValuePair<string, string>>>()), true);
+            GraphicFieldTools.DoLookup(linkedEnumSelectorManager.LinkedLookUpEdit2.Properties,
+                (linkedDataList2.Count > 0 ? linkedDataList2.First().Value : new List<KeyValuePair<S, KeyValuePair<string, string>>>()), true);
             linkedEnumSelectorManager.Refresh(dataList, linkedDataList, linkedDataList2);
         }
 
@@ -1965,8 +1969,9 @@ namespace Solrozo.BaseUI.Factory
             {
                 if ((data as BindingSource).DataSource != null)
                 {
-                    Type t = (data as BindingSource).DataSource.GetType().GetGenericArguments()[0];
-                    pi = t.GetProperty(propertyName);
+                    Type[] genericArguments = (data as BindingSource).DataSource.GetType().GetGenericArguments();
+                    Type t = genericArguments.Length > 0 ? genericArguments[0] : (data as BindingSource).Current?.GetType();
+                    if (t != null) pi = t.GetProperty(propertyName);
                 }
                 else
                 {
