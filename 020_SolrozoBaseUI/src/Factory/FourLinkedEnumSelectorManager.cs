@@ -167,7 +167,8 @@ namespace Solrozo.BaseUI.Factory
                 try
                 {
                     value1 = (T)LookUpEdit1.EditValue;
-                    DataList2.TryGetValue(value1, out listdata);
+                    if (!DataList2.TryGetValue(value1, out listdata))
+                        listdata = new List<KeyValuePair<S, KeyValuePair<string, string>>>();
                 }
                 catch 
                 {
@@ -206,7 +207,8 @@ namespace Solrozo.BaseUI.Factory
 
                     value1 = (T)LookUpEdit1.EditValue;
                     value2 = (S)LookUpEdit2.EditValue;
-                    DataList3.TryGetValue(new KeyValuePair<T, S>(value1, value2), out listdata);
+                    if (!DataList3.TryGetValue(new KeyValuePair<T, S>(value1, value2), out listdata))
+                        listdata = new List<KeyValuePair<U, KeyValuePair<string, string>>>();
                 }
                 catch
                 {
@@ -245,7 +247,8 @@ namespace Solrozo.BaseUI.Factory
                     value1 = (T)LookUpEdit1.EditValue;
                     value2 = (S)LookUpEdit2.EditValue;
                     value3 = (U)LookUpEdit3.EditValue;
-                    DataList4.TryGetValue(new KeyValuePair<T, KeyValuePair<S, U >>(value1, new KeyValuePair<S, U>(value2, value3)), out listdata);
+                    if (!DataList4.TryGetValue(new KeyValuePair<T, KeyValuePair<S, U >>(value1, new KeyValuePair<S, U>(value2, value3)), out listdata))
+                        listdata = new List<KeyValuePair<V, KeyValuePair<string, string>>>();
                 }
                 catch
                 {
@@ -272,21 +275,21 @@ namespace Solrozo.BaseUI.Factory
         {
             LookUpEdit1.EditValueChanged += LookUpEdit1_EditValueChanged;
             UpdateData2(false);
-            LookUpEdit1.EditValueChanged -= LookUpEdit1_EditValueChanged;
+            LookUpEdit1.VisibleChanged -= LookUpEdit1_VisibleChanged;
         }
 
         private void LookUpEdit2_VisibleChanged(object sender, EventArgs e)
         {
             LookUpEdit2.EditValueChanged += LookUpEdit2_EditValueChanged;
             UpdateData3(false);
-            LookUpEdit2.EditValueChanged -= LookUpEdit2_EditValueChanged;
+            LookUpEdit2.VisibleChanged -= LookUpEdit2_VisibleChanged;
         }
         
         private void LookUpEdit3_VisibleChanged(object sender, EventArgs e)
         {
             LookUpEdit3.EditValueChanged += LookUpEdit3_EditValueChanged;
             UpdateData4(false);
-            LookUpEdit3.EditValueChanged -= LookUpEdit3_EditValueChanged;
+            LookUpEdit3.VisibleChanged -= LookUpEdit3_VisibleChanged;
         }
 
         private void LookUpEdit3_EditValueChanged(object sender, EventArgs e)
