@@ -21,7 +21,7 @@ namespace Solrozo.BaseUI.Factory
 
         public static void DoLookup<T>(this RepositoryItemLookUpEdit lookUpEdit, IEnumerable<KeyValuePair<T, KeyValuePair<string, string>>> dataList, bool showDescription = true, IPropertiesSaver propertiesSaver = null)
         {
-            DoLookup(lookUpEdit, dataList.Select(EnumEntry<T>.FromPair), true, propertiesSaver);
+            DoLookup(lookUpEdit, dataList.Select(EnumEntry<T>.FromPair), showDescription, propertiesSaver);
         }
 
         public static void DoLookup<T>(RepositoryItemLookUpEdit lookUpEdit, IEnumerable<EnumEntry<T>> dataList, bool showDescription = true, IPropertiesSaver propertiesSaver = null)
