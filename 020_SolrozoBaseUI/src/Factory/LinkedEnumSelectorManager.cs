@@ -105,7 +105,7 @@ namespace Solrozo.BaseUI.Factory
                 if (LinkedLookUpEdit1 != null & linkedData  != null) GraphicFieldTools.DoLookup(LinkedLookUpEdit1.Properties, linkedData,  ShowLinkedDataListDescription,  null);
                 if (LinkedLookUpEdit2 != null & linkedData2 != null) GraphicFieldTools.DoLookup(LinkedLookUpEdit2.Properties, linkedData2, ShowLinkedDataListDescription2, null);
 
-                if (LinkedLookUpEdit1 != null & set == true && linkedData.Count() > 0)
+                if (LinkedLookUpEdit1 != null & set == true && linkedData != null && linkedData.Count() > 0)
                 {
                     if (linkedOldValue1 != null && linkedData.Where(s => s.Key.Equals(linkedOldValue1)).Count() > 0)
                         LinkedLookUpEdit1.EditValue = linkedOldValue1;
@@ -113,7 +113,7 @@ namespace Solrozo.BaseUI.Factory
                         LinkedLookUpEdit1.EditValue = linkedData.First().Key;
                 }
 
-                if (LinkedLookUpEdit2 != null & set == true && linkedData2.Count() > 0)
+                if (LinkedLookUpEdit2 != null & set == true && linkedData2 != null && linkedData2.Count() > 0)
                 {
                     if (linkedOldValue2 != null && linkedData2.Where(s => s.Key.Equals(linkedOldValue2)).Count() > 0)
                         LinkedLookUpEdit2.EditValue = linkedOldValue2;
@@ -289,7 +289,8 @@ namespace Solrozo.BaseUI.Factory
                     {
                         data                                            = (T)mainEditValue;
                         linkedData2                                     = (S)linkedEditValue;
-                        SubLinkedDataList.TryGetValue(new KeyValuePair<T,S>(data, linkedData2), out linkedData);
+                        if (SubLinkedDataList.TryGetValue(new KeyValuePair<T,S>(data, linkedData2), out linkedData) == false)
+                            linkedData                                  = new List<KeyValuePair<U, KeyValuePair<string, string>>>();
                         GraphicFieldTools.DoLookup(SubLinkedLookUpEdit.Properties, linkedData, ShowSubLinkedDataListDescription, null);
 
                         if (set == true && linkedData.Count() > 0)
@@ -316,17 +317,17 @@ namespace Solrozo.BaseUI.Factory
 
         private void MainLookUpEdit_VisibleChanged                                      (object sender,EventArgs e)
         {
+            MainLookUpEdit.EditValueChanged                             -= LookUpEdit_EditValueChanged;
             MainLookUpEdit.EditValueChanged                             += LookUpEdit_EditValueChanged;
             Update(false);
-            MainLookUpEdit.EditValueChanged                             -= LookUpEdit_EditValueChanged;
             return;
         }
 
         private void LinkedLookUpEdit_VisibleChanged                                    (object sender,EventArgs e)
         {
+            LinkedLookUpEdit.EditValueChanged                           -= LinkedLookUpEdit_EditValueChanged;
             LinkedLookUpEdit.EditValueChanged                           += LinkedLookUpEdit_EditValueChanged;
             SubUpdate(false);
-            LinkedLookUpEdit.EditValueChanged                           -= LinkedLookUpEdit_EditValueChanged;
             return;
         }
 
