@@ -38,8 +38,10 @@ namespace Solrozo.BaseUI.Import
         /// </summary>
         public virtual DialogResult ShowDialog(IPropertiesSaver propertiesSaver)
         {
-            CsvImporterFormulaForm csvImporterForm = new CsvImporterFormulaForm(this, propertiesSaver);
-            return csvImporterForm.ShowDialog();
+            using (CsvImporterFormulaForm csvImporterForm = new CsvImporterFormulaForm(this, propertiesSaver))
+            {
+                return csvImporterForm.ShowDialog();
+            }
         }
         #endregion
 
