@@ -370,6 +370,7 @@ namespace Solrozo.BaseUI.Import
 					int i = 0;
 					foreach (var value in lineValue.Split(sep))
 					{
+						if (i >= table.Columns.Count) break;
 						row["Field_" + i.ToString()] = value;
 						i++;
 					}
