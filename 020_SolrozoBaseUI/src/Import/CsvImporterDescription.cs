@@ -252,7 +252,10 @@ namespace Solrozo.BaseUI.Import
         /// </summary>
         public override DialogResult ShowDialog(IPropertiesSaver propertiesSaver)
         {
-            return new CsvImporterForm(this, propertiesSaver, _DisplayDecimalSymbol).ShowDialog();
+            using (CsvImporterForm form = new CsvImporterForm(this, propertiesSaver, _DisplayDecimalSymbol))
+            {
+                return form.ShowDialog();
+            }
         }
 
         public CsvConfigurationListRequiredEventHandler ConfigurationListRequiredEventHandler
