@@ -36,8 +36,8 @@ namespace Solrozo.BaseUI.Import
         /// </summary>
         public DialogResult ShowDialog()
         {
-            CsvImporterReplacementForm frm = new CsvImporterReplacementForm(_ReplacementList);
-            return frm.ShowDialog();
+            using (CsvImporterReplacementForm frm = new CsvImporterReplacementForm(_ReplacementList))
+                return frm.ShowDialog();
         }
     }
 
@@ -105,8 +105,8 @@ namespace Solrozo.BaseUI.Import
         {
             // Wraps this category in a one-element list, so the same wizard shows a single tab, or
             // none if there are no items.
-            CsvImporterReplacementForm frm = new CsvImporterReplacementForm(new List<ICsvImporterReplacement>() { this });
-            return frm.ShowDialog();
+            using (CsvImporterReplacementForm frm = new CsvImporterReplacementForm(new List<ICsvImporterReplacement>() { this }))
+                return frm.ShowDialog();
         }
     }
 
