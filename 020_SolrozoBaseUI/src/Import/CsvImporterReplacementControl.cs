@@ -159,8 +159,8 @@ namespace Solrozo.BaseUI.Import
             DevExpress.XtraTab.XtraTabPage page;
             if (this._PageList.TryGetValue(this._CurrentPageIndex, out page))
             {
-                    page.Show();
-                    page.PageEnabled = true;                
+                    page.PageEnabled = true;
+                    TabControl.SelectedTabPage = page;
             }
         }
 
