@@ -125,10 +125,10 @@ namespace Solrozo.BaseUI.MapEditor
                 MapAddress.Latitude = latitude;
                 MapAddress.Longitude = longitude;
                 // With autoCorrect, the found coordinates are looked up again and that result
-                // overwrites all six fields. Without it, the typed text is kept and only the
-                // marker is drawn. Both paths centre and zoom.
+                // overwrites all six fields. Without it, or if that lookup fails, the typed text
+                // is kept. Both paths draw the marker, centre and zoom.
                 if (autoCorrect) CoordinateToMap();
-                else DisplayCoordinate(true);
+                DisplayCoordinate(true);
             }
         }
         /// <summary>
