@@ -38,7 +38,7 @@ namespace Solrozo.BaseUI.Utils
                 char[] columnSplitter = new char[] { '\t' };
 
                 IDataObject dataInClipboard = Clipboard.GetDataObject();
-                string stringInClipboard = (string)dataInClipboard.GetData(DataFormats.Text);
+                string stringInClipboard = (dataInClipboard?.GetData(DataFormats.Text) as string) ?? "";
 
                 _ValuesInClipboard = new Dictionary<int, IDictionary<int, string>>();
 
@@ -68,7 +68,8 @@ namespace Solrozo.BaseUI.Utils
                 iRow = iRow % RowsNb;
                 iCol = iCol % ColumnsNb;
 
-                return _ValuesInClipboard[iRow][iCol];
+                string value;
+                return _ValuesInClipboard[iRow].TryGetValue(iCol, out value) ? value : "";
             }
 
             public int RowsNb
@@ -310,6 +311,9 @@ namespace Solrozo.BaseUI.Utils
                     if (iCol != -1)
                     {
                         ClipboardReader reader = new ClipboardReader();
+
+                        if (reader.RowsNb == 0)
+                            return false;
 
                         // A selection smaller than the clipboard block in either direction needs
                         // the user's consent. Any answer but Yes returns false with no error
