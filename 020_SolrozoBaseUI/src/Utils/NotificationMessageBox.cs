@@ -1,7 +1,7 @@
 /*
  * Shows a desktop toast notification with the given identifier, header and body text, using the
  * application bitmap as its image. The shortcut helper is called first. Each call then builds a
- * new toast and a new manager, and the manager is told not to create its own shortcut. Any
+ * new toast; one manager is created on first use and reused, and is told not to create its own shortcut. Any
  * exception from these steps is discarded, so a failed notification never reaches the caller.
  */
 using System;
@@ -16,6 +16,7 @@ namespace Solrozo.BaseUI.Utils
 {
     public static class NotificationMessageBox
     {
+        private static ToastNotificationsManager toastNotificationsManager;
         public static void Display(string notificationID, string header, string body)
         {
             try
@@ -31,10 +32,14 @@ namespace Solrozo.BaseUI.Utils
                 toastNotification.Template = ToastNotificationTemplate.ImageAndText02;
                 toastNotification.Image = EOMCustomisation.EOMCustomisation.GetApplicationBitmap();
 
-                ToastNotificationsManager toastNotificationsManager = new ToastNotificationsManager();
-                toastNotificationsManager.ApplicationName = "SolrozoCAM";
-                toastNotificationsManager.ApplicationId = "SolrozoCAM";
-                toastNotificationsManager.CreateApplicationShortcut = DefaultBoolean.False;
+                if (toastNotificationsManager == null)
+                {
+                    ToastNotificationsManager manager = new ToastNotificationsManager();
+                    manager.ApplicationName = "SolrozoCAM";
+                    manager.ApplicationId = "SolrozoCAM";
+                    manager.CreateApplicationShortcut = DefaultBoolean.False;
+                    toastNotificationsManager = manager;
+                }
                 toastNotificationsManager.ShowNotification(toastNotification);
             }
             catch { }
