@@ -86,7 +86,8 @@ namespace Solrozo.BaseUI.Utils
 
         public static void ExportPrnxToPdf(string prnxFile, string pdfFile, bool usePdfPrinter)
         {
-            PrintingSystemBase printingSystemBase = new PrintingSystemBase();
+            using (PrintingSystemBase printingSystemBase = new PrintingSystemBase())
+            {
             printingSystemBase.LoadDocument(prnxFile);
             if (usePdfPrinter)
             {
@@ -107,6 +108,7 @@ namespace Solrozo.BaseUI.Utils
                 pdfExportOptions.ConvertImagesToJpeg = false;
                 pdfExportOptions.ImageQuality = PdfJpegImageQuality.Highest;
                 printingSystemBase.ExportToPdf(pdfFile, pdfExportOptions);
+            }
             }
         }
     }
