@@ -8,6 +8,7 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Solrozo.BaseUI.EOMCustomisation;
 using Solrozo.NetKernel.DllManager;
@@ -290,10 +291,18 @@ namespace Solrozo.BaseUI.Utils
         private void Execute(ProgressWorkerAction<TParameter> work, TParameter parameter)
         {
             BackgroundWorker worker = new BackgroundWorker();
+            Exception workError = null;
             worker.DoWork += (sender, e)=>
             {
                 ProgressWorkerMessage progressWorkerMessage = new ProgressWorkerMessage(this);
-                 work(parameter, progressWorkerMessage);
+                try
+                {
+                    work(parameter, progressWorkerMessage);
+                }
+                catch (Exception ex)
+                {
+                    workError = ex;
+                }
             };
             if (ProgressBar)
             {
@@ -329,6 +338,8 @@ namespace Solrozo.BaseUI.Utils
                     Application.DoEvents();
                 }
             }
+            if (workError != null)
+                ExceptionDispatchInfo.Capture(workError).Throw();
         }
 
         private void SetDisplayedMessage(string message)
