@@ -94,6 +94,7 @@ namespace Solrozo.BaseUI.Utils
                         // Size-only loading always centres the form on the screen that holds it;
                         // with a screen at left 0 and width 1920 and a form 800 wide, X becomes 0
                         // + 960 - 400 = 560.
+                        form.StartPosition = FormStartPosition.Manual;
                         form.Location = new Point(screen.Bounds.Left + (screen.Bounds.Width / 2) - (form.Width / 2), screen.Bounds.Top + (screen.Bounds.Height / 2) - (form.Height / 2));
                     }
                 }
