@@ -52,6 +52,37 @@ public class EditorTests
     }
 
     [Fact]
+    public void MultiDimensionalParameterEditorShowsALineDimensionAndPagesThroughAPageDimension()
+    {
+        Dim a = new Dim("a"), b = new Dim("b"), x = new Dim("x"), y = new Dim("y"), all = new Dim("all") { AllValues = true };
+        var parameter = new TableParameter(GridEditorTests.UnitSystem("METRIC"));
+        parameter.Values[Tuple.Create(b, y)] = 4.5;
+        var lines = new TableEditor();
+        lines.Init("Row", false, null, new[] { a, b }, "Column", false, null, new[] { x, y }, null, false, null, null, null, false, null, null,
+            new[] { parameter }, GraphicDimensionType.Line, GraphicDimensionType.ComboBox, GraphicDimensionType.Page, null, all, null, null);
+        using (Ui.Host(lines))
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DevExpress.XtraGrid.GridControl>(lines).MainView;
+            Assert.True(view.Columns["CaptionD2"].Visible);
+        }
+
+        var pages = new TableEditor();
+        pages.Init("Row", false, null, new[] { a, b }, "Column", false, null, new[] { x, y }, null, false, null, null, null, false, null, null,
+            new[] { parameter }, GraphicDimensionType.Page, GraphicDimensionType.ComboBox, GraphicDimensionType.Page, null, all, null, null);
+        using (Ui.Host(pages))
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DevExpress.XtraGrid.GridControl>(pages).MainView;
+            var tabs = Ui.Find<DevExpress.XtraTab.XtraTabControl>(pages);
+            Assert.NotNull(tabs);
+            tabs.SelectedTabPageIndex = 1;
+            Assert.Equal(2, view.DataRowCount);
+            int handle = Enumerable.Range(0, 2).Select(view.GetVisibleRowHandle).First(h => view.GetRowCellValue(h, "D1") == b);
+            Assert.Same(y, view.GetRowCellValue(handle, "D2"));
+            Assert.Equal(4.5, view.GetRowCellValue(handle, "P"));
+        }
+    }
+
+    [Fact]
     public void FieldDescriptionEditorAddsAndDeletesFields()
     {
         var unitSystem = GridEditorTests.UnitSystem("METRIC");

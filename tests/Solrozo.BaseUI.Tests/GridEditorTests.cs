@@ -153,6 +153,25 @@ public class GridEditorTests
         Assert.Equal("c", cuts[1].Name);
         Assert.Equal(76.2, cuts[1].Length, 6);
     }
+
+    [Fact]
+    public void GridListEditorBoundToTheCallersBindingSourceSelectsAndDeletesRows()
+    {
+        var parts = Parts();
+        var editor = new GridListEditor();
+        editor.AddItem += (s, e) => { };
+        using (var source = new BindingSource { DataSource = parts })
+        {
+            editor.SetBindingSource<Part>(source, UnitSystem("METRIC"));
+            using (Ui.Host(editor))
+            {
+                editor.SelectItem(parts[1]);
+                Assert.Equal(new[] { parts[1] }, editor.GetSelectedItemList<Part>().ToArray());
+                UiActions.Click(editor, "Supprimer");
+                Assert.Equal(new[] { "a", "c" }, parts.Select(p => p.Name).ToArray());
+            }
+        }
+    }
 }
 
 public class CustomFieldTests
@@ -172,6 +191,16 @@ public class CustomFieldTests
         var view = (DevExpress.XtraGrid.Views.Grid.GridView)editor.ImplementComponent.MainView;
         view.SetRowCellValue(0, view.Columns["Double0"], 25.4);
         Assert.Equal(25.4, host.Value);
+    }
+
+    [Fact]
+    public void GridWithAutoColumnWidthWorksWithoutCustomFields()
+    {
+        var editor = new GridListEditor { ColumnAutoWidth = true };
+        new GridListEditorCustomFieldEventSetter<GridListEditorCustomizableFieldObject>(editor, null, true);
+        editor.SetDataSource(GridEditorTests.Parts(), GridEditorTests.UnitSystem("METRIC"));
+        Assert.True(editor.ColumnAutoWidth);
+        Assert.Equal("Length (mm)", editor.GetColumn("Length").Caption);
     }
 }
 
@@ -205,6 +234,23 @@ public class CardAndLayoutEditorTests
             Assert.Equal("Length (mm)", view.Columns["Length"].Caption);
             Assert.IsType<RepositoryItemCheckEdit>(view.Columns["Use"].ColumnEdit);
             Assert.Equal(1, lookups);
+        }
+    }
+
+    [Fact]
+    public void AnErrorMessageShowsWithoutAnyButton()
+    {
+        foreach (Control editor in new Control[] { new GridListEditor(), new GridCardEditor(), new GridLayoutEditor() })
+        {
+            if (editor is GridListEditor list) { list.ShowErrorMessage = true; list.SetDataSource(GridEditorTests.Parts(), null); list.SetErrorMessage("Name missing"); }
+            else if (editor is GridCardEditor card) { card.ShowErrorMessage = true; card.SetDataSource(GridEditorTests.Parts(), null); card.SetErrorMessage("Name missing"); }
+            else { var layout = (GridLayoutEditor)editor; layout.ShowErrorMessage = true; layout.SetDataSource(GridEditorTests.Parts(), null); layout.SetErrorMessage("Name missing"); }
+            using (Ui.Host(editor))
+            {
+                var message = UiActions.All<Control>(editor).First(c => c.Text == "Name missing");
+                Assert.True(message.Visible, editor.GetType().Name);
+                Assert.True(message.Parent.Parent.Height > 0, editor.GetType().Name);
+            }
         }
     }
 }

@@ -23,6 +23,14 @@ public class Node
     public string Name { get; set; }
 }
 
+public class IntNode
+{
+    public int Id { get; set; }
+    public int ParentId { get; set; }
+    [GridEditor(null, "Test", "1", "Name", null)]
+    public string Name { get; set; }
+}
+
 public class ToolTests
 {
     [Fact]
@@ -49,6 +57,40 @@ public class ToolTests
             tree.SetNodeConfiguration(state);
             Assert.True(tree.IsExpanded(1));
             Assert.True(tree.IsCollapsed(2));
+        }
+    }
+
+    [Fact]
+    public void TreeListEditorRestoresIntKeySelectionAndKeepsTheTreeCollapsedWhenTheFindTextIsCleared()
+    {
+        var nodes = new BindingList<IntNode>
+        {
+            new IntNode { Id = 1, ParentId = 0, Name = "Machine" },
+            new IntNode { Id = 2, ParentId = 1, Name = "Head" },
+            new IntNode { Id = 3, ParentId = 2, Name = "Tool" },
+            new IntNode { Id = 4, ParentId = 0, Name = "Table" },
+        };
+        var tree = new TreeListEditor { MultiSelect = true };
+        using (Ui.Host(tree))
+        {
+            tree.SetDataSource(nodes, "Id", "ParentId", null);
+            tree.ExpandAll();
+            Assert.True(tree.AllNodesExpanded());
+
+            var list = tree.ImplementComponent;
+            list.SetFocusedNode(list.FindNodeByKeyID(1));
+            list.SelectNode(list.FindNodeByKeyID(3));
+            tree.SaveNodeConfiguration();
+            list.ClearSelection();
+            tree.RestoreNodeConfiguration();
+            Assert.Contains(nodes[2], tree.GetSelectedItemList<IntNode>());
+
+            tree.ShowFindPanel();
+            var find = UiActions.All<TextBox>(list).First();
+            find.Text = "Tool";
+            tree.CollapseAll();
+            find.Text = "";
+            Assert.True(tree.AllNodesCollapsed());
         }
     }
 
@@ -121,6 +163,34 @@ public class ToolTests
             list.Add("Tool missing");
             AlertViewer.Viewer.ShowAlert("Import", "2 parts imported", DateTime.Now, list);
             Assert.True(errors);
+        }
+    }
+
+    [Fact]
+    public void AlertViewerRunsTheClickHandlerOfTheClickedAlert()
+    {
+        using (var owner = Ui.Host(new Panel()))
+        {
+            AlertViewer.Init(owner);
+            string clicked = null;
+            var first = new AlertNotificationData();
+            first.OnClick += (s, e) => clicked = "first";
+            var second = new AlertNotificationData();
+            second.OnClick += (s, e) => clicked = "second";
+            AlertViewer.Viewer.ShowAlert("First", "first alert", first);
+            AlertViewer.Viewer.ShowAlert("Second", "second alert", second);
+            var alerts = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().ToList();
+            try
+            {
+                var form = alerts.Single(f => f.Info.Caption.StartsWith("First"));
+                var text = UiActions.All<Label>(form).First(l => l.Text == form.Info.Text);
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(text, new object[] { EventArgs.Empty });
+                Assert.Equal("first", clicked);
+            }
+            finally
+            {
+                foreach (var alert in alerts) if (!alert.IsDisposed) alert.Close();
+            }
         }
     }
 
