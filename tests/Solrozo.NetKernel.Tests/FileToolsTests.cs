@@ -89,6 +89,27 @@ namespace Solrozo.NetKernel.Tests
         }
 
         [Fact]
+        public void DirectoryAddedToAnArchiveKeepsItsName()
+        {
+            string root = Path.Combine(_Folder, "data");
+            Directory.CreateDirectory(Path.Combine(root, "Robots"));
+            File.WriteAllText(Path.Combine(root, "Customer.xml"), "<x/>");
+            File.WriteAllText(Path.Combine(root, "Robots", "arm.act"), "arm");
+            string zip = Path.Combine(_Folder, "library.rcl");
+            Assert.True(ZipHelper.ZipDirectory64(Path.Combine(_Folder, "data"), zip, "", null));
+
+            string added = Path.Combine(_Folder, "added");
+            Directory.CreateDirectory(Path.Combine(added, "Tools"));
+            File.WriteAllText(Path.Combine(added, "Tools", "drill.act"), "drill");
+            Assert.True(ZipHelper.AddEntryList(zip, null, new[] { Path.Combine(added, "Tools") }, added));
+
+            string target = Path.Combine(_Folder, "unzipped");
+            Assert.True(ZipHelper.Extract(zip, target));
+            Assert.Equal("drill", File.ReadAllText(Path.Combine(target, "Tools", "drill.act")));
+            Assert.Equal("arm", File.ReadAllText(Path.Combine(target, "Robots", "arm.act")));
+        }
+
+        [Fact]
         public void TypedXmlAttributesAreWrittenAndReadBack()
         {
             var doc = new XmlDocument();
@@ -111,6 +132,18 @@ namespace Solrozo.NetKernel.Tests
             Assert.Equal(new[] { "a", "b" }, (string[])SaveTools.DeserializeAttribute(node, "Tags"));
             Assert.Equal(4, SaveTools.GetIntAttribute(node, "Missing", 4));
             Assert.Equal(3, SaveTools.GetIntAttribute(node, "Length", 3));
+        }
+
+        [Fact]
+        public void UnknownEnumNameFallsBackToTheDefault()
+        {
+            var doc = new XmlDocument();
+            XmlNode node = doc.AppendChild(doc.CreateElement("Part"));
+            SaveTools.SetAttributeIfNotNull(doc, node, "Kind", "Triangle");
+            SaveTools.SetAttributeIfNotNull(doc, node, "Access", "readwrite");
+
+            Assert.Equal(DayOfWeek.Monday, SaveTools.GetEnumProperty(node, "Kind", DayOfWeek.Monday));
+            Assert.Equal(FileAccess.ReadWrite, SaveTools.GetEnumProperty(node, "Access", FileAccess.Read));
         }
 
         [Fact]

@@ -39,6 +39,13 @@ namespace Solrozo.NetKernel.Tests
         }
 
         [Fact]
+        public void BackslashUThatIsNoEscapeIsKeptAndLaterKeysStillLoad()
+        {
+            Assert.Equal(@"C:\users\ana\Documents", Translate.Format("NetKernelPaths", "Folder", "x"));
+            Assert.Equal("Apr\u00e8s 2", Translate.Format("NetKernelPaths", "After", "After {0}", 2));
+        }
+
+        [Fact]
         public void LoggerWritesIntoTheDataFolder()
         {
             var logger = Logger.Create("NetKernelTests.log", 2, false);

@@ -72,5 +72,15 @@ namespace Solrozo.NetKernel.Tests
             metric.Init("NO_SUCH_SYSTEM");
             Assert.Equal(254, metric.GetConverter("LENGTH").Convert(254), 9);
         }
+
+        [Fact]
+        public void HostConvertersCanSwitchToAnotherUnitSystem()
+        {
+            var converters = new Converters();
+            converters.Init("IMPERIAL");
+            converters.Init("METRIC");
+
+            Assert.Equal(254, converters.GetConverter("LENGTH").Convert(254), 9);
+        }
     }
 }
