@@ -93,5 +93,77 @@ namespace Solrozo.Sample
             Assert.Contains("Hidden()", notPublic);
             Assert.DoesNotContain("Weight(", notPublic);
         }
+
+        [Fact]
+        public void CallsFromAClassDerivedFromOverloadedSolrozoMethodsAreScanned()
+        {
+            Directory.CreateDirectory(_Folder);
+            string dll = Path.Combine(_Folder, "Solrozo.Overload.dll");
+            DynamicCodeHelper.CompileSource("namespace Solrozo.Overload { public class Part { public double Weight(double l) { return l; } public double Weight(int l) { return l; } } public class Tool { public void Run() { } } }", dll, null, false, null, out _);
+            DynamicCodeHelper.CompileSource("namespace Solrozo.OverloadClient { public class Derived : Solrozo.Overload.Part { public double Use() { new Solrozo.Overload.Tool().Run(); return Weight(1.0); } } }",
+                                            Path.Combine(_Folder, "Solrozo.OverloadClient.dll"), new[] { System.Reflection.Assembly.LoadFrom(dll) }, false, null, out string error);
+            Assert.Null(error);
+
+            IResult called = ApiReader.InNewDomain("overload").GetCalledFunctionList(Path.Combine(_Folder, "Solrozo.OverloadClient.dll"));
+            string calledFile = Path.Combine(_Folder, "called.txt");
+            called.Dump(calledFile);
+            Assert.Contains("Run()", File.ReadAllText(calledFile));
+            Assert.DoesNotContain("Weight(", File.ReadAllText(calledFile));
+        }
+
+        [Fact]
+        public void ApiListAlsoReadsTheBinX64FolderBesideBin()
+        {
+            Directory.CreateDirectory(_Folder);
+            // Lower case throughout: the 64-bit path is built from the lower-cased path.
+            string root = Path.Combine(Path.GetTempPath(), "cabinet_" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                Directory.CreateDirectory(Path.Combine(root, "bin"));
+                Directory.CreateDirectory(Path.Combine(root, "bin_x64"));
+                DynamicCodeHelper.CompileSource("namespace Solrozo.Bin32 { public class Part { [Solrozo.NetKernel.DllManager.API] public void Cut() { } } }", Path.Combine(root, "bin", "Solrozo.Bin32.dll"), null, false, null, out _);
+                DynamicCodeHelper.CompileSource("namespace Solrozo.Bin64 { public class Part { [Solrozo.NetKernel.DllManager.API] public void Bend() { } } }", Path.Combine(root, "bin_x64", "Solrozo.Bin64.dll"), null, false, null, out _);
+
+                IResult api = ApiReader.InNewDomain("bins").GetAPIList(Path.Combine(root, "bin"), true);
+                string list = Path.Combine(root, "api.txt");
+                api.Dump(list);
+                Assert.Contains("Cut()", File.ReadAllText(list));
+                Assert.Contains("Bend()", File.ReadAllText(list));
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void ApiListWritesTypeAndGenericMethodSignaturesInFull()
+        {
+            Directory.CreateDirectory(_Folder);
+            string dll = Path.Combine(_Folder, "Solrozo.Signature.dll");
+            DynamicCodeHelper.CompileSource(@"using Solrozo.NetKernel.DllManager;
+namespace Solrozo.Signature
+{
+    public class Store
+    {
+        [API] public void Fill(ref System.Collections.Generic.List<int> items) { }
+        [API] public System.Text.StringBuilder Text(System.UInt32 count) { return null; }
+        [API] public void Clear() { }
+        [API] public void Clear<TItem>() { }
+        [API] public void Put<TKey, TValue>(TKey key, TValue value) { }
+    }
+}", dll, null, false, null, out string error);
+            Assert.Null(error);
+
+            IResult api = ApiReader.InNewDomain("signature").GetAPIList(dll, true);
+            string list = Path.Combine(_Folder, "api.txt");
+            api.Dump(list);
+            string[] lines = File.ReadAllLines(list).Select(l => l.Trim()).ToArray();
+            Assert.Contains("void Fill(ref List<int> items);", lines);
+            Assert.Contains("StringBuilder Text(UInt32 count);", lines);
+            Assert.Contains("void Clear();", lines);
+            Assert.Contains("void Clear<TItem>();", lines);
+            Assert.Contains("void Put<TKey,TValue>(TKey key, TValue value);", lines);
+        }
     }
 }

@@ -45,6 +45,17 @@ namespace Solrozo.NetKernel.Tests
         }
 
         [Fact]
+        public void FirstFormulaClassOfTheSourceIsTaken()
+        {
+            string source = "public class First : System.Collections.IComparer { public int Compare(object a, object b) { return 1; } } " +
+                            "public class Second : System.Collections.IComparer { public int Compare(object a, object b) { return -1; } }";
+
+            Type type = DynamicCodeHelper.GetFormulaType<IComparer>(null, "twoFormulas", null, source, false, false);
+
+            Assert.Equal("First", type.Name);
+        }
+
+        [Fact]
         public void SourceCompiledAgainstTheCallersAssembly()
         {
             string source = "public class Steel : Solrozo.NetKernel.Tests.IPriceFormula { public double Price(double weight) { return 2.5 * weight; } }";

@@ -166,5 +166,21 @@ namespace Solrozo.NetKernel.Tests
             Assert.Equal(0.25, loadedForm.GetPropertyValueAsDouble("Ratio", 0));
             Assert.Equal(5, loadedForm.GetPropertyValueAsInteger("Height", 5));
         }
+
+        [Fact]
+        public void SavedUiPropertiesLoadOverPropertiesAlreadyThere()
+        {
+            var saver = new PropertiesSaver();
+            saver.AddObjectProperty("MainForm").SetProperty("Width", 1024);
+            string file = Path.Combine(_Folder, "ui.xml");
+            saver.Save(file);
+
+            IPropertiesSaver loaded = new PropertiesSaver();
+            loaded.AddObjectProperty("MainForm").SetProperty("Width", 640);
+            loaded.Load(file);
+            loaded.Load(file);
+
+            Assert.Equal(1024, loaded.AddObjectProperty("MainForm").GetPropertyValueAsInteger("Width", 0));
+        }
     }
 }

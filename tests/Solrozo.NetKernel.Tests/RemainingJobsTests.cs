@@ -44,6 +44,36 @@ namespace Solrozo.NetKernel.Tests
         }
 
         [Fact]
+        public void PipeServerGivesAFailedMessageOnceAndKeepsListening()
+        {
+            string name = "NetKernelTests_" + Guid.NewGuid().ToString("N");
+            var server = new PipeServer(name, 1000);
+            var client = new PipeClient(name, 1000);
+            var received = new List<string>();
+            var first = new ManualResetEvent(false);
+            var second = new ManualResetEvent(false);
+            server.OnReceivedMessage += message =>
+            {
+                lock (received) received.Add(message);
+                if (message == "second")
+                    second.Set();
+                else
+                {
+                    first.Set();
+                    throw new InvalidOperationException("handler failed");
+                }
+            };
+
+            client.SendMessage("first");
+            Assert.True(first.WaitOne(10000));
+            Thread.Sleep(500);
+            client.SendMessage("second");
+
+            Assert.True(second.WaitOne(10000));
+            lock (received) Assert.Equal(new[] { "first", "second" }, received);
+        }
+
+        [Fact]
         public void SameUserPassesAndAnotherUserIsAskedThenChecked()
         {
             string current = string.IsNullOrEmpty(Environment.UserDomainName) ? Environment.UserName : Environment.UserDomainName + "\\" + Environment.UserName;
