@@ -130,4 +130,21 @@ public class DstvTubeLauncherTests
         Assert.Equal(Path.Combine(_Root + "Basic/", "DstvTube", "dstv_tube.cfg"), paths[0]);
         Assert.Single((IList<KeyValuePair<string, string>>)paths[1]);
     }
+
+    [Fact]
+    public void AFileInAFolderNamedNcIsRefusedByItsOwnExtension()
+    {
+        SetFiles(_Root + "a.nc", _Root + "parts.nc/part.dxf");
+        bool accepted = true;
+        WithDialog(form => form.Close(), () => accepted = (bool)Call("VerifyFilesExtension"));
+        Assert.False(accepted);
+    }
+
+    [Fact]
+    public void WithoutTheTubesFolderTheOutputFolderIsNotEmpty()
+    {
+        Environment.SetEnvironmentVariable("APH_KEY_TUBES", _Root + "NoTubes/");
+        using (var form = new DstvTubeParametersForm(new[] { new KeyValuePair<string, string>("", "None") }))
+            Assert.NotEqual("", form.DstvTubeParameters.OutputFolder);
+    }
 }

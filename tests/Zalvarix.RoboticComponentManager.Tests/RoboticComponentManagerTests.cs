@@ -381,4 +381,31 @@ public class RoboticComponentManagerTests
         Assert.Equal(new[] { "Pince", "Torche MIG" }, merged.ToolList.Select(t => t.Name).OrderBy(n => n));
         Assert.True(merged.RobotModelList.Single().BuiltIn);
     }
+
+    [Fact]
+    public void BuiltInExportLeavesOutTheCustomerComponentsOfBrandsNotChosen()
+    {
+        string source = Ui.NewFolder();
+        string act = Path.Combine(source, "torch.act");
+        File.WriteAllText(act, "ACTION");
+        IRoboticComponentManager manager = BuiltInLibrary(source);
+        IRobotMark fanuc = manager.RoboticComponentLibrary.RobotMarkList.Add("FANUC", false, null);
+        Assert.True(manager.AddTool("", "Pince", fanuc.Key, ToolType.Clamp, 0, 120, null, act));
+        string chosen = manager.CurrentRoboticComponent.Key;
+        Assert.True(manager.AddTool("", "Torche perso", "ABB", ToolType.TIG, 0, 300, null, act)); // a customer tool of the built-in brand
+        string other = manager.CurrentRoboticComponent.Key;
+        manager.Save();
+        manager.Init(true, source);
+        string exported = Path.Combine(Ui.NewFolder(), "builtin.rcl");
+        Ui.OnDialogs(form => { Click(form, "Exporter les composants builtIn"); Click(form, "Quitter"); },
+                     brands => Ui.Named<SimpleButton>(brands, "BtnOk").PerformClick(), // FANUC is chosen
+                     dialog => Ui.ChooseFile(dialog, exported));
+        Assert.True(Ui.Shown(manager.ShowImporter));
+
+        using (var zip = Ionic.Zip.ZipFile.Read(exported))
+        {
+            Assert.Contains(zip.EntryFileNames, n => n.Contains(chosen));
+            Assert.DoesNotContain(zip.EntryFileNames, n => n.Contains(other));
+        }
+    }
 }
