@@ -81,6 +81,20 @@ public class DataManagerTests : IDisposable
     }
 
     [Fact]
+    public void KeysWithoutTableAndACorruptSaveFileLeaveTheTablesEmpty()
+    {
+        File.WriteAllText(Path.Combine(_Root, "Bin", "TubeBendTables.xml"), "not a table file");
+        DataManager dataManager = Start();
+        Assert.Empty(dataManager.GetBendMachines());
+
+        IBendTableKey key = dataManager.GetKey("BM1", dataManager.GetMaterialList().First(), Instance(dataManager, "STD_ROUND_TUBE", "RD 40x2"));
+        dataManager.SetBendFactor(key, 90, 40, 0.45);
+        dataManager.SetBendFactor(key, 90, 40, 0.42, 0.33);
+        dataManager.DeleteEntry(key, new BendSimpleEntry(90, 40, 0.4));
+        Assert.Empty(dataManager.GetEntryTable(key));
+    }
+
+    [Fact]
     public void FactorBetweenEntriesIsTheInverseSquaredDistanceMean()
     {
         var table = new BendTable();

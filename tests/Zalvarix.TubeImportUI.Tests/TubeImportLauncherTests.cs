@@ -142,6 +142,36 @@ public class TubeImportLauncherTests : IDisposable
     }
 
     [Fact]
+    public void CatiaAndUpperCaseAtdFilesAreImportedTwiceWithAQuotedMarkingText()
+    {
+        CommandLine("frame.CATPart", "RAIL.ATD");
+        OnDialogs(form =>
+        {
+            if (form is TubeImportParametersForm parameters)
+            {
+                parameters.TubeImportParameters.UseAutoMarking = true;
+                parameters.AutoMarkingParameters.MarkingMethod = AutoMarkingMethod.CUSTOM_TEXT;
+                parameters.AutoMarkingParameters.TextContent = "Lot \"A\"";
+                form.AcceptButton.PerformClick();
+            }
+            else if (!(form is TubeImportProgressBar))
+                form.DialogResult = DialogResult.Yes;   // recompute the ATD tasks
+        });
+
+        var launcher = new TubeImportLauncher();
+        Assert.True(launcher.StartTubeImport());
+        Assert.True(launcher.StartTubeImport());
+        Check();
+
+        Assert.Contains(".TextContent = \"Lot \"\"A\"\"\"", Script());
+        string output = Path.Combine(_Root, "TUBES");
+        Assert.True(File.Exists(Path.Combine(output, "frame.tube.xml")));
+        XElement tube = XElement.Load(Path.Combine(output, "RAIL.tube.xml"));
+        Assert.Equal("True", (string)tube.Attribute("RecomputeATDTasks"));
+        Assert.Equal("Lot \"A\"", (string)tube.Element("Marking").Attribute("TextContent"));
+    }
+
+    [Fact]
     public void ImportStopsWithoutFilesOnAnUnsupportedFileAndOnCancel()
     {
         OnDialogs(form => form.DialogResult = form is TubeImportParametersForm ? DialogResult.Cancel : DialogResult.OK);

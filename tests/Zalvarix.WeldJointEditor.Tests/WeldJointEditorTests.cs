@@ -213,6 +213,20 @@ public class WeldJointEditorTests
     }
 
     [Fact]
+    public void ReferenceOrientationWithoutSectionLeavesThePassesUnturned()
+    {
+        var editor = EditorWithTJoint();
+        IWeldPass weldPass = editor.JointModel.WeldPassList.Single();
+        editor.JointModel.JointReferenceType = JointReferenceType.Bisectrix;
+        Assert.Equal(40.0, weldPass.RotationAngle);
+
+        editor.JointModel.SectionGeometry = null; // no section chosen
+        editor.JointModel.JointReferenceType = JointReferenceType.RightFace;
+        Assert.Equal(0.0, weldPass.RotationAngle);
+        Assert.Equal(3.0, weldPass.Y, 6);
+    }
+
+    [Fact]
     public void GenerateEmfDrawsTheJointInTheFile()
     {
         string file = TempFile(".emf");

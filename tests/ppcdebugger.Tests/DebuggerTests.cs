@@ -92,6 +92,20 @@ public class DebuggerTests
     }
 
     [Fact]
+    public void FileWithABreakPointChangedOnDisk_IsReloadedWithItsBreakPoint()
+    {
+        using (var d = new Debugger())
+        {
+            d.OpenProject("/Breakpoint", d["cut.z01"], "", "10");
+            File.AppendAllText(d["cut.z01"], "' more\n");
+            File.SetLastWriteTime(d["cut.z01"], System.DateTime.Now.AddMinutes(1));
+            d.Call(d.Form, "MainForm_Activated", d.Form, System.EventArgs.Empty);
+            Assert.EndsWith("' more\n", Debugger.TextOf(d.Editor("cut.z01")).Text);
+            Assert.Equal(new[] { 10 }, d.Form.BreakPointEditor.GetBreakPointList());
+        }
+    }
+
+    [Fact]
     public void Compile_StopsOnTheFirstInstructionAndFillsThePanels()
     {
         using (var d = new Debugger())
@@ -204,6 +218,19 @@ public class DebuggerTests
             d.Click("barButtonCompile");
             d.Click("barButtonContinue");
             Assert.Equal(11, d.Editor("tools.inc").CurrentLineCode);
+        }
+    }
+
+    [Fact]
+    public void BreakPointMovedByALineInsertedAbove_IsRemovedByAClickOnItsLine()
+    {
+        using (var d = new Debugger())
+        {
+            d.OpenProject("/Breakpoint", d["cut.z01"], "", "10");
+            Debugger.Type(d.Editor("cut.z01"), "'\n");
+            Assert.Equal(new[] { 11 }, d.Form.BreakPointEditor.GetBreakPointList());
+            d.Call(d.Editor("cut.z01"), "BreakPointClick", Debugger.Select(d.Editor("cut.z01"), 11));
+            Assert.Empty(d.Form.BreakPointEditor.GetBreakPointList());
         }
     }
 
