@@ -86,4 +86,49 @@ public class CsvImportTests
         Assert.Equal("Skip header", saved.Name);
         Assert.Equal(2, saved.Description.BeginLine);
     }
+
+    [Fact]
+    public void CsvImporterPreviewsLinesWithMoreFieldsThanTheFirstLine()
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllLines(file, new[] { "name;shape", "A;Round;120" });
+        try
+        {
+            var importer = new CsvImporter(true, file);
+            importer.AddField(new CsvImporterField("name", "Name") { ColumnIndex = 0 });
+            object preview = null;
+            Assert.Null(UiActions.Answer(() => importer.Import(row => ""), form =>
+            {
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)Ui.Find<DevExpress.XtraGrid.GridControl>(form).MainView;
+                preview = view.GetRowCellValue(1, "Field_1");
+                UiActions.Click(form, "Annuler");
+            }));
+            Assert.Equal("Round", preview);
+        }
+        finally
+        {
+            File.Delete(file);
+        }
+    }
+
+    [Fact]
+    public void ReplacementWizardMovesToTheNextCategoryPage()
+    {
+        var list = new CsvImporterReplacementList();
+        foreach (var key in new[] { "shape", "grade" })
+        {
+            var replacement = new CsvImporterReplacement(key, key);
+            replacement.AddAllowedValue("known");
+            replacement.AddItemToReplace(new CsvImporterItemReplacement { UnknownValue = "unknown" });
+            list.AddReplacement(replacement);
+        }
+        string selected = null;
+        UiActions.Answer(list.ShowDialog, form =>
+        {
+            UiActions.Click(form, "Next");
+            selected = Ui.Find<DevExpress.XtraTab.XtraTabControl>(form).SelectedTabPage.Text;
+            UiActions.Click(form, "Annuler");
+        });
+        Assert.Equal("grade", selected);
+    }
 }

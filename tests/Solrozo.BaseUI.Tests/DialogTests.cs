@@ -37,6 +37,14 @@ public class DialogTests
     }
 
     [Fact]
+    public void ProgressWorkerPassesOnTheErrorOfTheWork()
+    {
+        var error = Assert.Throws<System.IO.IOException>(() => ProgressWorker<int>.Create(1, (parameter, message) => throw new System.IO.IOException("disk full")));
+        Assert.Equal("disk full", error.Message);
+        Assert.Throws<System.IO.IOException>(() => ProgressWorker<int>.Create(1, (parameter, message) => throw new System.IO.IOException("disk full"), ProgressWorkerType.Marquee));
+    }
+
+    [Fact]
     public void MessageBoxWithoutInteractiveSessionAnswersTheDefault()
     {
         // Mono reports no interactive session, so the boxes answer without showing.

@@ -172,6 +172,25 @@ public class GridEditorTests
             }
         }
     }
+
+    [Fact]
+    public void GridListEditorPastesShortRowsAndRefusesAnEmptyClipboard()
+    {
+        var cuts = new BindingList<Cut> { new Cut { Name = "a", Length = 25.4 }, new Cut { Name = "b", Length = 50.8 } };
+        var editor = new GridListEditor { MultiSelect = true };
+        editor.SetDataSource(cuts, UnitSystem("IMPERIAL"));
+        var view = (DevExpress.XtraGrid.Views.Grid.GridView)editor.ImplementComponent.MainView;
+        editor.SelectItem(cuts[0]);
+        editor.SelectItem(cuts[1], true);
+        Clipboard.SetText("c\t3\r\nd");
+        Assert.True(Solrozo.BaseUI.Utils.ClipboardHelper.PasteFromClipboard(editor, view));
+        Assert.Equal(new[] { "c", "d" }, cuts.Select(c => c.Name).ToArray());
+        Assert.Equal(76.2, cuts[0].Length, 6);
+        Assert.Equal(50.8, cuts[1].Length, 6);
+        Clipboard.SetText("\r\n");
+        Assert.False(Solrozo.BaseUI.Utils.ClipboardHelper.PasteFromClipboard(editor, view));
+        Assert.Equal(new[] { "c", "d" }, cuts.Select(c => c.Name).ToArray());
+    }
 }
 
 public class CustomFieldTests
