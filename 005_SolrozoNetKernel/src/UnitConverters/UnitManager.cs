@@ -11,8 +11,8 @@ namespace Solrozo.NetKernel.UnitConverters
         private readonly Dictionary<string, IUnitSystemConverter> _UnitSystemConverterDictionnary;
         private readonly Dictionary<string, IUnitConverter> _UnitConverterDictionnary;
 
-        internal SolmeTia Version { get; } = new SolmeTia(1, 0, 0);
-        private SolmeTia ReadVersion { get; set; }
+        internal Version Version { get; } = new Version(1, 0, 0);
+        private Version ReadVersion { get; set; }
 
        
         #region Constructeur
@@ -23,7 +23,7 @@ namespace Solrozo.NetKernel.UnitConverters
             _UnitConverterDictionnary = new Dictionary<string, IUnitConverter>();
             _UnitSystemConverterDictionnary = new Dictionary<string, IUnitSystemConverter>();
             _UnitSystemDictionnary = new Dictionary<string, IUnitSystem>();
-            Version = new SolmeTia(1, 0, 0);
+            Version = new Version(1, 0, 0);
             Init();
         }
 
@@ -270,7 +270,7 @@ namespace Solrozo.NetKernel.UnitConverters
 
             XmlNode versionNode = SaveTools.FindNode(parentNode, "Version");
             if (versionNode != null)
-                ReadVersion = new SolmeTia(doc, versionNode);
+                ReadVersion = new Version(doc, versionNode);
 
             XmlNode physicalQuantityListNode = SaveTools.FindNode(node, "PhysicalQuantityList");
 

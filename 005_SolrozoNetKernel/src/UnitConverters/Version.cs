@@ -8,7 +8,7 @@ namespace Solrozo.NetKernel.UnitConverters
     /// Exposes a specific version information
     /// </summary>
     [DebuggerDisplay("{MajorNumber}.{MinorNumber} Build {BuildNumber}")]
-    internal class SolmeTia
+    internal class Version
     {
         /// <summary>
         /// Builds a version number
@@ -16,7 +16,7 @@ namespace Solrozo.NetKernel.UnitConverters
         /// <param name="majorVersion"></param>
         /// <param name="minorVersion"></param>
         /// <param name="buildNumber"></param>
-        public SolmeTia(int majorVersion, int minorVersion, int buildNumber)
+        public Version(int majorVersion, int minorVersion, int buildNumber)
         {
             this._MajorNumber = majorVersion;
             this._MinorNumber = minorVersion;
@@ -64,7 +64,7 @@ namespace Solrozo.NetKernel.UnitConverters
         /// <param name="c1"></param>
         /// <param name="c2"></param>
         /// <returns></returns>
-        public static bool operator >(SolmeTia c1, SolmeTia c2)
+        public static bool operator >(Version c1, Version c2)
         {
             if (c2 != null && c1.BuildNumber > c2.BuildNumber) return true;
             return false;
@@ -76,7 +76,7 @@ namespace Solrozo.NetKernel.UnitConverters
         /// <param name="c1"></param>
         /// <param name="c2"></param>
         /// <returns></returns>
-        public static bool operator <(SolmeTia c1, SolmeTia c2)
+        public static bool operator <(Version c1, Version c2)
         {
             if (c2 != null && c1.BuildNumber < c2.BuildNumber) return true;
             return false;
@@ -85,7 +85,7 @@ namespace Solrozo.NetKernel.UnitConverters
         #region Save
 
         /// <summary>
-        /// Save well the SolmeTia in a XML node
+        /// Save well the Version in a XML node
         /// </summary>
         /// <param name="doc"></param>
         /// <param name="node"></param>
@@ -98,7 +98,7 @@ namespace Solrozo.NetKernel.UnitConverters
             return true;
         }
 
-        public SolmeTia(XmlDocument doc, XmlNode node)
+        public Version(XmlDocument doc, XmlNode node)
         {
             _MajorNumber = SaveTools.GetIntAttribute(node, "MajorNumber", 0);
             _MinorNumber = SaveTools.GetIntAttribute(node, "MinorNumber", 0);
