@@ -12,8 +12,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MachinableTube32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MachinableTube32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MachinableTube32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MachinableTube32");
                 
@@ -34,8 +34,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MachinableTubeAutoTooling16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MachinableTubeAutoTooling16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MachinableTubeAutoTooling16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MachinableTubeAutoTooling16");
                 
@@ -56,8 +56,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MachinableTubeAutoTooling32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MachinableTubeAutoTooling32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MachinableTubeAutoTooling32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MachinableTubeAutoTooling32");
                 
@@ -78,8 +78,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MachinableTubeSetDefaultGeometry16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MachinableTubeSetDefaultGeometry16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MachinableTubeSetDefaultGeometry16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MachinableTubeSetDefaultGeometry16");
                 
@@ -100,8 +100,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MachinableTubeSetDefaultGeometry32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MachinableTubeSetDefaultGeometry32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MachinableTubeSetDefaultGeometry32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MachinableTubeSetDefaultGeometry32");
                 
@@ -122,8 +122,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Machine16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Machine16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Machine16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Machine16");
                 
@@ -144,8 +144,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Machine32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Machine32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Machine32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Machine32");
                 
@@ -166,8 +166,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Machine3D16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Machine3D16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Machine3D16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Machine3D16");
                 
@@ -188,8 +188,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Machine3D32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Machine3D32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Machine3D32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Machine3D32");
                 
@@ -210,8 +210,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Macro16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Macro16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Macro16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Macro16");
                 
@@ -232,8 +232,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Macro32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Macro32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Macro32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Macro32");
                 
@@ -254,8 +254,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroBlock16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroBlock16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroBlock16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroBlock16");
                 
@@ -276,8 +276,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroBlock32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroBlock32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroBlock32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroBlock32");
                 
@@ -298,8 +298,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroClamp16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroClamp16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroClamp16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroClamp16");
                 
@@ -320,8 +320,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroClamp32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroClamp32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroClamp32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroClamp32");
                 
@@ -342,8 +342,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroLetter16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroLetter16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroLetter16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroLetter16");
                 
@@ -364,8 +364,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroLetter32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroLetter32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroLetter32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroLetter32");
                 
@@ -386,8 +386,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroLift16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroLift16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroLift16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroLift16");
                 
@@ -408,8 +408,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroLift32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroLift32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroLift32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroLift32");
                 
@@ -430,8 +430,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroTool16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroTool16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroTool16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroTool16");
                 
@@ -452,8 +452,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroTool32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroTool32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroTool32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroTool32");
                 
@@ -474,8 +474,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroZoneNoNesting16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroZoneNoNesting16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroZoneNoNesting16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroZoneNoNesting16");
                 
@@ -496,8 +496,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MacroZoneNoNesting32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MacroZoneNoNesting32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MacroZoneNoNesting32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MacroZoneNoNesting32");
                 
@@ -518,8 +518,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("ManageCustomFile32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("ManageCustomFile32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("ManageCustomFile32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("ManageCustomFile32");
                 
@@ -539,8 +539,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Management16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Management16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Management16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Management16");
                 
@@ -561,8 +561,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("ManageObsolete16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("ManageObsolete16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("ManageObsolete16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("ManageObsolete16");
                 
@@ -583,8 +583,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("ManageObsolete32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("ManageObsolete32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("ManageObsolete32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("ManageObsolete32");
                 
@@ -605,8 +605,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Manufacturer16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Manufacturer16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Manufacturer16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Manufacturer16");
                 
@@ -627,8 +627,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Manufacturer32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Manufacturer32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Manufacturer32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Manufacturer32");
                 
@@ -649,8 +649,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Material16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Material16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Material16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Material16");
                 
@@ -671,8 +671,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Material32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Material32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Material32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Material32");
                 
@@ -693,8 +693,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MaterialSet16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MaterialSet16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MaterialSet16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MaterialSet16");
                 
@@ -715,8 +715,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MaterialSet32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MaterialSet32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MaterialSet32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MaterialSet32");
                 
@@ -737,8 +737,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MigrateQuote16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MigrateQuote16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MigrateQuote16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MigrateQuote16");
                 
@@ -759,8 +759,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MigrateQuote32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MigrateQuote32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MigrateQuote32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MigrateQuote32");
                 
@@ -781,8 +781,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("ModelSetting16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("ModelSetting16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("ModelSetting16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("ModelSetting16");
                 
@@ -803,8 +803,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("ModelSetting32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("ModelSetting32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("ModelSetting32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("ModelSetting32");
                 
@@ -825,8 +825,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("MultiItemOperationOverlay", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("MultiItemOperationOverlay", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("MultiItemOperationOverlay", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("MultiItemOperationOverlay");
                 
@@ -847,8 +847,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NClipEndCut16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NClipEndCut16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NClipEndCut16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NClipEndCut16");
                 
@@ -869,8 +869,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NClipEndCut32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NClipEndCut32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NClipEndCut32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NClipEndCut32");
                 
@@ -891,8 +891,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NestedReference16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NestedReference16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NestedReference16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NestedReference16");
                 
@@ -913,8 +913,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NestedReferenceTube16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NestedReferenceTube16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NestedReferenceTube16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NestedReferenceTube16");
                 
@@ -935,8 +935,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NestedReferenceTube32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NestedReferenceTube32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NestedReferenceTube32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NestedReferenceTube32");
                 
@@ -957,8 +957,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Nester16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Nester16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Nester16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Nester16");
                 
@@ -979,8 +979,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("Nester32", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("Nester32", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("Nester32", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("Nester32");
                 
@@ -1001,8 +1001,8 @@ namespace Solrozo.Skin
                 if ((BitmapCacheList.TryGetValue("NesterTube16", out var cache))) {
                     return cache;
                 }
-                if ((SkinManagerTool.GetCustom("NesterTube16", out var cacheViaDynate))) {
-                    return cacheViaDynate;
+                if ((SkinManagerTool.GetCustom("NesterTube16", out var customBitmap))) {
+                    return customBitmap;
                 }
                 object obj = SkinResourceManager.GetObject("NesterTube16");
                 

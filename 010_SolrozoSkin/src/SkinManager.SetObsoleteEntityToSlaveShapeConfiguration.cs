@@ -21,8 +21,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetObsoleteEntity16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetObsoleteEntity16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetObsoleteEntity16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetObsoleteEntity16"] = result;
                     }
                 }
@@ -54,8 +54,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetObsoleteEntity32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetObsoleteEntity32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetObsoleteEntity32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetObsoleteEntity32"] = result;
                     }
                 }
@@ -87,8 +87,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetObsoleteFormat16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetObsoleteFormat16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetObsoleteFormat16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetObsoleteFormat16"] = result;
                     }
                 }
@@ -120,8 +120,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetObsoleteFormat32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetObsoleteFormat32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetObsoleteFormat32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetObsoleteFormat32"] = result;
                     }
                 }
@@ -153,8 +153,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetOfflineMachine16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetOfflineMachine16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetOfflineMachine16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetOfflineMachine16"] = result;
                     }
                 }
@@ -186,8 +186,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetOfflineMachine32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetOfflineMachine32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetOfflineMachine32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetOfflineMachine32"] = result;
                     }
                 }
@@ -219,8 +219,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetOnlineMachine16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetOnlineMachine16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetOnlineMachine16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetOnlineMachine16"] = result;
                     }
                 }
@@ -252,8 +252,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetOnlineMachine32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetOnlineMachine32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetOnlineMachine32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetOnlineMachine32"] = result;
                     }
                 }
@@ -285,8 +285,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetupInfo16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetupInfo16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetupInfo16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetupInfo16"] = result;
                     }
                 }
@@ -318,8 +318,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetupInfo32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetupInfo32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetupInfo32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetupInfo32"] = result;
                     }
                 }
@@ -351,8 +351,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SetUserReport32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SetUserReport32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SetUserReport32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SetUserReport32"] = result;
                     }
                 }
@@ -384,8 +384,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheartubeQuoteOpe16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheartubeQuoteOpe16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheartubeQuoteOpe16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheartubeQuoteOpe16"] = result;
                     }
                 }
@@ -417,8 +417,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheartubeQuoteOpe32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheartubeQuoteOpe32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheartubeQuoteOpe32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheartubeQuoteOpe32"] = result;
                     }
                 }
@@ -450,8 +450,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("Sheet16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("Sheet16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("Sheet16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["Sheet16"] = result;
                     }
                 }
@@ -483,8 +483,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("Sheet32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("Sheet32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("Sheet32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["Sheet32"] = result;
                     }
                 }
@@ -516,8 +516,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheetBookingGroup16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheetBookingGroup16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheetBookingGroup16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheetBookingGroup16"] = result;
                     }
                 }
@@ -549,8 +549,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheetBookingGroup32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheetBookingGroup32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheetBookingGroup32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheetBookingGroup32"] = result;
                     }
                 }
@@ -582,8 +582,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheetCartouche16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheetCartouche16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheetCartouche16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheetCartouche16"] = result;
                     }
                 }
@@ -615,8 +615,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SheetCartouche32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SheetCartouche32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SheetCartouche32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SheetCartouche32"] = result;
                     }
                 }
@@ -648,8 +648,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowError16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowError16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowError16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowError16"] = result;
                     }
                 }
@@ -681,8 +681,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowError32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowError32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowError32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowError32"] = result;
                     }
                 }
@@ -714,8 +714,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowHideAutoFilterRow16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowHideAutoFilterRow16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowHideAutoFilterRow16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowHideAutoFilterRow16"] = result;
                     }
                 }
@@ -747,8 +747,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowHideFindPanel16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowHideFindPanel16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowHideFindPanel16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowHideFindPanel16"] = result;
                     }
                 }
@@ -780,8 +780,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowInSeparatedWindow16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowInSeparatedWindow16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowInSeparatedWindow16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowInSeparatedWindow16"] = result;
                     }
                 }
@@ -813,8 +813,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowMachineCounter16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowMachineCounter16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowMachineCounter16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowMachineCounter16"] = result;
                     }
                 }
@@ -846,8 +846,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("ShowMachineCounter32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("ShowMachineCounter32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("ShowMachineCounter32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["ShowMachineCounter32"] = result;
                     }
                 }
@@ -879,8 +879,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleFieldGreen16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleFieldGreen16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleFieldGreen16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleFieldGreen16"] = result;
                     }
                 }
@@ -912,8 +912,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleFieldOrange16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleFieldOrange16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleFieldOrange16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleFieldOrange16"] = result;
                     }
                 }
@@ -945,8 +945,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleFieldRed16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleFieldRed16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleFieldRed16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleFieldRed16"] = result;
                     }
                 }
@@ -978,8 +978,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleOperationType16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleOperationType16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleOperationType16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleOperationType16"] = result;
                     }
                 }
@@ -1011,8 +1011,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleOperationType32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleOperationType32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleOperationType32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleOperationType32"] = result;
                     }
                 }
@@ -1044,8 +1044,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleQuoteOpe16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleQuoteOpe16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleQuoteOpe16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleQuoteOpe16"] = result;
                     }
                 }
@@ -1077,8 +1077,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleQuoteOpe32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleQuoteOpe32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleQuoteOpe32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleQuoteOpe32"] = result;
                     }
                 }
@@ -1110,8 +1110,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleSet16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleSet16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleSet16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleSet16"] = result;
                     }
                 }
@@ -1143,8 +1143,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleSet32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleSet32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleSet32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleSet32"] = result;
                     }
                 }
@@ -1176,8 +1176,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleSupply16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleSupply16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleSupply16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleSupply16"] = result;
                     }
                 }
@@ -1209,8 +1209,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SimpleSupply32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SimpleSupply32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SimpleSupply32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SimpleSupply32"] = result;
                     }
                 }
@@ -1242,8 +1242,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("Site16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("Site16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("Site16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["Site16"] = result;
                     }
                 }
@@ -1275,8 +1275,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("Site32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("Site32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("Site32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["Site32"] = result;
                     }
                 }
@@ -1308,8 +1308,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SkipFirst16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SkipFirst16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SkipFirst16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SkipFirst16"] = result;
                     }
                 }
@@ -1341,8 +1341,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SkipLast16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SkipLast16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SkipLast16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SkipLast16"] = result;
                     }
                 }
@@ -1374,8 +1374,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SlaveShape16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SlaveShape16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SlaveShape16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SlaveShape16"] = result;
                     }
                 }
@@ -1407,8 +1407,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SlaveShape32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SlaveShape32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SlaveShape32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SlaveShape32"] = result;
                     }
                 }
@@ -1440,8 +1440,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SlaveShapeConfiguration16", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SlaveShapeConfiguration16");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SlaveShapeConfiguration16");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SlaveShapeConfiguration16"] = result;
                     }
                 }
@@ -1472,8 +1472,8 @@ namespace Solrozo.Skin
                 {
                     if (! SkinManagerTool.GetCustom("SlaveShapeConfiguration32", out result))
                     {
-                        var __obj = SkinResourceManager.GetObject("SlaveShapeConfiguration32");
-                        result = (Bitmap)__obj;
+                        var obj = SkinResourceManager.GetObject("SlaveShapeConfiguration32");
+                        result = (Bitmap)obj;
                         BitmapCacheList["SlaveShapeConfiguration32"] = result;
                     }
                 }
