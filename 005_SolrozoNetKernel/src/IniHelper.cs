@@ -43,9 +43,9 @@ namespace Solrozo.NetKernel
                 var key = kvp.Key;
                 var value = kvp.Value;
 
-                var idotx = key.IndexOf('.');
-                var iniSection = idotx >= 0 ? key.Substring(0, idotx) : defaultIniSectionName;
-                var iniKey = idotx >= 0 ? key.Substring(idotx + 1) : key;
+                var dotIndex = key.IndexOf('.');
+                var iniSection = dotIndex >= 0 ? key.Substring(0, dotIndex) : defaultIniSectionName;
+                var iniKey = dotIndex >= 0 ? key.Substring(dotIndex + 1) : key;
 
                 target.SetValue(iniSection, iniKey, value);
             }

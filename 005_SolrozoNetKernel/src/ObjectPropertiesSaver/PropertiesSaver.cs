@@ -82,26 +82,26 @@ namespace Solrozo.NetKernel.ObjectPropertiesSaver
 
         public XmlDocument ProduceXmlSerialization()
         {
-            var wcnmo = new XmlDocument();
+            var xmlDocument = new XmlDocument();
 
-            var psaverNode = wcnmo.CreateNode(System.Xml.XmlNodeType.Element, "PropertiesSaver", "");
-            wcnmo.AppendChild(psaverNode);
+            var psaverNode = xmlDocument.CreateNode(System.Xml.XmlNodeType.Element, "PropertiesSaver", "");
+            xmlDocument.AppendChild(psaverNode);
 
             //Add propertyList
-            var propertiesNode = wcnmo.CreateNode(System.Xml.XmlNodeType.Element, "ObjectPropertyList", "");
+            var propertiesNode = xmlDocument.CreateNode(System.Xml.XmlNodeType.Element, "ObjectPropertyList", "");
             psaverNode.AppendChild(propertiesNode);
 
             //For each ObjectProperty
             foreach (ObjectProperty objectprop in _ObjectPropertyList.Values)
             {
                 //Add ObjectProperty Node
-                var propertyNode = wcnmo.CreateNode(System.Xml.XmlNodeType.Element, "ObjectProperty", "");
-                objectprop.Save(wcnmo, propertyNode);
+                var propertyNode = xmlDocument.CreateNode(System.Xml.XmlNodeType.Element, "ObjectProperty", "");
+                objectprop.Save(xmlDocument, propertyNode);
                 
                 propertiesNode.AppendChild(propertyNode);
 
             }
-            return wcnmo;
+            return xmlDocument;
 
         }
 

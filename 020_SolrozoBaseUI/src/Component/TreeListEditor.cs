@@ -927,14 +927,14 @@ namespace Solrozo.BaseUI.Component
                         {
                             try
                             {
-                                CustomDataEventArgs customDatacag = new CustomDataEventArgs(gridCustomData, caption);
-                                OnCustomDataEvent(customDatacag);
+                                CustomDataEventArgs customDataArgs = new CustomDataEventArgs(gridCustomData, caption);
+                                OnCustomDataEvent(customDataArgs);
 
-                                unitSystemConverterKey = customDatacag.UnitSystemConverterKey;
+                                unitSystemConverterKey = customDataArgs.UnitSystemConverterKey;
                                 if (!string.IsNullOrEmpty(unitSystemConverterKey))
                                     unitSystemConverter = UnitManager.GetUnitSystemConverter(UnitSystem, unitSystemConverterKey);
 
-                                caption = customDatacag.Caption;
+                                caption = customDataArgs.Caption;
                             }
                             catch { }
 
