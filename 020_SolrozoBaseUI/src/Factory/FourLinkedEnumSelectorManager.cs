@@ -273,23 +273,23 @@ namespace Solrozo.BaseUI.Factory
         #region Event handling
         private void LookUpEdit1_VisibleChanged(object sender, EventArgs e)
         {
+            LookUpEdit1.EditValueChanged -= LookUpEdit1_EditValueChanged;
             LookUpEdit1.EditValueChanged += LookUpEdit1_EditValueChanged;
             UpdateData2(false);
-            LookUpEdit1.VisibleChanged -= LookUpEdit1_VisibleChanged;
         }
 
         private void LookUpEdit2_VisibleChanged(object sender, EventArgs e)
         {
+            LookUpEdit2.EditValueChanged -= LookUpEdit2_EditValueChanged;
             LookUpEdit2.EditValueChanged += LookUpEdit2_EditValueChanged;
             UpdateData3(false);
-            LookUpEdit2.VisibleChanged -= LookUpEdit2_VisibleChanged;
         }
         
         private void LookUpEdit3_VisibleChanged(object sender, EventArgs e)
         {
+            LookUpEdit3.EditValueChanged -= LookUpEdit3_EditValueChanged;
             LookUpEdit3.EditValueChanged += LookUpEdit3_EditValueChanged;
             UpdateData4(false);
-            LookUpEdit3.VisibleChanged -= LookUpEdit3_VisibleChanged;
         }
 
         private void LookUpEdit3_EditValueChanged(object sender, EventArgs e)
