@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Xml;
 using Solrozo.NetKernel.ObjectPropertiesSaver;
 using Solrozo.NetKernel.Tools;
@@ -132,6 +135,20 @@ namespace Solrozo.NetKernel.Tests
             Assert.Equal(new[] { "a", "b" }, (string[])SaveTools.DeserializeAttribute(node, "Tags"));
             Assert.Equal(4, SaveTools.GetIntAttribute(node, "Missing", 4));
             Assert.Equal(3, SaveTools.GetIntAttribute(node, "Length", 3));
+        }
+
+        [Fact]
+        public void ObjectAttributeReadsPicturesAndValuesButRefusesOtherTypes()
+        {
+            var doc = new XmlDocument();
+            XmlNode node = doc.AppendChild(doc.CreateElement("Mark"));
+            SaveTools.AddObjectProperty(doc, node, "Image", new Bitmap(4, 3));
+            SaveTools.AddObjectProperty(doc, node, "Width", 640);
+            SaveTools.AddObjectProperty(doc, node, "Names", new List<string> { "a", "b" });
+
+            Assert.Equal(new Size(4, 3), ((Image)SaveTools.DeserializeAttribute(node, "Image")).Size);
+            Assert.Equal(640, SaveTools.DeserializeAttribute(node, "Width"));
+            Assert.Throws<SerializationException>(() => SaveTools.DeserializeAttribute(node, "Names"));
         }
 
         [Fact]

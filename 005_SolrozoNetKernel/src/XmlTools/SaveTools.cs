@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Linq;
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Solrozo.NetKernel.XmlTools
@@ -363,6 +365,7 @@ namespace Solrozo.NetKernel.XmlTools
                     using (MemoryStream stream =new MemoryStream(objectBuffer))
                     {
                       BinaryFormatter binaryFmt = new BinaryFormatter();
+                      binaryFmt.Binder = new ObjectPropertyBinder();
                       value = binaryFmt.Deserialize(stream);
                     }
                 }
@@ -374,5 +377,26 @@ namespace Solrozo.NetKernel.XmlTools
             
             return false;
         }        
+
+        /// <summary>
+        /// Lets through only the types that AddObjectProperty is given: primitive values, strings (and arrays of them) and pictures
+        /// </summary>
+        private sealed class ObjectPropertyBinder : SerializationBinder
+        {
+            private static readonly Type[] AllowedTypes =
+            {
+                typeof(Boolean), typeof(Byte), typeof(SByte), typeof(Char), typeof(Int16), typeof(UInt16), typeof(Int32), typeof(UInt32),
+                typeof(Int64), typeof(UInt64), typeof(Single), typeof(Double), typeof(Decimal), typeof(String), typeof(System.Drawing.Bitmap)
+            };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                string simpleName = new AssemblyName(assemblyName).Name;
+                Type type = AllowedTypes.FirstOrDefault(t => t.FullName == typeName && t.Assembly.GetName().Name == simpleName);
+                if (type == null)
+                    throw new SerializationException("Unexpected type in an object attribute: " + typeName);
+                return type;
+            }
+        }
     }
 }
