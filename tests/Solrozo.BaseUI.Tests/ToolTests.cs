@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -57,6 +60,22 @@ public class ToolTests
             tree.SetNodeConfiguration(state);
             Assert.True(tree.IsExpanded(1));
             Assert.True(tree.IsCollapsed(2));
+        }
+    }
+
+    [Fact]
+    public void TreeListEditorRefusesNodeConfigurationDataOfAnotherType()
+    {
+        byte[] data;
+        using (var stream = new MemoryStream())
+        {
+            new BinaryFormatter().Serialize(stream, new List<string> { "1", "2" });
+            data = stream.ToArray();
+        }
+        var tree = new TreeListEditor();
+        using (Ui.Host(tree))
+        {
+            Assert.Throws<SerializationException>(() => tree.SetNodeConfiguration(data));
         }
     }
 
