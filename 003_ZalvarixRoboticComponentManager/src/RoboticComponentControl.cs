@@ -270,35 +270,30 @@ namespace Zalvarix.RoboticComponentManager
             {
                 IParameter p = lst.ElementAt(0);
                 _LayoutEditor.SetColumnTitle("P1", p.GetFullCaption(_UnitSystem));
-                data.P1 = p.DefaultValue;
             }
 
             if (count >= 2)
             {
                 IParameter p = lst.ElementAt(1);
                 _LayoutEditor.SetColumnTitle("P2", p.GetFullCaption(_UnitSystem));
-                data.P2 = p.DefaultValue;
             }
 
             if (count >= 3)
             {
                 IParameter p = lst.ElementAt(2);
                 _LayoutEditor.SetColumnTitle("P3", p.GetFullCaption(_UnitSystem));
-                data.P3 = p.DefaultValue;
             }
 
             if (count >= 4)
             {
                 IParameter p = lst.ElementAt(3);
                 _LayoutEditor.SetColumnTitle("P4", p.GetFullCaption(_UnitSystem));
-                data.P4 = p.DefaultValue;
             }
 
             if (count >= 5)
             {
                 IParameter p = lst.ElementAt(4);
                 _LayoutEditor.SetColumnTitle("P5", p.GetFullCaption(_UnitSystem));
-                data.P5 = p.DefaultValue;
             }
         }
         private void CardEditor_CustomDrawCardCaption(object sender, MyCardCaptionCustomDrawEventArgs e)

@@ -298,6 +298,29 @@ public class RoboticComponentManagerTests
     }
 
     [Fact]
+    public void ImporterKeepsAnEditedParameterValueWhenTheCardsAreLaidOutAgain()
+    {
+        string folder = Ui.NewFolder();
+        IRoboticComponentManager manager = NewLibrary(folder, false);
+        ((RoboticComponent)manager.RoboticComponentLibrary.ToolList.Single()).ParameterList.Add("Stickout", "Stickout", 5, 0, 10, "NUMBER");
+        manager.Save();
+        manager.Init(false, folder);
+
+        Ui.OnDialogs(form =>
+        {
+            var cards = Ui.All<GridControl>(form).Select(g => g.MainView).OfType<LayoutView>().Single();
+            Assert.Equal(5.0, cards.GetRowCellValue(0, cards.Columns["P1"])); // the default to start with
+            cards.SetRowCellValue(0, cards.Columns["P1"], 7.0);
+            Ui.Named<TextEdit>(form, "CurrentName").Text = "Torche"; // the name filter lays the cards out again
+            Application.DoEvents();
+            Click(form, "Importer");
+        });
+        Assert.True(Ui.Shown(() => manager.ShowImporterReduced((int)ImportEventType.Tool)));
+
+        Assert.Equal(7.0, ((ITool)manager.ComponentToImport).GetParameterValue(0)); // as the host reads it
+    }
+
+    [Fact]
     public void ImporterCardsAreCaptionedWithTheComponentName()
     {
         string folder = Ui.NewFolder();
