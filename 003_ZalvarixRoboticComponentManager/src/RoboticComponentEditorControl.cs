@@ -238,7 +238,7 @@ namespace Zalvarix.RoboticComponentManager
         {
             if (!_RoboticComponentManager.BuiltIn)
             {
-                e.Cancel = _GridEditor.GetSelectedItemList<D>().FirstOrDefault<D>().BuiltIn;
+                e.Cancel = _GridEditor.GetSelectedItemList<D>().FirstOrDefault<D>()?.BuiltIn ?? true;
             }
         }
         private void RobotModelEditor_IsFieldVisibleRequired(object sender, IsFieldVisibleRequiredArgs e)

@@ -229,6 +229,25 @@ public class RoboticComponentManagerTests
     }
 
     [Fact]
+    public void DeleteWithNoComponentSelectedDeletesNothingInACustomerLibrary()
+    {
+        string folder = Ui.NewFolder();
+        BuiltInLibrary(folder);
+        IRoboticComponentManager manager = Open(folder, false);
+        Ui.OnDialogs(form =>
+        {
+            Control grid = Ui.Named<Control>(EditorPage(form, "ToolPage"), "GridPanel");
+            DataGridView rows = Ui.All<DataGridView>(grid).Single();
+            rows.CurrentCell = null; // no row focused
+            Click(grid, "Supprimer");
+            Assert.Equal(1, rows.RowCount); // the built-in tool is still listed
+            Click(form, "Sauvegarder");
+        });
+        Assert.True(Ui.Shown(manager.ShowEditor));
+        Assert.Single(Open(folder, true).RoboticComponentLibrary.ToolList);
+    }
+
+    [Fact]
     public void BrandTabKeepsAUsedBrand()
     {
         string folder = Ui.NewFolder();
