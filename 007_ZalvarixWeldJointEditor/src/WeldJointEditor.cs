@@ -81,7 +81,12 @@ namespace Zalvarix.WeldJointEditor
         public IJointModel JointModel
         {
             get { return _JointModel; }
-            set { _JointModel = value; }
+            set
+            {
+                _JointModelList.Remove(_JointModel);
+                _JointModelList.BindingList.Insert(0, value);
+                _JointModel = value;
+            }
         }
 
         /// <summary>

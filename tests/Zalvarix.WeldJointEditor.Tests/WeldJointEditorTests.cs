@@ -73,6 +73,21 @@ public class WeldJointEditorTests
     }
 
     [Fact]
+    public void AJointAssignedToTheEditorIsTheOneSaved()
+    {
+        string file = TempFile(".xml");
+        var editor = new WeldJointEditor();
+        editor.AddTorch(7, "Buse 7", 16, 10, 80, 20, 12);
+        editor.JointModel = new JointModel { Name = "Lap 2", SectionGeometry = new LapGeometry { E1 = 4, E2 = 3 } };
+        editor.Save(file);
+
+        var loaded = new WeldJointEditor();
+        loaded.Load(file);
+        Assert.Equal("Lap 2", loaded.JointModel.Name);
+        Assert.IsType<LapGeometry>(loaded.JointModel.SectionGeometry);
+    }
+
+    [Fact]
     public void ShowDialogEditsTheJointAndOkKeepsIt()
     {
         var editor = new WeldJointEditor();
