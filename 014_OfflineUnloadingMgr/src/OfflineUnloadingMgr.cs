@@ -1087,7 +1087,9 @@ namespace OfflineUnloadingMgr
             // Get Present OLU part ptr in PartPtr
             string uniqueDprFilePath = GetUnique(dprFilePath);
             if (IsPartPtrKeyExists(uniqueDprFilePath)) {
-                return GetPartsPtr(uniqueDprFilePath);
+                oluPartsPtr = GetPartsPtr(uniqueDprFilePath);
+                notToUnload |= oluPartsPtr.Any(p => OfflineUnloading.GetUnloadability(p) == OfflineUnloading.Unloadability.ToUnload) && PartHasLift(Path.Combine(Zalvarix.GetContextPath(), dprFilePath));
+                return oluPartsPtr;
             }
 
             // Get the absolute DPR file path

@@ -9,7 +9,7 @@ using Xunit;
 namespace OfflineUnloadingMgr.Tests
 {
     /// <summary>
-    /// Runs the program's Main on the nesting files of Context/ (plate.agi: nestings N1 and N2, other.agi: M1)
+    /// Runs the program's Main on the nesting files of Context/ (plate.agi: nestings N1 and N2, other.agi: M1, lifted.agi: L1 and L2)
     /// with Machine.xml and OfflineUnloadingMgr.ini beside the program.
     /// </summary>
     public class OfflineUnloadingTests : IDisposable
@@ -72,6 +72,16 @@ namespace OfflineUnloadingMgr.Tests
             Assert.Equal("NotToUnload", (string)xml.Descendants("part").Single(p => (string)p.Attribute("dpr") == "parts/small.dpr" && p.Attribute("group_id") == null).Attribute("status"));
             foreach (string image in xml.Descendants().Where(p => p.Name == "display").Select(p => p.Value).Concat(xml.Descendants("nesting").Select(p => (string)p.Attribute("display"))))
                 Assert.StartsWith("<svg", File.ReadAllText(Path.Combine(_Dir, "out", "Unloading Images", image)));
+        }
+
+        [Fact]
+        public void APartWithALiftIsNotUnloadedInAnyNesting()
+        {
+            XElement xml = Run("NESTING|lifted.agi|L1|L2");
+
+            Assert.Equal("NotToUnload", Status(xml, "L1"));
+            Assert.Equal("NotToUnload", Status(xml, "L2"));
+            Assert.Equal("NotToUnload", (string)xml.Descendants("part").Single().Attribute("status"));
         }
 
         [Fact]
