@@ -112,7 +112,7 @@ namespace Solrozo.NetWrappers2D
 		private static extern IntPtr ReadPartInternal(string filename);
 
 		[DllImport("ctopo2d.dll", EntryPoint = "Topo2dWritePartString", CharSet = CharSet.Ansi)]
-		private static extern int WritePartStringInternal(IntPtr part, string buffer, int buffer_size, out int out_4);
+		private static extern int WritePartStringInternal(IntPtr part, System.Text.StringBuilder buffer, int buffer_size, out int out_4);
 
 		[DllImport("ctopo2d.dll", EntryPoint = "Topo2dWritePartPtrString", CharSet = CharSet.Ansi)]
 		private static extern int WritePartPtrStringInternal(IntPtr part, string buffer, int buffer_size, out int out_4);
