@@ -327,7 +327,7 @@ namespace Solrozo.NetWrappers2D
 /// buffer_size : buffer size <br />
 /// actual_size : output, size of the part, if successfull is < buffer_size. If not successfull is <= 0 <br />
 /// return : 209=buffer overflow, 206 = part not defined, 201 = all other errors <br />
-		public static int WritePartPtrString(Topo2d.PartPtr part, string buffer, int buffer_size, out int actual_size)
+		public static int WritePartPtrString(Topo2d.PartPtr part, System.Text.StringBuilder buffer, int buffer_size, out int actual_size)
 		{
 			int __ret = Topo2d.WritePartPtrStringInternal(part.__Ptr, buffer, buffer_size, out actual_size);
 			GC.KeepAlive(part);

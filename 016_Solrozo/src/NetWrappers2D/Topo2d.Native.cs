@@ -115,7 +115,7 @@ namespace Solrozo.NetWrappers2D
 		private static extern int WritePartStringInternal(IntPtr part, System.Text.StringBuilder buffer, int buffer_size, out int out_4);
 
 		[DllImport("ctopo2d.dll", EntryPoint = "Topo2dWritePartPtrString", CharSet = CharSet.Ansi)]
-		private static extern int WritePartPtrStringInternal(IntPtr part, string buffer, int buffer_size, out int out_4);
+		private static extern int WritePartPtrStringInternal(IntPtr part, System.Text.StringBuilder buffer, int buffer_size, out int out_4);
 
 		[DllImport("ctopo2d.dll", EntryPoint = "Topo2dReadPartString", CharSet = CharSet.Ansi)]
 		private static extern IntPtr ReadPartStringInternal(string buffer, int buffer_size);
