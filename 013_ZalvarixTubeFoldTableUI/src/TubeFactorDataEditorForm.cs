@@ -185,6 +185,8 @@ namespace Zalvarix.TubeFoldTableUI
 
         private void BtnOk_Click(object sender, EventArgs e)
         {
+            this.ValidateChildren();
+            if (DxErrorProvider.HasErrors) return;
             DialogResult = DialogResult.OK;
             this.Close();
         }

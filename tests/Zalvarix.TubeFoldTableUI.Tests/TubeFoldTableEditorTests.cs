@@ -125,6 +125,28 @@ public class TubeFoldTableEditorTests : IDisposable
     }
 
     [Fact]
+    public void OkWithAnAngleOutside0To180KeepsTheValueDialogOpen()
+    {
+        Ui.OnNextDialog(form =>
+        {
+            Select(form, "S235", "2 mm");
+            Ui.ClickThrough(form, "BtnAddFactorDataValue", dialog =>
+            {
+                Ui.Type(dialog, "Angle", "200");
+                Ui.Type(dialog, "Radius", "10");
+                Ui.Type(dialog, "FactorValue", "0.4");
+                Ui.Leave(dialog, "Angle");
+                Ui.Click(dialog, "BtnOk");
+                Assert.NotEqual(DialogResult.OK, dialog.DialogResult);
+            });
+            Assert.Equal(0, Ui.Grid(form).RowCount);
+            Ui.Click(form, "BtnCancel");
+        });
+        new TubeFoldTableEditor().ShowEditor();
+        Ui.Rethrow();
+    }
+
+    [Fact]
     public void CancelSavesNothing()
     {
         Ui.OnNextDialog(form =>
