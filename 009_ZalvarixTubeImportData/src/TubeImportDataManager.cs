@@ -27,6 +27,8 @@ namespace Zalvarix.TubeImportData
         {
             string errorMessage;
             LoadArsc(out errorMessage);
+            if (!string.IsNullOrEmpty(errorMessage))
+                throw new Exception(errorMessage);
         }
         #endregion
 

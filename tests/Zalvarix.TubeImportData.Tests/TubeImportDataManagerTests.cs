@@ -99,6 +99,14 @@ public class TubeImportDataManagerTests : IDisposable
     }
 
     [Fact]
+    public void ResourcesThatCannotBeLoadedAreReportedWhenTheManagerIsCreated()
+    {
+        File.Delete(_Data);
+        Exception error = Assert.Throws<Exception>(() => new TubeImportDataManager());
+        Assert.StartsWith("Impossible de charger les ressources", error.Message);
+    }
+
+    [Fact]
     public void OtherMachineTypeAndUnitSystem()
     {
         File.WriteAllText(_Data, File.ReadAllText(_Data).Replace("Active=\"true\" ", "").Replace("RscDirectory=\"rsc/TUBE_PLASMA\"", "RscDirectory=\"rsc/TUBE_PLASMA\" Active=\"true\""));
