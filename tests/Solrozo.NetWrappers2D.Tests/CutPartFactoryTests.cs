@@ -11,6 +11,7 @@ namespace Solrozo.NetWrappers2D.Tests
 		static double CutPartArea(CutPartFactory.PartFactoryPtr factory)
 		{
 			Topo2d.PartPtr cut = CutPartFactory.Topo2dExporter_ExportCutPartView(CutPartFactory.Topo2dExporter_New(factory));
+			GC.KeepAlive(factory); // the exporter reads the factory, which a collection could delete before the export ends
 			return Topo2d.GetPartPtrArea(cut);
 		}
 
