@@ -345,6 +345,13 @@ namespace Solrozo.NetKernel.XmlTools
             return TryDeserializeAttribute(node, name, ref value) ? value : defaultValue;
         }
         
+        /// <summary>
+        /// Lets through only the types that AddObjectProperty is given: primitive values, strings (and arrays of them) and pictures
+        /// </summary>
+        private static readonly AllowedTypesBinder ObjectPropertyBinder = new AllowedTypesBinder("an object attribute",
+            typeof(Boolean), typeof(Byte), typeof(SByte), typeof(Char), typeof(Int16), typeof(UInt16), typeof(Int32), typeof(UInt32),
+            typeof(Int64), typeof(UInt64), typeof(Single), typeof(Double), typeof(Decimal), typeof(String), typeof(System.Drawing.Bitmap));
+
         public static bool TryDeserializeAttribute(XmlNode node, string name, ref object value)
         {
             byte[] objectBuffer = null;
@@ -365,7 +372,7 @@ namespace Solrozo.NetKernel.XmlTools
                     using (MemoryStream stream =new MemoryStream(objectBuffer))
                     {
                       BinaryFormatter binaryFmt = new BinaryFormatter();
-                      binaryFmt.Binder = new ObjectPropertyBinder();
+                      binaryFmt.Binder = ObjectPropertyBinder;
                       value = binaryFmt.Deserialize(stream);
                     }
                 }
@@ -377,26 +384,29 @@ namespace Solrozo.NetKernel.XmlTools
             
             return false;
         }        
+    }
 
-        /// <summary>
-        /// Lets through only the types that AddObjectProperty is given: primitive values, strings (and arrays of them) and pictures
-        /// </summary>
-        private sealed class ObjectPropertyBinder : SerializationBinder
+    /// <summary>
+    /// Lets a BinaryFormatter build only the listed types; any other type in the data is refused
+    /// </summary>
+    public sealed class AllowedTypesBinder : SerializationBinder
+    {
+        private readonly string _DataName;
+        private readonly Type[] _AllowedTypes;
+
+        public AllowedTypesBinder(string dataName, params Type[] allowedTypes)
         {
-            private static readonly Type[] AllowedTypes =
-            {
-                typeof(Boolean), typeof(Byte), typeof(SByte), typeof(Char), typeof(Int16), typeof(UInt16), typeof(Int32), typeof(UInt32),
-                typeof(Int64), typeof(UInt64), typeof(Single), typeof(Double), typeof(Decimal), typeof(String), typeof(System.Drawing.Bitmap)
-            };
+            _DataName = dataName;
+            _AllowedTypes = allowedTypes;
+        }
 
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                string simpleName = new AssemblyName(assemblyName).Name;
-                Type type = AllowedTypes.FirstOrDefault(t => t.FullName == typeName && t.Assembly.GetName().Name == simpleName);
-                if (type == null)
-                    throw new SerializationException("Unexpected type in an object attribute: " + typeName);
-                return type;
-            }
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            string simpleName = new AssemblyName(assemblyName).Name;
+            Type type = _AllowedTypes.FirstOrDefault(t => t.FullName == typeName && t.Assembly.GetName().Name == simpleName);
+            if (type == null)
+                throw new SerializationException("Unexpected type in " + _DataName + ": " + typeName);
+            return type;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Solrozo.BaseUI.Component
     using System.Drawing;
     using System.IO;
     using System.Linq;
-    using System.Runtime.Serialization;
+    using Solrozo.NetKernel.XmlTools;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Windows.Forms;
     using System.ComponentModel;
@@ -245,7 +245,9 @@ namespace Solrozo.BaseUI.Component
         public void SetNodeConfiguration(byte[] nodeConfigurationData)
         {
             BinaryFormatter formatter = new BinaryFormatter();
-            formatter.Binder = new NodeConfigurationBinder();
+            // Only the types that GetNodeConfiguration writes: the configuration and its dictionary of node keys
+            formatter.Binder = new AllowedTypesBinder("a node configuration",
+                typeof(NodeConfiguration), typeof(Dictionary<object, bool>), typeof(KeyValuePair<object, bool>), EqualityComparer<object>.Default.GetType());
 
             // Deserialize data
             using (MemoryStream ms = new MemoryStream(nodeConfigurationData))
@@ -263,26 +265,6 @@ namespace Solrozo.BaseUI.Component
 
                     RestoreNodeConfiguration();
                 }
-            }
-        }
-
-        /// <summary>
-        /// Lets through only the types that GetNodeConfiguration writes: the configuration and its dictionary of node keys
-        /// </summary>
-        private sealed class NodeConfigurationBinder : SerializationBinder
-        {
-            private static readonly Type[] AllowedTypes =
-            {
-                typeof(NodeConfiguration), typeof(Dictionary<object, bool>), typeof(KeyValuePair<object, bool>), EqualityComparer<object>.Default.GetType()
-            };
-
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                string simpleName = new AssemblyName(assemblyName).Name;
-                Type type = AllowedTypes.FirstOrDefault(t => t.FullName == typeName && t.Assembly.GetName().Name == simpleName);
-                if (type == null)
-                    throw new SerializationException("Unexpected type in a node configuration: " + typeName);
-                return type;
             }
         }
 
